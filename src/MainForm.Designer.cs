@@ -1,0 +1,1031 @@
+public sealed partial class MainForm : System.Windows.Forms.Form {
+    private void OnMessageTypeChanged(object sender, System.EventArgs e) {
+        try {
+            if (AutoActionMatchCombo.Text == StringTable.abx(1951214125))
+            {
+                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951214332);
+                ReceiveRadio.Checked = false;
+                BinaryModeRadio.Checked = true;
+                ResponseTimeoutBox.Text = StringTable.abx(1951214125);
+            }
+            else
+            {
+                if (AutoActionMatchCombo.Text == StringTable.abx(1951213856))
+                {
+                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951213840);
+                    ResponseTimeoutBox.Text = StringTable.abx(1951213856);
+                    ReceiveRadio.Checked = false;
+                    BinaryModeRadio.Checked = true;
+                }
+                else
+                {
+                    if (AutoActionMatchCombo.Text == StringTable.abx(1951213616))
+                    {
+                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951213612);
+                        ResponseTimeoutBox.Text = StringTable.abx(1951213616);
+                        ReceiveRadio.Checked = false;
+                        BinaryModeRadio.Checked = true;
+                    }
+                    else
+                    {
+                        if (AutoActionMatchCombo.Text == StringTable.abx(1951213754))
+                        {
+                            ActionTextBox.Text = StringTable.abx(1951213741) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951213726);
+                            ResponseTimeoutBox.Text = StringTable.abx(1951215387);
+                            ReceiveRadio.Checked = false;
+                            BinaryModeRadio.Checked = true;
+                        }
+                        else
+                        {
+                            if (AutoActionMatchCombo.Text == StringTable.abx(1951215372))
+                            {
+                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215609);
+                                ResponseTimeoutBox.Text = StringTable.abx(1951215372);
+                                ReceiveRadio.Checked = false;
+                                BinaryModeRadio.Checked = true;
+                            }
+                            else
+                            {
+                                if (AutoActionMatchCombo.Text == StringTable.abx(1951215187))
+                                {
+                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951215174);
+                                    ResponseTimeoutBox.Text = StringTable.abx(1951215187);
+                                    ReceiveRadio.Checked = false;
+                                    BinaryModeRadio.Checked = true;
+                                }
+                                else
+                                {
+                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951215117))
+                                    {
+                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215345);
+                                        ResponseTimeoutBox.Text = StringTable.abx(1951215117);
+                                        ReceiveRadio.Checked = false;
+                                        BinaryModeRadio.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951214883))
+                                        {
+                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214860);
+                                            ResponseTimeoutBox.Text = StringTable.abx(1951214883);
+                                            ReceiveRadio.Checked = false;
+                                            BinaryModeRadio.Checked = true;
+                                        }
+                                        else
+                                        {
+                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951215060))
+                                            {
+                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215047);
+                                                ResponseTimeoutBox.Text = StringTable.abx(1951215060);
+                                                ReceiveRadio.Checked = false;
+                                                BinaryModeRadio.Checked = true;
+                                            }
+                                            else
+                                            {
+                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951214674))
+                                                {
+                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951214650);
+                                                    ResponseTimeoutBox.Text = StringTable.abx(1951214674);
+                                                    ReceiveRadio.Checked = false;
+                                                    BinaryModeRadio.Checked = true;
+                                                }
+                                                else
+                                                {
+                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951214594))
+                                                    {
+                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951214838);
+                                                        ResponseTimeoutBox.Text = StringTable.abx(1951214594);
+                                                        ReceiveRadio.Checked = false;
+                                                        BinaryModeRadio.Checked = true;
+                                                    }
+                                                    else
+                                                    {
+                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951212414))
+                                                        {
+                                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212385);
+                                                            ResponseTimeoutBox.Text = StringTable.abx(1951212414);
+                                                            ReceiveRadio.Checked = false;
+                                                            BinaryModeRadio.Checked = true;
+                                                        }
+                                                        else
+                                                        {
+                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951212311))
+                                                            {
+                                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212537);
+                                                                ResponseTimeoutBox.Text = StringTable.abx(1951212311);
+                                                                ReceiveRadio.Checked = false;
+                                                                BinaryModeRadio.Checked = true;
+                                                            }
+                                                            else
+                                                            {
+                                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951212452))
+                                                                {
+                                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212437) + CurrentAction.TransactionId + StringTable.abx(1951212419);
+                                                                    ResponseTimeoutBox.Text = StringTable.abx(1951212452);
+                                                                    ReceiveRadio.Checked = false;
+                                                                    BinaryModeRadio.Checked = true;
+                                                                }
+                                                                else
+                                                                {
+                                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951212126))
+                                                                    {
+                                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212099);
+                                                                        ResponseTimeoutBox.Text = StringTable.abx(1951212126);
+                                                                        ReceiveRadio.Checked = false;
+                                                                        BinaryModeRadio.Checked = true;
+                                                                    }
+                                                                    else
+                                                                    {
+                                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951212235))
+                                                                        {
+                                                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212213);
+                                                                            ResponseTimeoutBox.Text = StringTable.abx(1951212235);
+                                                                            ReceiveRadio.Checked = false;
+                                                                            BinaryModeRadio.Checked = true;
+                                                                        }
+                                                                        else
+                                                                        {
+                                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951211836))
+                                                                            {
+                                                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951211819);
+                                                                                ResponseTimeoutBox.Text = StringTable.abx(1951211836);
+                                                                                ReceiveRadio.Checked = false;
+                                                                                BinaryModeRadio.Checked = true;
+                                                                            }
+                                                                            else
+                                                                            {
+                                                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951211961))
+                                                                                {
+                                                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951211944);
+                                                                                    ResponseTimeoutBox.Text = StringTable.abx(1951211961);
+                                                                                    ReceiveRadio.Checked = false;
+                                                                                    BinaryModeRadio.Checked = true;
+                                                                                }
+                                                                                else
+                                                                                {
+                                                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951211909))
+                                                                                    {
+                                                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212437) + CurrentAction.TransactionId + StringTable.abx(1951211638);
+                                                                                        ResponseTimeoutBox.Text = StringTable.abx(1951211909);
+                                                                                        ReceiveRadio.Checked = false;
+                                                                                        BinaryModeRadio.Checked = true;
+                                                                                    }
+                                                                                    else
+                                                                                    {
+                                                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951211705))
+                                                                                        {
+                                                                                            ActionTextBox.Text = StringTable.abx(1951211690);
+                                                                                            ResponseTimeoutBox.Text = StringTable.abx(1951213430);
+                                                                                            ReceiveRadio.Checked = true;
+                                                                                            BinaryModeRadio.Checked = false;
+                                                                                        }
+                                                                                        else
+                                                                                        {
+                                                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951213395))
+                                                                                            {
+                                                                                                ActionTextBox.Text = StringTable.abx(1951213381);
+                                                                                                ResponseTimeoutBox.Text = StringTable.abx(1951213545);
+                                                                                                ReceiveRadio.Checked = true;
+                                                                                                BinaryModeRadio.Checked = false;
+                                                                                            }
+                                                                                            else
+                                                                                            {
+                                                                                                ActionTextBox.Text = string.Empty;
+                                                                                                AutoActionMatchCombo.Text = string.Empty;
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        } catch {
+        }
+    }
+
+    private void InsertActionBefore(object sender, System.EventArgs e) {
+        int index = 0;
+        if (ScriptDocument.arrScript == null || ScriptDocument.arrScript.Count <= 1)
+        {
+            return;
+        }
+        if (IsRunning)
+        {
+            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951213526));
+            return;
+        }
+        IsRecording = true;
+        try {
+            while (ScriptDocument.arrScript.Count > 0)
+            {
+                if (ScriptGrid.Rows[index].Selected)
+                {
+                    break;
+                }
+                index++;
+                if (index > ScriptDocument.arrScript.Count)
+                {
+                    return;
+                }
+            }
+            if (ScriptDocument.arrScript != null && index > 0)
+            {
+                ScriptGrid.Rows.Add(1);
+                index--;
+                ScriptDocument.arrScript.Insert(index, new MegacoGui.Action(CurrentAction));
+                if (ScriptDocument.arrScript.Count > index + 1)
+                {
+                    ScriptDocument.arrScript.RemoveAt(index + 2);
+                    ScriptGrid.Rows.RemoveAt(0);
+                }
+                SelectedScriptIndex = index;
+                RefreshScriptGrid();
+            }
+            else
+            {
+                StatusBox.Text = StringTable.abx(1951213472);
+            }
+        } catch {
+            StatusBox.Text = StringTable.abx(1951213443);
+        }
+    }
+
+    private void InsertActionAfter(object sender, System.EventArgs e) {
+        int index = 0;
+        if (IsRunning)
+        {
+            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951213526));
+            return;
+        }
+        if (ScriptDocument.arrScript == null || ScriptDocument.arrScript.Count <= 1)
+        {
+            return;
+        }
+        IsRecording = true;
+        try {
+            while (ScriptDocument.arrScript.Count > 0)
+            {
+                if (ScriptGrid.Rows[index].Selected)
+                {
+                    break;
+                }
+                index++;
+                if (index > ScriptDocument.arrScript.Count)
+                {
+                    return;
+                }
+            }
+            if (ScriptDocument.arrScript != null && index < ScriptDocument.arrScript.Count - 1 && index >= 0)
+            {
+                ScriptGrid.Rows.Add(1);
+                index++;
+                ScriptDocument.arrScript.Insert(index + 1, new MegacoGui.Action(CurrentAction));
+                ScriptGrid.Rows[index + 1].Selected = true;
+                ScriptDocument.arrScript.RemoveAt(index - 1);
+                ScriptGrid.Rows.RemoveAt(0);
+                SelectedScriptIndex = index;
+                RefreshScriptGrid();
+            }
+            else
+            {
+                StatusBox.Text = StringTable.abx(1951213472);
+            }
+        } catch {
+            StatusBox.Text = StringTable.abx(1951213152);
+        }
+    }
+
+    private void NormalizeSpacing(object sender, System.EventArgs e) {
+        try {
+            if (ActionTextBox.Text.IndexOf(' ') == 0)
+            {
+                ActionTextBox.Text = ActionTextBox.Text.TrimStart(new char[] { ' ' });
+            }
+            int pass;
+            for (pass = 0; pass < 10; pass++) {
+                ActionTextBox.Text = ActionTextBox.Text.Replace(StringTable.abx(1951213135), StringTable.abx(1951210287)).Replace(StringTable.abx(1951213112), StringTable.abx(1951210287));
+            }
+            HighlightKeywords();
+        } catch {
+        }
+    }
+
+    private void OnProtocolChanged(object sender, System.EventArgs e) {
+        try {
+            if (!IsEditing)
+            {
+                return;
+            }
+            Config.Protocol_Type = 0;
+            EncodingCombo.Text = StringTable.abx(1951203460);
+            if (EncodingCombo.Text == StringTable.abx(1951203460))
+            {
+                this.AppendLog(StringTable.abx(1951203460), 0);
+                Config.Protocol_Type = 0;
+                Delimiter = StringTable.abx(1951203450);
+                LoadParsingFlags();
+                Config.GW_Port = 2944;
+                Config.SSW_Port = 2944;
+                GwPortInput.Text = Config.GW_Port.ToString();
+                SswPortBox.Text = Config.SSW_Port.ToString();
+                ConnectButton.Show();
+                AutoActionCaseCheck.Show();
+                AutoActionEnabledCheck.Show();
+                LogEnabledCheck.Show();
+                Config.AutoTrAdv = true;
+                LogEnabledCheck.Checked = true;
+                AlternateModeCombo.Hide();
+                ChecksumTypeCombo.Show();
+                ChecksumLengthCombo.Hide();
+                AutoActionMatchCombo.Show();
+            }
+            else
+            {
+                if (EncodingCombo.Text == StringTable.abx(1951207811))
+                {
+                    this.AppendLog(StringTable.abx(1951207811), 0);
+                    Config.Protocol_Type = 1;
+                    Delimiter = StringTable.abx(1951213105);
+                    LoadParsingFlags();
+                    ConnectButton.Hide();
+                    Config.GW_Port = 5060;
+                    Config.SSW_Port = 5060;
+                    GwPortInput.Text = Config.GW_Port.ToString();
+                    SswPortBox.Text = Config.SSW_Port.ToString();
+                    AlternateModeCombo.Show();
+                    ChecksumTypeCombo.Hide();
+                    AutoActionCaseCheck.Hide();
+                    AutoActionEnabledCheck.Hide();
+                    LogEnabledCheck.Hide();
+                    Config.AutoTrAdv = false;
+                    LogEnabledCheck.Checked = false;
+                    AutoActionMatchCombo.Hide();
+                    ChecksumLengthCombo.Show();
+                }
+            }
+            WasStartupComplete = IsStartupComplete;
+        } catch {
+        }
+    }
+
+    private void ZoomIn(object sender, System.EventArgs e) {
+        ActionTextBox.ZoomFactor += 1f;
+    }
+
+    private void ZoomOut(object sender, System.EventArgs e) {
+        if (ActionTextBox.ZoomFactor > 1f)
+        {
+            ActionTextBox.ZoomFactor -= 1f;
+        }
+    }
+
+    private void ShowFileHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951213068);
+        }
+    }
+
+    private void ShowInsertHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951213236);
+    }
+
+    private void ShowDeleteHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951213200);
+    }
+
+    private void ShowMoveHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212912);
+    }
+
+    private void RestoreProtocolSelection(object sender, System.EventArgs e) {
+        if (!IsVerbose)
+        {
+            return;
+        }
+        Config.Protocol_Type = 0;
+        if (Config != null && Config.Protocol_Type == 0)
+        {
+            EncodingCombo.Text = StringTable.abx(1951203460);
+            this.AppendLog(StringTable.abx(1951203460), 0);
+        }
+        else
+        {
+            if (Config != null && Config.Protocol_Type == 1)
+            {
+                EncodingCombo.Text = StringTable.abx(1951207811);
+                this.AppendLog(StringTable.abx(1951207811), 0);
+            }
+            else
+            {
+                if (Config != null && Config.Protocol_Type == 2)
+                {
+                    EncodingCombo.Text = StringTable.abx(1951207862);
+                    this.AppendLog(StringTable.abx(1951207862), 0);
+                }
+            }
+        }
+        IsVerbose = false;
+    }
+
+    private void RestoreProtocolSelectionAndMark(object sender, System.EventArgs e) {
+        try {
+            if (!IsVerbose)
+            {
+                return;
+            }
+            Config.Protocol_Type = 0;
+            if (Config.Protocol_Type == 0)
+            {
+                EncodingCombo.Text = StringTable.abx(1951203460);
+                this.AppendLog(StringTable.abx(1951203460), 0);
+            }
+            else
+            {
+                if (Config.Protocol_Type == 1)
+                {
+                    EncodingCombo.Text = StringTable.abx(1951207811);
+                    this.AppendLog(StringTable.abx(1951207811), 0);
+                }
+                else
+                {
+                    if (Config.Protocol_Type == 2)
+                    {
+                        EncodingCombo.Text = StringTable.abx(1951207862);
+                        this.AppendLog(StringTable.abx(1951207862), 0);
+                    }
+                }
+            }
+            IsVerbose = false;
+            IsSending = true;
+        } catch {
+        }
+    }
+
+    private void RestoreProtocolThenRefresh(object sender, System.EventArgs e) {
+        try {
+            if (!IsVerbose)
+            {
+                return;
+            }
+            if (Config.Protocol_Type == 0)
+            {
+                EncodingCombo.Text = StringTable.abx(1951203460);
+                this.AppendLog(StringTable.abx(1951203460), 0);
+            }
+            else
+            {
+                if (Config.Protocol_Type == 1)
+                {
+                    EncodingCombo.Text = StringTable.abx(1951207811);
+                    this.AppendLog(StringTable.abx(1951207811), 0);
+                }
+                else
+                {
+                    if (Config.Protocol_Type == 2)
+                    {
+                        EncodingCombo.Text = StringTable.abx(1951207862);
+                        this.AppendLog(StringTable.abx(1951207862), 0);
+                    }
+                }
+            }
+            IsVerbose = false;
+            RebuildKnownNames();
+        } catch {
+        }
+    }
+
+    private void ShowDestinationFields(object sender, System.EventArgs e) {
+        if (IsRunning)
+        {
+            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951212865));
+            return;
+        }
+        RetryInfoLabel.Visible = true;
+        TimeoutInfoLabel.Visible = true;
+        DefaultsButton.Visible = true;
+        PortNameBox.Visible = true;
+        HostNameBox.Visible = true;
+    }
+
+    private void ApplyDestinationAddress(object sender, System.EventArgs e) {
+        RetryInfoLabel.Visible = false;
+        TimeoutInfoLabel.Visible = false;
+        DefaultsButton.Visible = false;
+        PortNameBox.Visible = false;
+        HostNameBox.Visible = false;
+        try {
+            if (ScriptDocument.arrScript != null && PortNameBox.Text.Length > 0 && HostNameBox.Text.Length > 0)
+            {
+                if (!this.IsValidIpAddress(HostNameBox.Text))
+                {
+                    System.Windows.Forms.MessageBox.Show(StringTable.abx(1951212817));
+                    return;
+                }
+                string[] patterns = PortNameBox.Text.Split(new char[] { ';' });
+                foreach (MegacoGui.Action action in ScriptDocument.arrScript)
+                {
+                    if (action.MessageType == 0)
+                    {
+                        foreach (string pattern in patterns)
+                        {
+                            if (pattern != string.Empty && action.Text.IndexOf(pattern, 0) != -1)
+                            {
+                                action.DestIPaddr = HostNameBox.Text;
+                            }
+                        }
+                    }
+                }
+                StatusBox.Text = StringTable.abx(1951213052) + HostNameBox.Text;
+            }
+        } catch {
+        }
+    }
+
+    private void SaveScriptToFile(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+        try {
+            if (HasUnsavedChanges && System.Windows.Forms.MessageBox.Show(StringTable.abx(1951203402), StringTable.abx(1951203355), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            {
+                System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
+                if (CurrentDirectory != string.Empty)
+                {
+                    dialog.InitialDirectory = CurrentDirectory;
+                }
+                else
+                {
+                    dialog.InitialDirectory = StringTable.abx(1951203341);
+                }
+                dialog.Filter = StringTable.abx(1951203333);
+                dialog.FilterIndex = 1;
+                dialog.RestoreDirectory = true;
+                dialog.Title = StringTable.abx(1951203530);
+                if (CurrentFileName == string.Empty)
+                {
+                    dialog.FileName = StringTable.abx(1951203489);
+                }
+                else
+                {
+                    dialog.FileName = CurrentFileName;
+                }
+                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    System.IO.Stream stream = null;
+                    try {
+                        if ((stream = dialog.OpenFile()) != null)
+                        {
+                            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                            formatter.Serialize(stream, ScriptDocument);
+                            stream.Close();
+                            IsDirty = false;
+                            string fileName = dialog.FileName;
+                            int splitIndex = fileName.LastIndexOf(StringTable.abx(1951203486)) + 1;
+                            CurrentDirectory = fileName.Substring(0, splitIndex);
+                            CurrentFileName = fileName.Substring(splitIndex);
+                            FileNameLabel.ForeColor = System.Drawing.Color.Blue;
+                            FileNameLabel.Font = new System.Drawing.Font(StringTable.abx(1951203478), 11f, System.Drawing.FontStyle.Bold);
+                            FileNameLabel.Text = CurrentFileName;
+                            string protocolName = string.Empty;
+                            if (Config.Protocol_Type == 0)
+                            {
+                                protocolName = StringTable.abx(1951203460);
+                            }
+                            if (Config.Protocol_Type == 1)
+                            {
+                                protocolName = StringTable.abx(1951205233);
+                            }
+                            if (Config.Protocol_Type == 2)
+                            {
+                                protocolName = StringTable.abx(1951205230);
+                            }
+                            this.Text = AppTitle + StringTable.abx(1951205211) + protocolName + StringTable.abx(1951205190) + DefaultFileName + StringTable.abx(1951205168) + CurrentFileName + StringTable.abx(1951205144);
+                            HasUnsavedChanges = false;
+                        }
+                    } catch {
+                        System.Windows.Forms.MessageBox.Show(StringTable.abx(1951205137));
+                    }
+                }
+            }
+        } catch {
+        }
+    }
+
+    private void ShowTimeoutHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212991);
+    }
+
+    private void ShowRetryHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212958);
+    }
+
+    private void ShowConnectHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212671);
+    }
+
+    private void ShowDisconnectHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212617);
+    }
+
+    private void ShowSendHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212581);
+    }
+
+    private void ShowReceiveHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212550);
+    }
+
+    private void ShowTimeoutCountHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212761) + Config.ReceiveTimeoutTimer + StringTable.abx(1951212692);
+    }
+
+    private void ShowReceiveTimeoutHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951212673) + Config.ReceiveTimeoutTimer + StringTable.abx(1951218493);
+    }
+
+    private void ShowAbortHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951218454);
+    }
+
+    private void ShowResetHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951218674);
+    }
+
+    private void ShowPauseHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218625);
+        }
+    }
+
+    private void ShowResumeHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218591);
+        }
+    }
+
+    private void ShowStepHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218273);
+        }
+    }
+
+    private void ShowSkipHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218194);
+        }
+    }
+
+    private void ShowRepeatHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218381);
+        }
+    }
+
+    private void ShowLoopHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218323);
+        }
+    }
+
+    private void ShowBranchHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951218019);
+        }
+    }
+
+    private void ShowMergeHint(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = StringTable.abx(1951217962);
+        }
+    }
+
+    private void ShowExportHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951218171);
+    }
+
+    private void ShowImportHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951218117);
+    }
+
+    private void ShowPrintHint(object sender, System.EventArgs e) {
+        StatusBox.Text = StringTable.abx(1951218076);
+    }
+
+    private void ClearStatusText(object sender, System.EventArgs e) {
+        StatusBox.Text = string.Empty;
+    }
+
+    private void ClearStatusTextAlt(object sender, System.EventArgs e) {
+        StatusBox.Text = string.Empty;
+    }
+
+    private void ClearStatusIfIdle(object sender, System.EventArgs e) {
+        if (!IsListening)
+        {
+            StatusBox.Text = string.Empty;
+        }
+    }
+
+    private void ReplaceWithSeparator(object sender, System.EventArgs e) {
+        try {
+            char separator = (char)MaxRetries;
+            if (ActionTextBox.Text.Length > 1)
+            {
+                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, StringTable.abx(1951208199), separator.ToString());
+            }
+            HighlightKeywords();
+        } catch {
+        }
+    }
+
+    private void ReplaceSeparatorWithPattern(object sender, System.EventArgs e) {
+        try {
+            char separator = (char)MaxRetries;
+            if (ActionTextBox.Text.Length > 1)
+            {
+                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, separator.ToString(), StringTable.abx(1951208199));
+            }
+            HighlightKeywords();
+        } catch {
+        }
+    }
+
+    private void ShowSeparatorStatus(object sender, System.EventArgs e) {
+        try {
+            char separator = (char)MaxRetries;
+            StatusBox.Text = StringTable.abx(1951217777) + separator;
+        } catch {
+        }
+    }
+
+    private void SelectActionRow(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) {
+        try {
+            if (IsRecording)
+            {
+                int rowIndex = ScriptGrid.CurrentCell.RowIndex;
+                ScriptGrid.Rows[rowIndex].Selected = true;
+                IsRecording = false;
+                if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > rowIndex)
+                {
+                    SelectedScriptIndex = rowIndex;
+                    LastSelectedIndex = SelectedScriptIndex;
+                    LoadAction(rowIndex);
+                    MainTabs.SelectTab(0);
+                }
+            }
+        } catch {
+        }
+    }
+
+    private void KeepRowSelected(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+        try {
+            if (LastSelectedIndex != -1 && !IsRecording)
+            {
+                try {
+                    int rowIndex = ScriptGrid.CurrentCell.RowIndex;
+                    ScriptGrid.Rows[rowIndex].Selected = true;
+                } catch {
+                    return;
+                }
+            }
+        } catch {
+        }
+    }
+
+    private void OnScriptCellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+        try {
+            if (IsRecording) {
+                return;
+            }
+            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.abz(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.abx(1951217715), StringTable.abx(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            {
+                if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count == 0)
+                {
+                    return;
+                }
+                ScriptDocument.arrScript.Insert(SelectedScriptIndex, new MegacoGui.Action(CurrentAction));
+                ScriptDocument.arrScript.RemoveAt(SelectedScriptIndex + 1);
+                RefreshScriptGrid();
+            }
+            IsDirty = false;
+            int rowIndex = ScriptGrid.CurrentCell.RowIndex;
+            ScriptGrid.Rows[rowIndex].Selected = true;
+            if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > rowIndex)
+            {
+                SelectedScriptIndex = rowIndex;
+                LastSelectedIndex = SelectedScriptIndex;
+                LoadAction(rowIndex);
+                MainTabs.SelectTab(0);
+            }
+        } catch {
+        }
+    }
+
+    public void HighlightKeywords() {
+        int position = 0;
+        if (IsConnected || IsSending)
+        {
+            return;
+        }
+        try {
+            if (CapturedValues != null && CapturedValues.Count > 0)
+            {
+                foreach (string value in CapturedValues)
+                {
+                    position = ActionTextBox.Text.IndexOf(value);
+                    while (position != -1)
+                    {
+                        ActionTextBox.SelectionStart = position;
+                        ActionTextBox.SelectionLength = value.Length;
+                        ActionTextBox.SelectionBackColor = System.Drawing.Color.YellowGreen;
+                        position = ActionTextBox.Text.IndexOf(value, position + 1);
+                    }
+                }
+            }
+            position = 0;
+            if (conflictingNames != null && conflictingNames.Count > 0)
+            {
+                foreach (string name in conflictingNames)
+                {
+                    position = ActionTextBox.Text.IndexOf(name);
+                    while (position != -1)
+                    {
+                        ActionTextBox.SelectionStart = position;
+                        ActionTextBox.SelectionLength = name.Length;
+                        ActionTextBox.SelectionBackColor = System.Drawing.Color.Red;
+                        position = ActionTextBox.Text.IndexOf(name, position + 1);
+                    }
+                }
+            }
+            position = ActionTextBox.Text.IndexOf(StringTable.abx(1951210729));
+            while (position != -1)
+            {
+                ActionTextBox.SelectionStart = position;
+                ActionTextBox.SelectionLength = StringTable.abx(1951210729).Length;
+                ActionTextBox.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
+                position = ActionTextBox.Text.IndexOf(StringTable.abx(1951210729), position + 1);
+            }
+        } catch {
+            this.AppendLog(StringTable.abx(1951217909), 3);
+        }
+    }
+
+    public void HighlightKeywordsInAllPanes() {
+        int logPosition = 0;
+        int notesPosition = 0;
+        if (IsPaused || IsStopping)
+        {
+            return;
+        }
+        try {
+            if (CapturedValues != null && CapturedValues.Count > 0)
+            {
+                foreach (string value in CapturedValues)
+                {
+                    logPosition = AutoActionLog.Text.IndexOf(value);
+                    while (logPosition != -1)
+                    {
+                        AutoActionLog.SelectionStart = logPosition;
+                        AutoActionLog.SelectionLength = value.Length;
+                        AutoActionLog.SelectionBackColor = System.Drawing.Color.YellowGreen;
+                        logPosition = AutoActionLog.Text.IndexOf(value, logPosition + 1);
+                    }
+                    notesPosition = AutoActionNotes.Text.IndexOf(value);
+                    while (notesPosition != -1)
+                    {
+                        AutoActionNotes.SelectionStart = notesPosition;
+                        AutoActionNotes.SelectionLength = value.Length;
+                        AutoActionNotes.SelectionBackColor = System.Drawing.Color.YellowGreen;
+                        notesPosition = AutoActionNotes.Text.IndexOf(value, notesPosition + 1);
+                    }
+                }
+            }
+            logPosition = 0;
+            notesPosition = 0;
+            if (conflictingNames != null && conflictingNames.Count > 0)
+            {
+                foreach (string name in conflictingNames)
+                {
+                    logPosition = AutoActionLog.Text.IndexOf(name);
+                    while (logPosition != -1)
+                    {
+                        AutoActionLog.SelectionStart = logPosition;
+                        AutoActionLog.SelectionLength = name.Length;
+                        AutoActionLog.SelectionBackColor = System.Drawing.Color.Red;
+                        logPosition = AutoActionLog.Text.IndexOf(name, logPosition + 1);
+                    }
+                    notesPosition = AutoActionNotes.Text.IndexOf(name);
+                    while (notesPosition != -1)
+                    {
+                        AutoActionNotes.SelectionStart = notesPosition;
+                        AutoActionNotes.SelectionLength = name.Length;
+                        AutoActionNotes.SelectionBackColor = System.Drawing.Color.Red;
+                        notesPosition = AutoActionNotes.Text.IndexOf(name, notesPosition + 1);
+                    }
+                }
+            }
+            logPosition = AutoActionLog.Text.IndexOf(StringTable.abx(1951210729));
+            while (logPosition != -1)
+            {
+                AutoActionLog.SelectionStart = logPosition;
+                AutoActionLog.SelectionLength = StringTable.abx(1951210729).Length;
+                AutoActionLog.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
+                logPosition = AutoActionLog.Text.IndexOf(StringTable.abx(1951210729), logPosition + 1);
+            }
+            notesPosition = AutoActionNotes.Text.IndexOf(StringTable.abx(1951210729));
+            while (notesPosition != -1)
+            {
+                AutoActionNotes.SelectionStart = notesPosition;
+                AutoActionNotes.SelectionLength = StringTable.abx(1951210729).Length;
+                AutoActionNotes.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
+                notesPosition = AutoActionNotes.Text.IndexOf(StringTable.abx(1951210729), notesPosition + 1);
+            }
+        } catch {
+            this.AppendLog(StringTable.abx(1951217850), 3);
+        }
+    }
+
+    private void EnableTrayMinimize(object sender, System.EventArgs e) {
+        try {
+            this.Resize += new System.EventHandler(this.OnFormResized);
+            this.TrayIcon.DoubleClick += new System.EventHandler(this.RestoreFromTray);
+        } catch {
+        }
+    }
+
+    private void OnFormResized(object sender, System.EventArgs e) {
+        try {
+            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized)
+            {
+                this.ShowInTaskbar = true;
+                this.TrayIcon.Visible = true;
+            }
+            else
+            {
+                if (this.WindowState == System.Windows.Forms.FormWindowState.Maximized)
+                {
+                    this.ShowInTaskbar = true;
+                    this.TrayIcon.Visible = true;
+                    this.Height = 726;
+                    this.Width = 1024;
+                }
+            }
+        } catch {
+        }
+    }
+
+    private void RestoreFromTray(object sender, System.EventArgs e) {
+        try {
+            this.ShowInTaskbar = true;
+            this.TrayIcon.Visible = true;
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+        } catch {
+        }
+    }
+
+    private void MinimizeToTray(object sender, System.EventArgs e) {
+        try {
+            MainForm2 secondForm = new MainForm2();
+            this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+            secondForm.Callback = new MainForm2.TextCallback(this.OpenScreen);
+            secondForm.Show();
+        } catch {
+        }
+        this.Resize += new System.EventHandler(this.OnFormResized);
+        this.TrayIcon.DoubleClick += new System.EventHandler(this.RestoreFromTray);
+    }
+
+    private void OnScriptGridIdleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
+    }
+
+    private void OnIdleClick(object sender, System.EventArgs e) {
+    }
+
+    private void UseBoldFont(object sender, System.EventArgs e) {
+        ActionTextBox.Font = new System.Drawing.Font(StringTable.abx(1951205938), 9.0f, System.Drawing.FontStyle.Bold);
+    }
+
+    private void UseBlackText(object sender, System.EventArgs e) {
+        ActionTextBox.ForeColor = System.Drawing.Color.Black;
+    }
+}

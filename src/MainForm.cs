@@ -1,0 +1,962 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using System.Net;
+using System.Net.Sockets;
+using System.Drawing;
+using System.Collections.Generic;
+using System.Runtime.Serialization.Formatters.Binary;
+using MegacoGui;
+
+#pragma warning disable 0168, 0219, 0465, 1570, 1591
+
+public sealed partial class MainForm : Form
+{
+    public MainForm()
+    {
+        try
+        {
+            InitializeComponent();
+            Config = new ConfigScript();
+            // Replaces the default built on the line above. If reading "VoipEmulator.bin" throws,
+            // the catch below offers to save the current script instead.
+            Config = ConfigScript.Deserialize("VoipEmulator.bin");
+            // An empty gateway address opens tab 2 so the address can be entered first.
+            if (this.Config.GW_IP == "")
+                this.MainTabs.SelectTab(2);
+
+            ConfigValidator validator = new ConfigValidator();
+            // Config.parsingSTR overrides the field default of Delimiter.
+            this.Delimiter = this.Config.parsingSTR;
+            this.LoadParsingFlags();
+
+            // The tray form and the edit, rule and session callbacks are wired only when acb
+            // returns false for Config.fp.
+            if (!validator.acb(Config.fp))
+            {
+                MainForm2 trayForm = new MainForm2();
+                WindowState = System.Windows.Forms.FormWindowState.Minimized;
+                trayForm.Callback = new MainForm2.TextCallback(this.OpenScreen);
+
+                ScriptRunnerForm runner = new ScriptRunnerForm();
+                runner.Submitter = new ScriptRunnerForm.SubmitHandler(this.ApplyEdit);
+
+                ScriptEvents = new ScriptNotifier();
+                ScriptEvents.da = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
+
+                ActionEvents = new ActionNotifier();
+                ActionEvents.ai = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+
+                trayForm.Show();
+                this.Resize += new System.EventHandler(this.OnFormResized);
+                TrayIcon.DoubleClick += new System.EventHandler(this.RestoreFromTray);
+            }
+
+            this.CurrentAction = new MegacoGui.Action();
+            this.CurrentRule = new ActionRule();
+            this.LoadConfigToForm();
+
+            this.DestIpBox.Text = this.Config.GW_IP;
+            this.DestPortBox.Text = this.Config.GW_Port.ToString();
+            this.WaitBox.Text = this.CurrentAction.TimetoWait.ToString();
+
+            ScriptDocument = new FullscriptObject();
+            // Each new script document is stamped with ProtocolVersion.
+            ScriptDocument.version = ProtocolVersion;
+
+            this.RefreshScriptGrid();
+
+            VariableDocument = new FullVariableObject();
+            this.FillVariablesGrid();
+
+            Random rnd = new Random();
+            // Next's upper bound is exclusive, so RandomPort is in 100..9999.
+            this.RandomPort = rnd.Next(100, 10000);
+
+            this.WasStartupComplete = this.IsStartupComplete;
+        }
+        catch
+        {
+            if (MessageBox.Show("Error en el archivo de configuración o Archivo no respeta el filtro." +
+                                "\n\nDesea Seleccionar un archivo de Script?", "Existe un error",
+                 System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            {
+                // Reached only when construction throws, so fields assigned after the failing step
+                // keep their defaults.
+                System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+
+                if (this.CurrentDirectory != "")
+                    saveFileDialog1.InitialDirectory = this.CurrentDirectory;
+                else
+                    saveFileDialog1.InitialDirectory = @"c:\";
+
+                saveFileDialog1.Filter = "Emulator Scripts (*.Z)|*.Z";
+                saveFileDialog1.FilterIndex = 1;
+                saveFileDialog1.RestoreDirectory = true;
+                saveFileDialog1.Title = "Escoger Script";
+
+                // With no file loaded yet, the dialog suggests "100_D.Z".
+                if (CurrentFileName == "")
+                    saveFileDialog1.FileName = "100_D.Z";
+                else
+                    saveFileDialog1.FileName = CurrentFileName;
+
+                if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    System.IO.Stream myStream = null;
+
+                    try
+                    {
+                        if ((myStream = saveFileDialog1.OpenFile()) != null)
+                        {
+                            BinaryFormatter transcribeObj = new BinaryFormatter();
+                            transcribeObj.Serialize(myStream, ScriptDocument);
+
+                            myStream.Close();
+
+                            this.IsDirty = false;
+                            string sFilePath = saveFileDialog1.FileName;
+                            // Everything up to and including the last backslash is the directory.
+                            // "c:\s\100_D.Z" gives "c:\s\" and "100_D.Z". With no backslash the
+                            // index is 0, so the directory is empty.
+                            int iFindFileName = sFilePath.LastIndexOf(@"\") + 1;
+                            this.CurrentDirectory = sFilePath.Substring(0, iFindFileName);
+                            this.CurrentFileName = sFilePath.Substring(iFindFileName);
+
+                            this.FileNameLabel.ForeColor = System.Drawing.Color.Blue;
+                            this.FileNameLabel.Font = new System.Drawing.Font("Tahoma", 11.0f, ((System.Drawing.FontStyle.Bold)));
+                            this.FileNameLabel.Text = this.CurrentFileName;
+                            string Protocol_Type = string.Empty;
+
+                            // Protocol_Type 0, 1 and 2 map to these labels; any other value leaves
+                            // the label empty in the title.
+                            if (Config.Protocol_Type == 0)
+                                Protocol_Type = "[H248.1]";
+
+                            if (Config.Protocol_Type == 1)
+                                Protocol_Type = "{SCCP 2002}";
+
+                            if (Config.Protocol_Type == 2)
+                                Protocol_Type = "{SCCP 2003}";
+
+                            this.Text = this.AppTitle + (" <<<") + " comunidades " + (Protocol_Type) + " - ''" + this.DefaultFileName + "''" + " - -> " + this.CurrentFileName + (" >>>");
+
+                            this.HasUnsavedChanges = false;
+                        }
+                    }
+                    catch
+                    {
+                        MessageBox.Show("No ha sido posible abrir el archivo.");
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Removes the top grid row once per script entry, so it must run before arrScript is cleared:
+    /// the loop count comes from the list. A grid with fewer rows than entries throws, and the
+    /// exception is swallowed.
+    /// </summary>
+    private void ClearScriptRows()
+    {
+        try
+        {
+            if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > 0)
+            {
+                for (int i = 0; i < ScriptDocument.arrScript.Count; i++)
+                {
+                    ScriptGrid.Rows.RemoveAt(0);
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// Same rule as ClearScriptRows, counted by the auto-action list.
+    /// </summary>
+    private void ClearAutoActionRows()
+    {
+        try
+        {
+            if (ScriptDocument.arrAutoActions != null && ScriptDocument.arrAutoActions.Count > 0)
+            {
+                for (int i = 0; i < ScriptDocument.arrAutoActions.Count; i++)
+                {
+                    AutoActionGrid.Rows.RemoveAt(0);
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    private void ClearVariableRows()
+    {
+        try
+        {
+            if (VariableDocument.arrVariables != null && VariableDocument.arrVariables.Count > 0)
+            {
+                for (int i = 0; i < VariableDocument.arrVariables.Count; i++)
+                {
+                    AutoActionGrid.Rows.RemoveAt(0);
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    private void OnClearScriptClicked(object sender, System.EventArgs e)
+    {
+        try
+        {
+            if (this.IsRunning)
+            {
+                MessageBox.Show("No se puede limpiar la tabla durante una ejecución!");
+                return;
+            }
+
+            if (MessageBox.Show("Desea borrar todos los elementos de este Script?", "Limpiar Script", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
+            {
+                return;
+            }
+
+            // Grid rows go first, while arrScript still holds its count.
+            this.ClearScriptRows();
+
+            if (ScriptDocument.arrScript != null)
+            {
+                ScriptDocument.arrScript.Clear();
+            }
+            this.DescriptionBox.Text = "";
+            this.FileNameLabel.Text = "";
+
+            this.RefreshScriptGrid();
+
+            // Known names and auto actions are rebuilt from the script, which is now empty.
+            this.RebuildKnownNames();
+            this.RefreshAutoActions();
+        }
+        catch
+        {
+        }
+    }
+
+    private void OnModeMessageChanged(object sendaer, System.EventArgs e)
+    {
+        try
+        {
+            if (this.ModeMessageRadio.Checked)
+                this.CurrentAction.MessageState = 0;
+        }
+        catch
+        {
+        }
+    }
+
+    private void OnAddActionClicked(object sender, System.EventArgs e)
+    {
+        try
+        {
+            int counter = 0;
+
+            if (this.IsRunning)
+            {
+                MessageBox.Show("No se puede limpiar la tabla durante una ejecución!");
+                return;
+            }
+
+            // The script holds at most 33 actions; further adds are ignored without a message.
+            if (ScriptDocument.arrScript.Count >= 33)
+                return;
+
+            // The row is added before RefreshScriptGrid, which writes cells by index and needs one
+            // row per entry.
+            ScriptGrid.Rows.Add(1);
+            // Newlines are stripped from the action text before it is stored.
+            this.CurrentAction.Text = this.CurrentAction.Text.Replace("\n", "");
+            ScriptDocument.arrScript.Add(new MegacoGui.Action(this.CurrentAction));
+            this.CurrentStep = 0;
+
+            this.RefreshScriptGrid();
+            this.IsDirty = true;
+            this.LastSelectedIndex = -1;
+            this.HasUnsavedChanges = true;
+            // Selects the new last row, so the scan below stops at its index.
+            ScriptGrid.Rows[ScriptDocument.arrScript.Count - 1].Selected = true;
+
+            counter = 0;
+            // The scan returns without loading any action if no selected row is found within Count
+            // + 1 rows.
+            while (ScriptDocument.arrScript.Count > 0)
+            {
+                if (ScriptGrid.Rows[counter].Selected)
+                    break;
+
+                counter++;
+
+                if (counter > ScriptDocument.arrScript.Count)
+                    return;
+            }
+
+            if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > counter)
+            {
+                this.SelectedScriptIndex = counter;
+                this.LastSelectedIndex = this.SelectedScriptIndex;
+
+                LoadAction(counter);
+
+                MainTabs.SelectTab(0);
+            }
+
+            this.RebuildKnownNames();
+            this.RefreshAutoActions();
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// Column 0 holds the index, 1 On/Off, 2 Recv (MessageType 0) or Send (MessageType 1), 3 the
+    /// title. Inactive rows are gray and regular. Any other MessageType leaves column 2 as it was.
+    /// Too few grid rows throws, and the exception is swallowed.
+    /// </summary>
+    private void RefreshScriptGrid()
+    {
+        int counter = 0;
+
+        try
+        {
+            if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > 0)
+            {
+                foreach (MegacoGui.Action _Action in ScriptDocument.arrScript)
+                {
+                    if (counter > ScriptDocument.arrScript.Count)
+                        break;
+
+                    ScriptGrid[0, counter].Value = counter;
+                    ScriptGrid[0, counter].Style.ForeColor = Color.Black;
+                    ScriptGrid[0, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+
+                    if (_Action.Active)
+                    {
+                        ScriptGrid[1, counter].Value = "On";
+                        ScriptGrid[1, counter].Style.ForeColor = Color.Black;
+                        ScriptGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+                    }
+                    if (!_Action.Active)
+                    {
+                        ScriptGrid[1, counter].Value = "Off";
+                        ScriptGrid[1, counter].Style.ForeColor = Color.Gray;
+                        ScriptGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
+                    }
+
+                    if (_Action.MessageType == 0)
+                    {
+                        ScriptGrid[2, counter].Value = "Recv";
+                        if (_Action.Active)
+                        {
+                            ScriptGrid[2, counter].Style.ForeColor = Color.Blue;
+                            ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+                        }
+                        else
+                        {
+                            ScriptGrid[2, counter].Style.ForeColor = Color.Gray;
+                            ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
+                        }
+                    }
+                    if (_Action.MessageType == 1)
+                    {
+                        ScriptGrid[2, counter].Value = "Send";
+                        if (_Action.Active)
+                        {
+                            ScriptGrid[2, counter].Style.ForeColor = Color.Green;
+                            ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+                        }
+                        else
+                        {
+                            ScriptGrid[2, counter].Style.ForeColor = Color.Gray;
+                            ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
+                        }
+                    }
+
+                    if (_Action.ActionTitle.Length < 40)
+                        ScriptGrid[3, counter].Value = _Action.ActionTitle;
+                    else
+                        ScriptGrid[3, counter].Value = _Action.ActionTitle;
+
+                    if (_Action.Active)
+                    {
+                        ScriptGrid[3, counter].Style.ForeColor = Color.Black;
+                        ScriptGrid[3, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+                    }
+                    else
+                    {
+                        ScriptGrid[3, counter].Style.ForeColor = Color.Gray;
+                        ScriptGrid[3, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
+                    }
+
+                    counter++;
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// Column 0 holds the rule index, column 1 its title in bold black.
+    /// </summary>
+    private void RefreshAutoActionGrid()
+    {
+        int counter = 0;
+
+        try
+        {
+            if (ScriptDocument.arrAutoActions != null && ScriptDocument.arrAutoActions.Count > 0)
+            {
+                foreach (ActionRule _ActionRule in ScriptDocument.arrAutoActions)
+                {
+                    AutoActionGrid[0, counter].Value = counter;
+
+                    if (_ActionRule.ActionTitle.Length < 40)
+                        AutoActionGrid[1, counter].Value = _ActionRule.ActionTitle;
+                    else
+                        AutoActionGrid[1, counter].Value = _ActionRule.ActionTitle;
+
+                    AutoActionGrid[1, counter].Style.ForeColor = Color.Black;
+                    AutoActionGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
+
+                    counter++;
+                }
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// The worker thread runs mv, so the UI stays responsive. While it runs, IsRunning blocks
+    /// clearing and adding, and KeyPreview is on.
+    /// </summary>
+    private void OnRunClicked(object sender, System.EventArgs e)
+    {
+        try
+        {
+            this.ScriptLength = ScriptDocument.arrScript.Count;
+
+            // An empty script returns before any UI state changes or a thread starts.
+            if (ScriptDocument.arrScript == null || ScriptLength == 0)
+                return;
+
+            this.StatusBox.Text = "Ejecutando...";
+
+            this.IsRunning = true;
+            this.KeyPreview = true;
+            this.StartButton.Hide();
+            this.StopButton2.Show();
+
+            this.MainTabs.SelectTab(1);
+        }
+        catch
+        {
+        }
+
+        try
+        {
+            this.WorkerThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.mv));
+            this.WorkerThread.Start();
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show("Error al leer archivo Script." + ex.ToString());
+
+            // If Abort throws, the fallback also closes the listen socket and logs the end of the
+            // run.
+            try
+            {
+                this.IsRunning = false;
+                this.KeyPreview = false;
+                this.WorkerThread.Abort();
+            }
+            catch
+            {
+                this.IsRunning = false;
+                this.KeyPreview = false;
+
+                ListenSocket.Close();
+                AppendLog("Terminado.", 3);
+
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// For Megaco, a message containing Notify is accepted even when it also contains ServiceChange
+    /// or Modify. ServiceChange or Modify alone rejects it, and any other text is accepted. Types 1
+    /// and 2, and unknown types, always reject.
+    /// </summary>
+    private bool IsValidResponse(ref string ABCDEFG)
+    {
+        try
+        {
+            if (this.Config.Protocol_Type == 0)  //Megaco
+            {
+                if (ABCDEFG.IndexOf(@"Emulator.Notify") != -1)
+                    return true;
+
+                if (ABCDEFG.IndexOf(@"Emulator.ServiceChange") != -1 || ABCDEFG.IndexOf(@"Emulator.Modify") != -1)
+                    return false;
+
+                return true;
+            }
+            else if (this.Config.Protocol_Type == 1) //SCCP2002
+            {
+                return false;
+            }
+            else if (this.Config.Protocol_Type == 2) //SCCP2003
+            {
+                return false;
+            }
+
+            return false;
+        }
+        catch
+        {
+            AppendLog("Error en Recibir mensaje Emulator", 3);
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// Returns false only when an exception is thrown. An empty frame sends nothing and still
+    /// returns true.
+    /// </summary>
+    private bool SendMessageTo(string msg, ref IPEndPoint anEndPoint)
+    {
+        byte[] arrByteSend;
+        string frame;
+        bool flag;
+
+        try
+        {
+            // mr may rewrite msg in place before acg builds the frame that is sent.
+            mr(ref msg);
+            frame = acg(msg);
+            // ASCII encoding turns any non-ASCII character into '?' on the wire.
+            arrByteSend = Encoding.ASCII.GetBytes(frame);
+
+            if (arrByteSend.Length > 0)
+            {
+                ListenSocket.SendTo(arrByteSend, arrByteSend.Length, SocketFlags.None, anEndPoint);
+                AppendLog("Emulator envió StartUp: [" + anEndPoint.Address + "], " + anEndPoint.Port +
+                    "] con el mensaje: {" + frame, 1);
+            }
+
+            flag = true;
+        }
+        catch
+        {
+            AppendLog("Error al Intentar sendMessage", 3);
+            flag = false;
+        }
+
+        return flag;
+    }
+
+    /// <summary>
+    /// Finds the transaction header (Megaco) or the service header (other types) in msg. If one is
+    /// found and a replacement is pending, the result is written to CurrMessage. Returns true on
+    /// any header match, even when no replacement was pending; CurrMessage is then left unchanged.
+    /// </summary>
+    private bool TryExtractMatch(ref string msg, ref string CurrMessage)
+    {
+        System.Text.RegularExpressions.Match match;
+        bool IsMegaco = false;
+
+        try
+        {
+            IsMegaco = IsValidResponse(ref msg);
+            if (IsMegaco)
+            {
+                match = System.Text.RegularExpressions.Regex.Match(msg, @"Transaction =");
+                PendingReplacement = System.Text.RegularExpressions.Regex.Replace(PendingReplacement, @"Emulator.Modify", StringTable.abx(1951204781));
+            }
+            else
+                match = System.Text.RegularExpressions.Regex.Match(msg, @"Service = <WHITESPACE>");
+
+            if (match.Success)
+            {
+                if (PendingReplacement != string.Empty)
+                    CurrMessage = System.Text.RegularExpressions.Regex.Replace(msg, match.ToString(), PendingReplacement);
+
+                // Clearing here means a pending replacement is applied to at most one message.
+                this.IsPendingMatch = false;
+                this.PendingReplacement = String.Empty;
+
+                match = match.NextMatch();
+
+                // A second header occurrence only logs a warning; the message is still treated as
+                // matched.
+                if (match.Success)
+                {
+                    AppendLog("Multiples Transactions - Revise el formato de la tabla", 3);
+                }
+                match = null;
+
+                return true;
+            }
+            else
+                return false;
+        }
+        catch
+        {
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// Handles one receive step of a run. It returns false when the run must end; the socket has
+    /// then been closed.
+    /// </summary>
+    private bool ProcessReceivedData
+      (ref EndPoint RemoteEP, ref string ScriptMessage, ref string temp, int it, ref bool boolDefaultVars)
+    {
+        string LocalMessage = string.Empty;
+
+        try
+        {
+            this.mq(ScriptMessage, ref LocalMessage);
+
+            // With auto start off, or with nothing received, only iteration 0 ends the run. Later
+            // iterations continue without forwarding.
+            if (this.Config.AutoStartWithDefaultVar == false || LocalMessage == string.Empty)
+            {
+                if (it == 0)
+                {
+                    AppendLog("No hay mensaje de inicialización en el Script Especifico.", 3);
+                    ListenSocket.Close();
+                    AppendLog("Terminado.", 9);
+
+                    return false;
+                }
+
+                return true;
+            }
+
+            // This exact text makes the step count as successful and sets boolDefaultVars for the
+            // caller, with no forwarding.
+            if (LocalMessage == "Operation was canceled.")
+            {
+                boolDefaultVars = true;
+                return true;
+            }
+
+            LocalMessage = this.ms(LocalMessage);
+
+            // For Megaco, forwarding happens only when a transaction header was found and
+            // rewritten into temp. For the other protocol types the received text is forwarded as
+            // is.
+            if (this.Config.Protocol_Type == 0) //MEGACO
+            {
+                if (this.TryExtractMatch(ref LocalMessage, ref temp) == true)
+                {
+                    if (!this.ResolveEndPoint(ref RemoteEP, ref ScriptMessage, ref temp)) return false;
+                }
+            }
+            else
+            {
+                if (!this.ResolveEndPoint(ref RemoteEP, ref ScriptMessage, ref LocalMessage)) return false;
+            }
+            return true;
+        }
+        catch
+        {
+            ListenSocket.Close();
+            AppendLog("Terminado.", 9);
+
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// Forwards a received message to the endpoint it came from. An empty ScriptMessage skips
+    /// forwarding and counts as success. Only SocketException is caught here; a port that is not a
+    /// number throws FormatException, which goes to the caller.
+    /// </summary>
+    private bool ResolveEndPoint(ref EndPoint RemoteEP, ref string ScriptMessage, ref string temp)
+    {
+        string[] AbstractArr;
+        bool flag;
+
+        try
+        {
+            if (ScriptMessage.Length < 1)
+            {
+                return true;
+            }
+
+            string btemp = RemoteEP.ToString();
+            AbstractArr = btemp.Split(':');
+
+            if (this.IsValidIpAddress(AbstractArr[0]))
+                GatewayEndPoint = new IPEndPoint(IPAddress.Parse(AbstractArr[0])
+                    , Convert.ToInt32(AbstractArr[1]));
+            else
+            {
+                return false;
+            }
+
+            AppendLog("Hubo Redirección de mensajes.", 1);
+            SendMessageTo(temp, ref GatewayEndPoint);
+
+            this.IsEndpointResolved = true;
+
+            flag = true;
+        }
+        catch (SocketException)
+        {
+            ListenSocket.Close();
+            AppendLog("No es posible hacer la redireccion del mensaje.", 3);
+            AppendLog("Terminado.", 9);
+
+            flag = false;
+        }
+
+        return flag;
+    }
+
+
+    public bool IsValidIpAddress(string textStr)
+    {
+        bool flag = false;
+
+        try
+        {
+            string StringPattern = @"([0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3})";
+            Regex myRegex = new Regex(StringPattern);
+
+            if (textStr == string.Empty)
+                return false;
+
+            flag = myRegex.IsMatch(textStr, 0);
+
+            return flag;
+        }
+        catch
+        {
+            return false;
+        }
+    }
+
+
+    public Thread WorkerThread;
+    private MegacoGui.Action CurrentAction;
+    private ActionRule CurrentRule;
+    private FullscriptObject ScriptDocument;
+    private FullVariableObject VariableDocument;
+    private ConfigScript Config;
+    private ScriptNotifier ScriptEvents;
+    private ActionNotifier ActionEvents;
+    private bool IsBusy, IsDirty, IsPendingMatch, IsRunning, IsEndpointResolved, HasUnsavedChanges,
+        IsStartupComplete, WasStartupComplete, IsListening, IsConnected, IsSending, IsPaused, IsStopping;
+    private int SelectedScriptIndex, RetryCount, CurrentStep, ScriptLength;
+    private SessionState SessionData;
+    private bool IsRecording, IsLoadingFile;
+    private MegacoGui.Action ClipboardAction;
+    private bool IsEditing, HasProtocolRewrites, IsTraceEnabled;
+    private Socket ListenSocket;
+    private IPEndPoint GatewayEndPoint;
+    private IPEndPoint LocalEndPoint;
+    private EndPoint RemoteEndPoint;
+    private System.ComponentModel.IContainer Components;
+    private Button SendButton;
+    private Button StopButton;
+    private Button ClearButton;
+    private GroupBox ConnectionGroup;
+    private GroupBox ScriptGroup;
+    private RichTextBox DescriptionBox;
+    private TabControl MainTabs;
+    private TabPage ScriptTab;
+    private GroupBox ProtocolGroup;
+    private TabPage SettingsTab;
+    private CheckBox ActiveCheckBox;
+    private RadioButton ModeTextRadio;
+    private RadioButton ModeMessageRadio;
+    private Label GatewayIpLabel;
+    private Label GatewayPortLabel;
+    private TextBox DestIpBox;
+    private TextBox DestPortBox;
+    private Label IpLabel;
+    private Label PortLabel;
+    private Label AddressLabel;
+    private Label StatusLabel;
+    private TextBox ResponseTimeoutBox;
+    private Button ApplyButton;
+    private Label CountLabel;
+    private Button AddButton;
+    private Button RemoveButton;
+    private Button StartButton;
+    private TabPage VariablesTab;
+    private TextBox GwIpInput;
+    private TextBox SswIpBox;
+    private TextBox GwPortInput;
+    private Label VariableNameLabel;
+    private Label VariableValueLabel;
+    private Label VariableFilterLabel;
+    private Label VariableCountLabel;
+    private ContextMenuStrip ScriptContextMenu;
+    private ContextMenuStrip ActionsContextMenu;
+    private ToolStripComboBox ProtocolComboBox;
+    private ContextMenuStrip VariablesContextMenu;
+    private RadioButton ReceiveRadio;
+    private RadioButton BinaryModeRadio;
+    private GroupBox OptionsGroup;
+    private GroupBox LoggingGroup;
+    private DataGridView ScriptGrid;
+    private Label WaitLabel;
+    private TextBox WaitBox;
+    private Button StartReceivingButton;
+    private Button StopButton2;
+    private Label FilterLabel;
+    private Button FilterButton;
+    private RichTextBox StatusBox;
+    private Button ExportButton;
+    private RichTextBox LogBox;
+    private CheckBox LogEnabledCheck;
+    private TextBox LogPathBox;
+    private Label LogPathLabel;
+    private TabPage AutoActionsTab;
+    private Label AutoActionsLabel;
+    private Button AutoActionsAddButton;
+    private CheckBox AutoActionEnabledCheck;
+    private Button AutoActionRemoveButton;
+    private DataGridView AutoActionGrid;
+    private CheckBox AutoActionRepeatCheck;
+    private RichTextBox AutoActionLog;
+    private RichTextBox AutoActionNotes;
+    private Label AutoActionTitleLabel;
+    private Label AutoActionPatternLabel;
+    private Button AutoActionEditButton;
+    private Button AutoActionMoveUpButton;
+    private Button AutoActionMoveDownButton;
+    private Label AutoActionHintLabel;
+    private RichTextBox ActionTitleBox;
+    private Button AutoActionTestButton;
+    private CheckBox AutoActionStopOnMatchCheck;
+    private Button AutoActionSaveButton;
+    private Button AutoActionCancelButton;
+    private ComboBox AutoActionTypeCombo;
+    private CheckBox AutoActionCaseCheck;
+    private DataGridViewTextBoxColumn ScriptIndexColumn;
+    private DataGridViewTextBoxColumn ScriptStateColumn;
+    private DataGridViewTextBoxColumn ScriptTypeColumn;
+    private DataGridViewTextBoxColumn ScriptTitleColumn;
+    private ComboBox AutoActionMatchCombo;
+    private DataGridViewTextBoxColumn AutoActionPatternColumn;
+    private DataGridViewTextBoxColumn AutoActionResponseColumn;
+    private Button ExecuteButton;
+    private Button PauseButton;
+    private Button ResumeButton;
+    private Label FileNameLabel;
+    private Label FileSizeLabel;
+    private ComboBox EncodingCombo;
+    private Button OpenFileButton;
+    private Button SaveFileButton;
+    private Label FileStatusLabel;
+    private NotifyIcon TrayIcon;
+    private Button TrayRestoreButton;
+    private Button TrayExitButton;
+    private RichTextBox ActionTextBox;
+    private TextBox SswPortBox;
+    private Label TrayNoteLabel;
+    private Button TrayHideButton;
+    private Button TrayShowButton;
+    private CheckBox TraceCheck;
+    private CheckBox DebugCheck;
+    private CheckBox WarningCheck;
+    private CheckBox ErrorCheck;
+    private CheckBox InfoCheck;
+    private CheckBox VerboseCheck;
+    private CheckBox TimestampCheck;
+    private CheckBox ThreadIdCheck;
+    private CheckBox SourceCheck;
+    private CheckBox LineNumberCheck;
+    private CheckBox AutoScrollCheck;
+    private CheckBox WordWrapCheck;
+    private CheckBox ShowSentCheck;
+    private CheckBox ShowReceivedCheck;
+    private CheckBox ShowErrorsCheck;
+    private CheckBox ShowStatusCheck;
+    private CheckBox ShowTimingCheck;
+    private CheckBox ShowRawCheck;
+    private CheckBox ShowHexCheck;
+    private CheckBox ShowAsciiCheck;
+    private Label ChecksumLabel;
+    private CheckBox ChecksumEnabledCheck;
+    private Button ChecksumButton;
+    private ComboBox ChecksumTypeCombo;
+    private ComboBox AlternateModeCombo;
+    private Button ChecksumApplyButton;
+    private CheckBox ChecksumAutoCheck;
+    private Label ChecksumStatusLabel;
+    private ComboBox ChecksumLengthCombo;
+    private GroupBox ConnectionOptionsGroup;
+    private GroupBox RetryOptionsGroup;
+    private TabPage AdvancedTab;
+    private Button ConnectButton;
+    private Button DefaultsButton;
+    private Label TimeoutInfoLabel;
+    private Label RetryInfoLabel;
+    private TextBox HostNameBox;
+    private TextBox PortNameBox;
+    private Button ResolveButton;
+    private Label ResolveStatusLabel;
+    private CheckBox RandomNumbersCheck;
+    private CheckBox RandomCharsCheck;
+    private TextBox CacheFileBox;
+    private Label CacheLabel;
+    private Label CacheStatusLabel;
+    private CheckBox PersistSettingsCheck;
+    private Label SettingsPathLabel;
+    private GroupBox ProxyGroup;
+    private TextBox PlusIncBox;
+    private GroupBox ThrottleGroup;
+    private CheckBox CombineScriptCheck;
+    private CheckBox RunAutoInPauseCheck;
+    private CheckBox ResetScriptCheck;
+    private Button ThrottleApplyButton;
+
+    private bool IsEnabled = true;
+    private int MaxRetries = 182;
+    private string AppTitle = "ASBG v1.5.1.0";
+    private double ProtocolVersion = 2.9251;
+    private bool IsVerbose = true;
+    /// <summary>
+    /// LastSelectedIndex -1 means no row selected. RandomPort is replaced in the constructor.
+    /// </summary>
+    private int MinimumIndex = 1, LastSelectedIndex = -1, RandomPort = 100;
+    private Random RandomSource = new Random();
+    private string PendingReplacement = String.Empty, CurrentFileName = String.Empty, CurrentDirectory = string.Empty;
+    private string DefaultFileName = "VELLANIA - Ixdelix",
+        Delimiter = "narexcbot";
+    public List<string> CapturedValues = new List<string>();
+    public List<string> conflictingNames = new List<string>();
+    public List<string> ActionTitles = new List<string>();
+    public List<CounterEntry> VariableList = new List<CounterEntry>();
+    public List<string> ResponseLines = new List<string>();
+    public List<string> ErrorLines = new List<string>();
+}
