@@ -523,6 +523,90 @@ public sealed partial class MainForm : Form
         }
     }
 
+    private void OnCacheFileChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.RandomLength = Convert.ToInt32(CacheFileBox.Text);
+        }
+        catch
+        {
+            MessageBox.Show(StringTable.abx(1951207576));
+        }
+    }
+
+    private void OnPlusIncChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.PlusIncValue = Convert.ToInt32(PlusIncBox.Text);
+        }
+        catch
+        {
+            MessageBox.Show(StringTable.abx(1951207576));
+        }
+    }
+
+    private void OnRandomNumbersChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.RandomUseNumbers = RandomNumbersCheck.Checked;
+        }
+        catch
+        {}
+    }
+
+    private void OnRandomCharsChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.RandomUseChar = RandomCharsCheck.Checked;
+        }
+        catch
+        {}
+    }
+
+    private void OnPersistSettingsChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.PlusResetB4NewRun = PersistSettingsCheck.Checked;
+        }
+        catch
+        {}
+    }
+
+    private void OnCombineScriptChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.CombScriptAndAutoParams = CombineScriptCheck.Checked;
+        }
+        catch
+        {}
+    }
+
+    private void OnRunAutoInPauseChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.RunAutoInPAUSE = RunAutoInPauseCheck.Checked;
+        }
+        catch
+        {}
+    }
+
+    private void OnResetScriptChanged(object sender, EventArgs e)
+    {
+        try
+        {
+            Config.ResetScriptAndAutoParams = ResetScriptCheck.Checked;
+        }
+        catch
+        {}
+    }
+
     /// <summary>
     /// The catch swallows any error, so a failure partway through leaves the remaining controls
     /// unset.

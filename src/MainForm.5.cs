@@ -510,6 +510,14 @@ public sealed partial class MainForm : Form {
         }
     }
 
+    private void ApplySessionData() {
+        this.Config.SSW_IP = this.SessionData.SSW_IP;
+        this.Config.SSW_Port = this.SessionData.SSW_Port;
+        this.Config.GW_IP = this.SessionData.GW_IP;
+        this.Config.GW_Port = this.SessionData.GW_Port;
+        this.LoadConfigToForm();
+    }
+
     public void RunCommand(object command) {
         try {
             // A command that is not a string fails the cast and only beeps. Config.extra is set to
@@ -585,6 +593,21 @@ public sealed partial class MainForm : Form {
         }
     }
 
+    private void OnThrottleApplyClicked(object sender, EventArgs e) {
+        try {
+            if (this.IsRunning) {
+                MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
+                return;
+            } else {
+                this.ActionEvents = new ActionNotifier();
+                // The session dialog's values reach Config through LoadSession.
+                this.ActionEvents.ai = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+                this.ActionEvents.Show();
+            }
+        } catch {
+        }
+    }
+
     /// <summary>
     /// Both collections are cleared before reparsing and cleared again on failure, so a partial set
     /// is never left behind.
@@ -599,7 +622,7 @@ public sealed partial class MainForm : Form {
             this.CapturedValues.Clear();
             foreach (Action scriptAction in this.ScriptDocument.arrScript) {
                 if (scriptAction.MessageType == 0) {
-                    this.CollectRequestName(scriptAction.Text);
+                    this.CollectVariableNames(scriptAction.Text);
                 } else {
                     this.CollectName(scriptAction.Text);
                 }
@@ -679,6 +702,14 @@ public sealed partial class MainForm : Form {
     private void OnPaintRefresh(object sender, PaintEventArgs e) {
         try {
             this.HighlightKeywords();
+        } catch {
+            this.AppendLog("PaintScreenError", 3);
+        }
+    }
+
+    private void OnAutoActionGridPaint(object sender, PaintEventArgs e) {
+        try {
+            this.HighlightKeywordsInAllPanes();
         } catch {
             this.AppendLog("PaintScreenError", 3);
         }
@@ -985,6 +1016,11 @@ public sealed partial class MainForm : Form {
         this.SaveParsingFlags();
     }
 
+    private void OnApplyFlagsClicked(object sender, EventArgs e) {
+        this.SaveParsingFlags();
+        this.RebuildKnownNames();
+    }
+
     /// <summary>
     /// IsSending pauses name collection in RebuildKnownNames and CollectName. Resuming clears it.
     /// </summary>
@@ -994,6 +1030,33 @@ public sealed partial class MainForm : Form {
 
     private void OnParsingPaused(object sender, EventArgs e) {
         this.IsSending = true;
+    }
+
+    /// <summary>
+    /// IsPaused and IsStopping keep HighlightKeywordsInAllPanes and RefreshAutoActions from moving
+    /// the caret while the user works in the rule pattern or reply box.
+    /// </summary>
+    private void OnPatternMouseEnter(object sender, EventArgs e) {
+        this.IsPaused = true;
+    }
+
+    private void OnPatternMouseLeave(object sender, EventArgs e) {
+        this.IsPaused = false;
+    }
+
+    private void OnReplyMouseEnter(object sender, EventArgs e) {
+        this.IsStopping = true;
+    }
+
+    private void OnReplyMouseLeave(object sender, EventArgs e) {
+        this.IsStopping = false;
+    }
+
+    /// <summary>
+    /// A key press releases an action that waits for one (TimetoWait -1): RunScript polls IsEnabled.
+    /// </summary>
+    private void OnFormKeyPress(object sender, KeyPressEventArgs e) {
+        this.IsEnabled = false;
     }
 
     private void OnSplitRemainderClick(object sender, EventArgs e) {

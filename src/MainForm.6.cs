@@ -214,7 +214,7 @@ public sealed partial class MainForm : Form {
         this.AutoActionGrid.TabIndex = 0;
         this.AutoActionGrid.Paint += new PaintEventHandler(this.OnAutoActionGridPaint);
         this.AutoActionGrid.CellEnter += new DataGridViewCellEventHandler(this.OnAutoGridCellClick);
-        this.AutoActionGrid.CellContentClick += new DataGridViewCellEventHandler(this.OnAutoActionGridContentClick);
+        this.AutoActionGrid.CellContentClick += new DataGridViewCellEventHandler(this.OnIdleClick);
         // 
         // patternCellStyle
         // 
@@ -630,7 +630,7 @@ public sealed partial class MainForm : Form {
         this.ChecksumAutoCheck.TabIndex = 39;
         this.ChecksumAutoCheck.Text = StringTable.Get(1951230285);
         this.ChecksumAutoCheck.UseVisualStyleBackColor = true;
-        this.ChecksumAutoCheck.CheckedChanged += new EventHandler(this.OnChecksumAutoChanged);
+        this.ChecksumAutoCheck.CheckedChanged += new EventHandler(this.ApplyWaitTimeout);
         this.ChecksumAutoCheck.MouseHover += new EventHandler(this.ShowChecksumAutoHint);
         // 
         // ChecksumButton

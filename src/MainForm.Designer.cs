@@ -217,6 +217,27 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
     }
 
+    private void OnChecksumTypeChanged(object sender, System.EventArgs e) {
+        try {
+            ActionTitleBox.Text = ChecksumTypeCombo.Text;
+        } catch {
+        }
+    }
+
+    private void OnAlternateModeChanged(object sender, System.EventArgs e) {
+        try {
+            ActionTitleBox.Text = AlternateModeCombo.Text;
+        } catch {
+        }
+    }
+
+    private void OnChecksumLengthChanged(object sender, System.EventArgs e) {
+        try {
+            ResponseTimeoutBox.Text = ChecksumLengthCombo.Text;
+        } catch {
+        }
+    }
+
     private void InsertActionBefore(object sender, System.EventArgs e) {
         int index = 0;
         if (ScriptDocument.arrScript == null || ScriptDocument.arrScript.Count <= 1)
@@ -380,6 +401,17 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             WasStartupComplete = IsStartupComplete;
         } catch {
         }
+    }
+
+    /// <summary>
+    /// OnProtocolChanged acts only while the user is in the protocol combo.
+    /// </summary>
+    private void OnProtocolComboEnter(object sender, System.EventArgs e) {
+        IsEditing = true;
+    }
+
+    private void OnProtocolComboLeave(object sender, System.EventArgs e) {
+        IsEditing = false;
     }
 
     private void ZoomIn(object sender, System.EventArgs e) {
@@ -649,6 +681,118 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void ShowTimeoutCountHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.abx(1951212761) + Config.ReceiveTimeoutTimer + StringTable.abx(1951212692);
+    }
+
+    private void ShowAlternateModeHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Message type of the second protocol; its name becomes the rule title";
+    }
+
+    private void ShowAutoActionEnabledHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Answer unmatched messages with the auto-reply rules during a run: " + Config.AutoStartWithDefaultVar;
+    }
+
+    private void ShowAutoStartHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Auto-reply rules answer unmatched messages during a run: " + Config.AutoStartWithDefaultVar;
+    }
+
+    private void ShowAutoTrAdvHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Advance the transaction ID of each message sent: " + Config.AutoTrAdv;
+    }
+
+    private void ShowCacheHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Length of each random value: " + Config.RandomLength;
+    }
+
+    private void ShowChecksumAutoHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Wait for a key press before this action";
+    }
+
+    private void ShowChecksumLengthHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Message template of the second protocol; its name becomes the action title";
+    }
+
+    private void ShowChecksumTypeHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Message type; its name becomes the rule title";
+    }
+
+    private void ShowClearButtonHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Replace the whole script from the message editor";
+    }
+
+    private void ShowCombineScriptHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Combine script and auto-reply variables: " + Config.CombScriptAndAutoParams;
+    }
+
+    private void ShowDebugLevelHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Log detail: " + Config.DebugLevel;
+    }
+
+    private void ShowFlagCheckBoxHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Names collected: " + Config.parsingSTR;
+    }
+
+    private void ShowFlagsHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Tick the names to collect from the messages, then apply";
+    }
+
+    private void ShowHostNameHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "New destination address for the matching requests";
+    }
+
+    private void ShowMatchTypeHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Message template; it fills the editor and the action title";
+    }
+
+    private void ShowPersistSettingsHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Reset counters before each run: " + Config.PlusResetB4NewRun;
+    }
+
+    private void ShowPlusIncHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Added to a counter at each use: " + Config.PlusIncValue;
+    }
+
+    private void ShowPortNameHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Texts, separated by ';', that pick the requests to redirect";
+    }
+
+    private void ShowProtocolHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Protocol: " + EncodingCombo.Text;
+    }
+
+    private void ShowRandomCharsHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Random values use letters: " + Config.RandomUseChar;
+    }
+
+    private void ShowRandomHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Random values of length " + Config.RandomLength;
+    }
+
+    private void ShowRandomNumbersHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Random values use numbers: " + Config.RandomUseNumbers;
+    }
+
+    private void ShowResetScriptHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Clear the variables before each run: " + Config.ResetScriptAndAutoParams;
+    }
+
+    private void ShowResolveHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Send the requests that hold a text to another address";
+    }
+
+    private void ShowRunAutoInPauseHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Run the auto-reply rules while paused: " + Config.RunAutoInPAUSE;
+    }
+
+    private void ShowSaveConfigHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Save the settings";
+    }
+
+    private void ShowScriptGridHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "The script: click a row to load it into the editor";
+    }
+
+    private void ShowSettingsPathHint(object sender, System.EventArgs e) {
+        StatusBox.Text = "Counters: add " + Config.PlusIncValue + ", reset before each run: " + Config.PlusResetB4NewRun;
     }
 
     private void ShowReceiveTimeoutHint(object sender, System.EventArgs e) {

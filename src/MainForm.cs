@@ -34,8 +34,8 @@ public sealed partial class MainForm : Form
             this.LoadParsingFlags();
 
             // The tray form and the edit, rule and session callbacks are wired only when acb
-            // returns false for Config.fp.
-            if (!validator.acb(Config.fp))
+            // returns false for Config.FingerPrint.
+            if (!validator.acb(Config.FingerPrint))
             {
                 MainForm2 trayForm = new MainForm2();
                 WindowState = System.Windows.Forms.FormWindowState.Minimized;
@@ -45,7 +45,7 @@ public sealed partial class MainForm : Form
                 runner.Submitter = new ScriptRunnerForm.SubmitHandler(this.ApplyEdit);
 
                 ScriptEvents = new ScriptNotifier();
-                ScriptEvents.da = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
+                ScriptEvents.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
 
                 ActionEvents = new ActionNotifier();
                 ActionEvents.ai = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
@@ -448,7 +448,7 @@ public sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// The worker thread runs mv, so the UI stays responsive. While it runs, IsRunning blocks
+    /// The worker thread runs RunScript, so the UI stays responsive. While it runs, IsRunning blocks
     /// clearing and adding, and KeyPreview is on.
     /// </summary>
     private void OnRunClicked(object sender, System.EventArgs e)
@@ -476,7 +476,7 @@ public sealed partial class MainForm : Form
 
         try
         {
-            this.WorkerThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.mv));
+            this.WorkerThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.RunScript));
             this.WorkerThread.Start();
         }
         catch (Exception ex)
@@ -553,9 +553,9 @@ public sealed partial class MainForm : Form
 
         try
         {
-            // mr may rewrite msg in place before acg builds the frame that is sent.
-            mr(ref msg);
-            frame = acg(msg);
+            // SubstituteVariables may rewrite msg in place before EnsureTerminator builds the frame that is sent.
+            SubstituteVariables(ref msg);
+            frame = EnsureTerminator(msg);
             // ASCII encoding turns any non-ASCII character into '?' on the wire.
             arrByteSend = Encoding.ASCII.GetBytes(frame);
 
@@ -639,7 +639,7 @@ public sealed partial class MainForm : Form
 
         try
         {
-            this.mq(ScriptMessage, ref LocalMessage);
+            this.FindAutoReply(ScriptMessage, ref LocalMessage);
 
             // With auto start off, or with nothing received, only iteration 0 ends the run. Later
             // iterations continue without forwarding.
@@ -665,7 +665,7 @@ public sealed partial class MainForm : Form
                 return true;
             }
 
-            LocalMessage = this.ms(LocalMessage);
+            LocalMessage = this.NextTransactionId(LocalMessage);
 
             // For Megaco, forwarding happens only when a transaction header was found and
             // rewritten into temp. For the other protocol types the received text is forwarded as
