@@ -1,0 +1,81 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MegacoGui.Tests
+{
+    /// <summary>
+    /// Opens MainForm as the program does, from its output folder, and reaches its controls and
+    /// fields by name, so that each test goes through the designer's wiring.
+    /// </summary>
+    public sealed class FormDriver : IDisposable
+    {
+        public readonly MainForm Form;
+
+        public FormDriver()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Form = new MainForm();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(MainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Raises a control's protected event method, as a mouse hover or a key press would.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>
+        /// Pumps the UI thread until the condition holds or ten seconds pass.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < 10000)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+            {
+                if (open != Form)
+                    open.Dispose();
+            }
+            Form.Dispose();
+        }
+    }
+}
