@@ -15,7 +15,10 @@ using Action = MegacoGui.Action;
 public sealed partial class MainForm : Form {
     // Methods
     private void SetPreviewBold(object sender, EventArgs e) {
-        this.AutoActionNotes.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
+        // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
+        Font boldFont = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
+        if (!boldFont.Equals(this.AutoActionNotes.Font))
+            this.AutoActionNotes.Font = boldFont;
     }
 
     private void SetPreviewBlack(object sender, EventArgs e) {

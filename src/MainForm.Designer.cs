@@ -1166,7 +1166,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void UseBoldFont(object sender, System.EventArgs e) {
-        ActionTextBox.Font = new System.Drawing.Font(StringTable.abx(1951205938), 9.0f, System.Drawing.FontStyle.Bold);
+        // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
+        System.Drawing.Font boldFont = new System.Drawing.Font(StringTable.abx(1951205938), 9.0f, System.Drawing.FontStyle.Bold);
+        if (!boldFont.Equals(ActionTextBox.Font))
+            ActionTextBox.Font = boldFont;
     }
 
     private void UseBlackText(object sender, System.EventArgs e) {

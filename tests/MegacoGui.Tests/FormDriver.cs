@@ -47,6 +47,18 @@ namespace MegacoGui.Tests
         }
 
         /// <summary>
+        /// Clicks a grid row as the mouse does: the cell is entered, then clicked.
+        /// </summary>
+        public void ClickCell(string gridName, int row)
+        {
+            DataGridView grid = Get<DataGridView>(gridName);
+            grid.CurrentCell = grid[0, row];
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
+                new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Raises a control's protected event method, as a mouse hover or a key press would.
         /// </summary>
         public static void Raise(Control control, string method, EventArgs args)
