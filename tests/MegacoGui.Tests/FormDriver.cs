@@ -40,8 +40,17 @@ namespace MegacoGui.Tests
             return typeof(MainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
         }
 
+        /// <summary>
+        /// Opens the tab that holds the button, as a user must, and clicks it.
+        /// </summary>
         public void Click(string button)
         {
+            for (Control parent = Get<Button>(button).Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage)
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+            }
+            Application.DoEvents();
             Get<Button>(button).PerformClick();
             Application.DoEvents();
         }
