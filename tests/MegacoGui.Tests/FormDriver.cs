@@ -17,11 +17,16 @@ namespace MegacoGui.Tests
     {
         public readonly MainForm Form;
 
-        public FormDriver()
+        /// <summary>
+        /// Without a window manager under Xvfb a shown window keeps its state, so tests of the
+        /// window state leave it unshown.
+        /// </summary>
+        public FormDriver(bool show = true)
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Form = new MainForm();
-            Form.Show();
+            if (show)
+                Form.Show();
             Application.DoEvents();
         }
 
@@ -62,17 +67,32 @@ namespace MegacoGui.Tests
         {
             DataGridView grid = Get<DataGridView>(gridName);
             grid.CurrentCell = grid[0, row];
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
-                new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
-            Application.DoEvents();
+            Raise(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
 
         /// <summary>
         /// Raises a control's protected event method, as a mouse hover or a key press would.
         /// </summary>
-        public static void Raise(Control control, string method, EventArgs args)
+        public static void Raise(object target, string method, EventArgs args)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { args });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A private field of one of the program's dialogs.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// The one open form of a type.
+        /// </summary>
+        public static T Open<T>() where T : Form
+        {
+            return System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<T>(Application.OpenForms));
         }
 
         /// <summary>
