@@ -66,6 +66,7 @@ namespace MegacoGui.Tests
         public void ClickCell(string gridName, int row)
         {
             DataGridView grid = Get<DataGridView>(gridName);
+            grid.CurrentCell = null;
             grid.CurrentCell = grid[0, row];
             Raise(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
