@@ -41,6 +41,7 @@ namespace MegacoGui.Tests
                 Assert.Equal("A;B;C;", Titles(driver));
 
                 driver.ClickCell("ScriptGrid", 1);
+                Assert.Equal("B", driver.Get<TextBox>("ResponseTimeoutBox").Text);
                 driver.Get<TextBox>("ResponseTimeoutBox").Text = "B2";
                 driver.Click("FilterButton");
                 Assert.Equal("A;B2;C;", Titles(driver));
@@ -61,6 +62,43 @@ namespace MegacoGui.Tests
                 driver.Click("ClearButton");
                 Assert.Equal("B2;C;X;", Titles(driver));
                 Assert.Equal(3, Script(driver).Count);
+            }
+        }
+
+        [Fact]
+        public void TemplateFillsTheEditorAndTheTitle()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Get<RadioButton>("ReceiveRadio").Checked = true;
+                ComboBox templates = driver.Get<ComboBox>("AutoActionMatchCombo");
+                templates.SelectedIndex = 0;
+                Application.DoEvents();
+
+                Assert.Contains("127.0.0.1", driver.Get<RichTextBox>("ActionTextBox").Text);
+                Assert.Equal(templates.Text, driver.Get<TextBox>("ResponseTimeoutBox").Text);
+                Assert.True(driver.Get<RadioButton>("BinaryModeRadio").Checked);
+            }
+        }
+
+        [Fact]
+        public void TextToolsSpaceZoomAndSplitAtTheSecondStamp()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                RichTextBox editor = driver.Get<RichTextBox>("ActionTextBox");
+                editor.Text = "   MEGACO";
+                driver.Click("ResumeButton");
+                Assert.Equal("MEGACO", editor.Text);
+
+                driver.Click("SaveFileButton");
+                driver.Click("SaveFileButton");
+                driver.Click("OpenFileButton");
+                Assert.Equal(2f, editor.ZoomFactor);
+
+                editor.Text = "0t12:00:05 first\n0t12:00:06 second\nrest";
+                FormDriver.Raise(driver.Get<Button>("ChecksumButton"), "OnClick", System.EventArgs.Empty);
+                Assert.Equal("rest", editor.Text);
             }
         }
     }
