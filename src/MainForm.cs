@@ -448,8 +448,8 @@ public sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// The worker thread runs RunScript, so the UI stays responsive. While it runs, IsRunning blocks
-    /// clearing and adding, and KeyPreview is on.
+    /// The worker thread runs RunScript, so the UI stays responsive. While it runs, IsRunning
+    /// blocks clearing and adding, and KeyPreview is on.
     /// </summary>
     private void OnRunClicked(object sender, System.EventArgs e)
     {
@@ -553,7 +553,8 @@ public sealed partial class MainForm : Form
 
         try
         {
-            // SubstituteVariables may rewrite msg in place before EnsureTerminator builds the frame that is sent.
+            // SubstituteVariables may rewrite msg in place before EnsureTerminator builds the frame
+            // that is sent.
             SubstituteVariables(ref msg);
             frame = EnsureTerminator(msg);
             // ASCII encoding turns any non-ASCII character into '?' on the wire.
