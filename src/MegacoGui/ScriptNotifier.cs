@@ -44,8 +44,9 @@ namespace MegacoGui
             DialogLook.Place(this, RepliesCheck, "Replies", 120, 70, 110);
             DialogLook.Place(this, TitlesCheck, "Titles", 230, 70, 110);
             DialogLook.Place(this, ReplaceButton, "Replace", 250, 100, 100).Click += new EventHandler(this.OnReplaceClicked);
-            DialogLook.Place(this, new Label(), string.Empty, 10, 130, 340).Name = "label7";
-            Controls["label7"].Height = 160;
+            Label counts = DialogLook.Place(this, new Label(), string.Empty, 10, 130, 340);
+            counts.Name = "label7";
+            counts.Height = 160;
         }
 
         private void OnReplaceClicked(object sender, EventArgs e)
