@@ -180,7 +180,11 @@ public sealed partial class MainForm : Form
                   }
                   else
                   {
-                    this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved);
+                    if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
+                    {
+                      this.AppendLog(StringTable.abx(1951204601), 9);
+                      return;
+                    }
                     if (this.IsEndpointResolved)
                     {
                       this.IsEndpointResolved = false;
@@ -280,7 +284,11 @@ public sealed partial class MainForm : Form
                     }
                     else
                     {
-                      this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved);
+                      if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
+                      {
+                        this.AppendLog(StringTable.abx(1951204601), 9);
+                        return;
+                      }
                       if (this.IsEndpointResolved)
                       {
                         this.IsEndpointResolved = false;

@@ -76,6 +76,21 @@ namespace MegacoGui.Tests
         }
 
         [Fact]
+        public void AnUnmatchedReplyWithAutoReplyOffEndsTheRun()
+        {
+            AddAction("HELLO", false);
+            AddAction("WELCOME", true);
+            Start();
+
+            Assert.StartsWith("HELLO", Receive());
+            Reply("HELLO");
+
+            Assert.True(RunEnded());
+            Assert.False(driver.Get<bool>("IsRunning"));
+            Assert.False(driver.Form.IsDisposed);
+        }
+
+        [Fact]
         public void WaitForAKeyGoesOnAfterAKeyPress()
         {
             driver.Get<CheckBox>("ChecksumAutoCheck").Checked = true;
