@@ -860,7 +860,7 @@ public sealed partial class MainForm : Form
           match = match.NextMatch();
           if (!match.Success)
           {
-            str3 = str3 + message.Substring(index, (message.Length - index) - 1);
+            str3 = str3 + message.Substring(index);
             return str3;
           }
         }

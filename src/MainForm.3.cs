@@ -81,7 +81,7 @@ public sealed partial class MainForm : Form
 							found = true;
 							// A second marker means the value is bounded by text on both sides,
 							// and the suffix becomes part of the pattern.
-							if (trimmed.IndexOf(StringTable.abx(1951210645), tildeIndex + 1) != -1)
+							if (stripped.IndexOf(StringTable.abx(1951210645), tildeIndex + 1) != -1)
 							{
 								// Length of the text around the value. With prefix "ab" and suffix
 								// "cd" this is 4, so a matched "abXYZcd" (7) leaves 7 - 4 = 3
@@ -236,7 +236,7 @@ public sealed partial class MainForm : Form
 					// first. With N = 3, NextMatch runs twice.
 					occurrence = Convert.ToInt32(regVariables.strName.Substring(suffixIndex + 1));
 				}
-				while (occurrence != 1)
+				while (occurrence > 1)
 				{
 					match = match.NextMatch();
 					occurrence--;
@@ -449,7 +449,7 @@ public sealed partial class MainForm : Form
 			{
 				this.LogBox.AppendText(StringTable.abx(1951210287) + message);
 			}
-			if (level == 0 && level == 2)
+			if (level == 0 || level == 2)
 			{
 				this.StatusBox.Text = message;
 			}
@@ -609,10 +609,10 @@ public sealed partial class MainForm : Form
 		int port = 0;
 		try
 		{
-			// Non-numeric or empty text throws and falls back to port 2944. Values above 99999 get
-			// the same fallback.
+			// Non-numeric or empty text throws and falls back to port 2944. Values outside 1 to 65535
+			// get the same fallback.
 			port = Convert.ToInt32(this.DestPortBox.Text);
-			if (port <= 99999)
+			if (port > 0 && port <= 65535)
 			{
 				this.CurrentAction.DestIPport = port;
 			}
@@ -774,6 +774,10 @@ public sealed partial class MainForm : Form
 			}
 			catch
 			{
+				if (stream != null)
+				{
+					stream.Close();
+				}
 				MessageBox.Show(StringTable.abx(1951205137));
 			}
 		}

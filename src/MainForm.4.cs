@@ -62,6 +62,7 @@ public sealed partial class MainForm : Form
     private void LoadScriptFile(object sender, EventArgs e)
     {
         bool hasOtherDestination = false;
+        Stream stream = null;
 
         try
         {
@@ -88,8 +89,6 @@ public sealed partial class MainForm : Form
 
             if (openDialog.ShowDialog() == DialogResult.OK)
             {
-                Stream stream = null;
-
                 // The old grids and lists are emptied before the file is read. If deserialization
                 // then fails, the form is left with an empty script and no rules rather than the
                 // previous content.
@@ -231,12 +230,12 @@ public sealed partial class MainForm : Form
                                 if (ipMatch.Success)
                                 {
                                     // The match loses its first and last characters, and that
-                                    // inner text is then used as a pattern. Every place it occurs
-                                    // in Text is replaced, not only the matched span. A
+                                    // inner text is then matched as a whole address. Every place
+                                    // it occurs in Text is replaced, not only the matched span. A
                                     // 9-character match gives a 7-character pattern. A match
                                     // shorter than 2 characters makes Substring throw, and the
                                     // catch below ends the load.
-                                    ipAction.Text = Regex.Replace(ipAction.Text, ipMatch.ToString().Substring(1, ipMatch.ToString().Length - 2), Config.SSW_IP);
+                                    ipAction.Text = Regex.Replace(ipAction.Text, @"\b" + Regex.Escape(ipMatch.ToString().Substring(1, ipMatch.ToString().Length - 2)) + @"\b", Config.SSW_IP);
                                 }
                             }
                         }
@@ -284,7 +283,7 @@ public sealed partial class MainForm : Form
                             if (ruleIpMatch.Success)
                             {
                                 ipRule.ReplyText = Regex.Replace(ipRule.ReplyText,
-                                                              ruleIpMatch.ToString().Substring(1, ruleIpMatch.ToString().Length - 2),
+                                                              @"\b" + Regex.Escape(ruleIpMatch.ToString().Substring(1, ruleIpMatch.ToString().Length - 2)) + @"\b",
                                                               Config.SSW_IP);
                             }
                         }
@@ -327,6 +326,11 @@ public sealed partial class MainForm : Form
         {
             // Cleared here as well, so a failed load does not leave the form marked as loading.
             IsLoadingFile = false;             
+
+            if (stream != null)
+            {
+                stream.Close();
+            }
 
             RebuildKnownNames();
             RefreshAutoActions();
@@ -474,9 +478,9 @@ public sealed partial class MainForm : Form
         try
         {
             port = Convert.ToInt32(SswPortBox.Text);
-            // 0x1869f is 99999. Anything larger is refused and the port falls back to 2944, as
-            // does text that does not parse.
-            if (port <= 0x1869f)
+            // 0xffff is 65535. Anything outside 1 to 65535 is refused and the port falls back to
+            // 2944, as does text that does not parse.
+            if (port > 0 && port <= 0xffff)
             {
                 Config.SSW_Port = port;
             }
@@ -503,7 +507,7 @@ public sealed partial class MainForm : Form
         try
         {
             port = Convert.ToInt32(GwPortInput.Text);
-            if (port <= 0x1869f)
+            if (port > 0 && port <= 0xffff)
             {
                 Config.GW_Port = port;
             }
@@ -792,11 +796,13 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            // Any error while writing the file is swallowed with no message.
+            // Any error while writing the file is shown, as a failed script save is.
             ConfigScript.Serialize(StringTable.abx(1951203417), Config);
         }
         catch
-        {}
+        {
+            MessageBox.Show(StringTable.abx(1951205137));
+        }
     }
 
     private void OpenSettingsDialog(object sender, EventArgs e)
@@ -1071,8 +1077,8 @@ public sealed partial class MainForm : Form
                             // For script texts, the inner text is replaced only together with the
                             // strings around it, and the replacement carries its own wrapper
                             // strings. For rules below, the bare inner text is replaced wherever
-                            // it occurs.
-                            scriptAction.Text = Regex.Replace(scriptAction.Text, StringTable.abx(1951204301) + match.ToString().Substring(1, match.ToString().Length - 2) + StringTable.abx(1951204294), StringTable.abx(1951208676) + Config.SSW_IP +  StringTable.abx(1951208668));
+                            // it occurs as a whole address.
+                            scriptAction.Text = Regex.Replace(scriptAction.Text, StringTable.abx(1951204301) + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + StringTable.abx(1951204294), StringTable.abx(1951208676) + Config.SSW_IP +  StringTable.abx(1951208668));
                         }
                     }
                 }
@@ -1091,7 +1097,7 @@ public sealed partial class MainForm : Form
                     Match ruleMatch = ruleRegex.Match(rule.ReplyText);
                     if (ruleMatch.Success)
                     {
-                        rule.ReplyText = Regex.Replace(rule.ReplyText, ruleMatch.ToString().Substring(1, ruleMatch.ToString().Length - 2), Config.SSW_IP);
+                        rule.ReplyText = Regex.Replace(rule.ReplyText, @"\b" + Regex.Escape(ruleMatch.ToString().Substring(1, ruleMatch.ToString().Length - 2)) + @"\b", Config.SSW_IP);
                     }
                 }
             }
@@ -1133,6 +1139,7 @@ public sealed partial class MainForm : Form
 
     private void SaveVariablesFile(object sender, EventArgs e)
     {
+        Stream stream = null;
         try
         {
             SaveFileDialog saveDialog = new SaveFileDialog();
@@ -1153,7 +1160,6 @@ public sealed partial class MainForm : Form
             saveDialog.Title = StringTable.abx(1951203530);
             if (saveDialog.ShowDialog() == DialogResult.OK)
             {
-                Stream stream = null;
                 if ((stream = saveDialog.OpenFile()) != null)
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
@@ -1167,7 +1173,10 @@ public sealed partial class MainForm : Form
             }
         }
         catch
-        {}
+        {
+            if (stream != null)
+                stream.Close();
+        }
     }
 
     private void ReplaceSswPortInScripts(object sender, EventArgs e)
@@ -1232,6 +1241,7 @@ public sealed partial class MainForm : Form
 
     private void LoadVariablesFile(object sender, EventArgs e)
     {
+        Stream stream = null;
         try
         {
             OpenFileDialog openDialog = new OpenFileDialog();
@@ -1252,8 +1262,6 @@ public sealed partial class MainForm : Form
 
             if (openDialog.ShowDialog() == DialogResult.OK)
             {
-                Stream stream = null;
-
                 // Cleared before reading. If the file fails to load, the variable list stays empty
                 // and the catch reports nothing.
                 ClearVariableRows();
@@ -1272,14 +1280,16 @@ public sealed partial class MainForm : Form
                     VariableDocument = (FullVariableObject) formatter.Deserialize(stream);
 					
                     stream.Close();
-	                AutoActionGrid.Rows.Add(VariableDocument.arrVariables.Count);
 
 					FillVariablesGrid();
                 }
             }
         }
         catch
-        {}
+        {
+            if (stream != null)
+                stream.Close();
+        }
     }
 
     private void SyncAutoStartFromSecond(object sender, EventArgs e)

@@ -101,7 +101,7 @@ public sealed partial class MainForm : Form {
                         if (match.Success) {
                             // Only requests (MessageType 0) that contain a bracketed address are
                             // rewritten to point at SSW_IP.
-                            scriptAction.Text = Regex.Replace(scriptAction.Text, "(Domain name="+"\\"+match.ToString().Substring(1, match.ToString().Length - 2)+")", "Domain name<"+this.Config.SSW_IP+">");
+                            scriptAction.Text = Regex.Replace(scriptAction.Text, "(Domain name<"+Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2))+">)", "Domain name<"+this.Config.SSW_IP+">");
                         }
                     }
                 }
@@ -113,7 +113,7 @@ public sealed partial class MainForm : Form {
                     Regex regex = new Regex(pattern);
                     Match match = regex.Match(rule.ReplyText);
                     if (match.Success) {
-                        rule.ReplyText = Regex.Replace(rule.ReplyText, match.ToString().Substring(1, match.ToString().Length - 2), this.Config.SSW_IP);
+                        rule.ReplyText = Regex.Replace(rule.ReplyText, @"\b" + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + @"\b", this.Config.SSW_IP);
                     }
                 }
             }
@@ -135,7 +135,7 @@ public sealed partial class MainForm : Form {
             bool isValid = false;
             // Slots are indexed by the 1-based position of each action in arrScript, so the array
             // has Count + 1 entries and slot 0 is never used.
-            string[] removedLines = new string[this.ScriptDocument.arrScript.Count + 1];
+            string[] removedLines = new string[this.ScriptDocument.arrScript == null ? 1 : this.ScriptDocument.arrScript.Count + 1];
             ArrayList list = new ArrayList();
             list = entries;
             if (this.IsRunning) {
@@ -156,8 +156,7 @@ public sealed partial class MainForm : Form {
                 foreach (Action scriptAction in this.ScriptDocument.arrScript) {
                     position++;
                     // Slots start null and become empty the first time a position is visited. The
-                    // IndexOf calls below and the empty test in the second pass expect a string
-                    // here.
+                    // IndexOf calls below expect a string here.
                     if (removedLines[position] == null) {
                         removedLines[position] = String.Empty;
                     }
@@ -285,7 +284,7 @@ public sealed partial class MainForm : Form {
                 if (scriptAction.MessageType == 1) {
                     scriptAction.Text = scriptAction.Text + "#############################################################################" + '\n';
                     scriptAction.Text = scriptAction.Text + "------Removed lines previously in Reply [AUTO SWITCH RULES APPLIED] --------" + '\n';
-                    if (removedLines[lineIndex] == string.Empty) {
+                    if (string.IsNullOrEmpty(removedLines[lineIndex])) {
                         scriptAction.Text = scriptAction.Text + "--- NONE" + '\n';
                     } else {
                         if (scriptAction.Text.Contains("RestartMethod")) {
@@ -310,7 +309,7 @@ public sealed partial class MainForm : Form {
                         Regex regex = new Regex(pattern);
                         Match match = regex.Match(scriptAction.Text);
                         if (match.Success) {
-                            scriptAction.Text = Regex.Replace(scriptAction.Text, match.ToString().Substring(1, match.ToString().Length - 2), this.Config.SSW_IP);
+                            scriptAction.Text = Regex.Replace(scriptAction.Text, @"\b" + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + @"\b", this.Config.SSW_IP);
                         }
                     }
                 }
@@ -337,7 +336,7 @@ public sealed partial class MainForm : Form {
                     scriptAction.DestIPaddr = this.Config.GW_IP;
                     scriptAction.DestIPport = this.Config.GW_Port;
                 }
-                this.StatusBox.Text = "\n\t------ MG  &  Gateway  ------- " + this.Config.GW_IP + "    Port = " + this.Config.SSW_Port;
+                this.StatusBox.Text = "\n\t------ MG  &  Gateway  ------- " + this.Config.GW_IP + "    Port = " + this.Config.GW_Port;
             }
             if (this.ScriptDocument.arrAutoActions != null) {
                 foreach (ActionRule rule in this.ScriptDocument.arrAutoActions) {
@@ -345,7 +344,7 @@ public sealed partial class MainForm : Form {
                     Regex regex = new Regex(pattern);
                     Match match = regex.Match(rule.ReplyText);
                     if (match.Success) {
-                        rule.ReplyText = Regex.Replace(rule.ReplyText, match.ToString().Substring(1, match.ToString().Length - 2), this.Config.SSW_IP);
+                        rule.ReplyText = Regex.Replace(rule.ReplyText, @"\b" + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + @"\b", this.Config.SSW_IP);
                     }
                 }
             }
@@ -646,7 +645,7 @@ public sealed partial class MainForm : Form {
             if ((this.ScriptDocument.arrAutoActions != null) && (this.ScriptDocument.arrAutoActions.Count > 0)) {
                 foreach (object item in this.ScriptDocument.arrAutoActions) {
                     ActionRule rule = (ActionRule)item;
-                    this.CollectName(this.AutoActionLog.Text);
+                    this.CollectName(rule.RgularEXPText);
                 }
             }
         } catch {
@@ -827,30 +826,30 @@ public sealed partial class MainForm : Form {
     public void LoadParsingFlags() {
         try {
             this.IsTraceEnabled = true;
-            // Contains is a case-sensitive substring test, so a name also counts when it sits
-            // inside a longer one. For example, "transaction" is found in a string that holds only
-            // "transactionAck".
+            // Each box looks for the name that SaveParsingFlags writes for it. Contains is a
+            // case-sensitive substring test; "transaction" also sits inside "transactionAck" and
+            // "transactionReply", so it is looked up as a whole '|'-separated name.
             if (this.Delimiter.Contains("actionParam")) {
                 this.ErrorCheck.Checked = true;
             } else {
                 this.ErrorCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("actionTitle")) {
+            if (this.Delimiter.Contains("context")) {
                 this.TimestampCheck.Checked = true;
             } else {
                 this.TimestampCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("component")) {
+            if (Array.IndexOf(this.Delimiter.Split('|'), "transaction") != -1) {
                 this.DebugCheck.Checked = true;
             } else {
                 this.DebugCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("mediaDescriptor")) {
+            if (this.Delimiter.Contains("component")) {
                 this.ShowRawCheck.Checked = true;
             } else {
                 this.ShowRawCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("killAndBuild")) {
+            if (this.Delimiter.Contains("reply")) {
                 this.ShowReceivedCheck.Checked = true;
             } else {
                 this.ShowReceivedCheck.Checked = false;
@@ -860,12 +859,12 @@ public sealed partial class MainForm : Form {
             } else {
                 this.LineNumberCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("context")) {
+            if (this.Delimiter.Contains("mid")) {
                 this.VerboseCheck.Checked = true;
             } else {
                 this.VerboseCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("reply")) {
+            if (this.Delimiter.Contains("mediaDescriptor")) {
                 this.AutoScrollCheck.Checked = true;
             } else {
                 this.AutoScrollCheck.Checked = false;
@@ -875,7 +874,7 @@ public sealed partial class MainForm : Form {
             } else {
                 this.ShowTimingCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("transaction")) {
+            if (this.Delimiter.Contains("topologyDescriptor")) {
                 this.ShowSentCheck.Checked = true;
             } else {
                 this.ShowSentCheck.Checked = false;
@@ -885,7 +884,7 @@ public sealed partial class MainForm : Form {
             } else {
                 this.SourceCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("stream")) {
+            if (this.Delimiter.Contains("_all-word")) {
                 this.InfoCheck.Checked = true;
             } else {
                 this.InfoCheck.Checked = false;
@@ -895,7 +894,7 @@ public sealed partial class MainForm : Form {
             } else {
                 this.ShowAsciiCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("tag")) {
+            if (this.Delimiter.Contains("serviceChangeParm")) {
                 this.ShowStatusCheck.Checked = true;
             } else {
                 this.ShowStatusCheck.Checked = false;
@@ -915,12 +914,12 @@ public sealed partial class MainForm : Form {
             } else {
                 this.WarningCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("topologyDescriptor")) {
+            if (this.Delimiter.Contains("stream")) {
                 this.ShowHexCheck.Checked = true;
             } else {
                 this.ShowHexCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("serviceChangeParm")) {
+            if (this.Delimiter.Contains("tag")) {
                 this.ShowErrorsCheck.Checked = true;
             } else {
                 this.ShowErrorsCheck.Checked = false;

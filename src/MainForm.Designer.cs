@@ -647,6 +647,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                             HasUnsavedChanges = false;
                         }
                     } catch {
+                        if (stream != null)
+                        {
+                            stream.Close();
+                        }
                         System.Windows.Forms.MessageBox.Show(StringTable.abx(1951205137));
                     }
                 }
@@ -1155,7 +1159,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             secondForm.Show();
         } catch {
         }
+        this.Resize -= new System.EventHandler(this.OnFormResized);
         this.Resize += new System.EventHandler(this.OnFormResized);
+        this.TrayIcon.DoubleClick -= new System.EventHandler(this.RestoreFromTray);
         this.TrayIcon.DoubleClick += new System.EventHandler(this.RestoreFromTray);
     }
 

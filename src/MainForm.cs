@@ -149,6 +149,8 @@ public sealed partial class MainForm : Form
                     }
                     catch
                     {
+                        if (myStream != null)
+                            myStream.Close();
                         MessageBox.Show("No ha sido posible abrir el archivo.");
                     }
                 }
@@ -455,7 +457,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            this.ScriptLength = ScriptDocument.arrScript.Count;
+            this.ScriptLength = ScriptDocument.arrScript == null ? 0 : ScriptDocument.arrScript.Count;
 
             // An empty script returns before any UI state changes or a thread starts.
             if (ScriptDocument.arrScript == null || ScriptLength == 0)
@@ -722,7 +724,8 @@ public sealed partial class MainForm : Form
             }
 
             AppendLog("Hubo Redirección de mensajes.", 1);
-            SendMessageTo(temp, ref GatewayEndPoint);
+            if (!SendMessageTo(temp, ref GatewayEndPoint))
+                throw new SocketException();
 
             this.IsEndpointResolved = true;
 
@@ -767,7 +770,7 @@ public sealed partial class MainForm : Form
     public Thread WorkerThread;
     private MegacoGui.Action CurrentAction;
     private ActionRule CurrentRule;
-    private FullscriptObject ScriptDocument;
+    private FullscriptObject ScriptDocument = new FullscriptObject();
     private FullVariableObject VariableDocument;
     private ConfigScript Config;
     private ScriptNotifier ScriptEvents;

@@ -25,8 +25,7 @@ sealed class MailSender
     private Outlook.Application outlookAppObj;
     private Outlook._NameSpace objNameSpace;
     /// <summary>
-    /// Holds the default Outbox, not Sent Items, so every message SendMail sends has its copy filed
-    /// in the Outbox.
+    /// Holds the default Sent Items folder, where every message SendMail sends has its copy filed.
     /// </summary>
     private Outlook.MAPIFolder sentFolder;
 
@@ -42,8 +41,8 @@ sealed class MailSender
         //logs on to the default profile, showing the profile dialog and starting a new session
         objNameSpace.Logon(null, null, true, true);
 
-        //returns an object which represents the Outlook default folder for the outbox
-        sentFolder = objNameSpace.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderOutbox);
+        //returns an object which represents the Outlook default folder for sent items
+        sentFolder = objNameSpace.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderSentMail);
     }
 
     //sends the mail to specified email address with subject and body

@@ -133,11 +133,12 @@ namespace MegacoGui
         public static ConfigScript Deserialize(string file)
         {
             ConfigScript cout = new ConfigScript();
+            StreamReader sout = null;
             try
             {
                 System.Xml.Serialization.XmlSerializer deserializer = new System.Xml.Serialization.XmlSerializer(typeof(ConfigScript));
                 // Reading the XML document
-                StreamReader sout = System.IO.File.OpenText(file);
+                sout = System.IO.File.OpenText(file);
 
                 System.Xml.XmlReaderSettings readerSettings = new System.Xml.XmlReaderSettings();
                 // A document containing a DTD makes the reader throw, which lands in the catch
@@ -159,6 +160,8 @@ namespace MegacoGui
             }
             catch
             {
+                if (sout != null)
+                    sout.Close();
                 System.Windows.Forms.MessageBox.Show("Error Reading File", "File Error");
 
 

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Outlook
 {
     public enum OlDefaultFolders
     {
-        olFolderOutbox = 4
+        olFolderSentMail = 5
     }
 
     public enum OlItemType

@@ -51,15 +51,16 @@ namespace MegacoGui.Tests
                 driver.Set("IsConnected", true);
                 editor.Show();
 
-                FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "Event OLD";
+                FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "Event OLD Domain name<127.0.0.9>";
                 FormDriver.Field<TextBox>(editor, "TitleBox").Text = "request";
                 FormDriver.Field<Button>(editor, "AddButton").PerformClick();
+                ArrayList script = driver.Get<FullscriptObject>("ScriptDocument").arrScript;
+                Assert.Equal("Event OLD Domain name<127.0.0.1>", ((Action)script[0]).Text);
                 FormDriver.Field<RadioButton>(editor, "ReceiveRadio").Checked = true;
                 FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "a~line~k=1";
                 FormDriver.Field<TextBox>(editor, "TitleBox").Text = "reply";
                 FormDriver.Field<Button>(editor, "AddButton").PerformClick();
 
-                ArrayList script = driver.Get<FullscriptObject>("ScriptDocument").arrScript;
                 Assert.Equal("request", driver.Get<DataGridView>("ScriptGrid")[3, 0].Value);
                 Assert.Equal(1, ((Action)script[1]).MessageType);
                 Assert.Equal("127.0.0.1", ((Action)script[0]).DestIPaddr);
@@ -67,7 +68,7 @@ namespace MegacoGui.Tests
 
                 FormDriver.Field<DataGridView>(editor, "RulesGrid").Rows.Add("actionID", "OLD", "NEW", "1", "abcdefCODE");
                 FormDriver.Field<Button>(editor, "ApplyButton").PerformClick();
-                Assert.Equal("Event NEW", ((Action)script[0]).Text);
+                Assert.Equal("Event NEW Domain name<127.0.0.1>", ((Action)script[0]).Text);
 
                 editor.Close();
                 Assert.False(driver.Get<bool>("IsConnected"));

@@ -90,12 +90,30 @@ namespace MegacoGui.Tests
                 Action request = new Action();
                 request.Text = "send OLD now";
                 script.Add(request);
+                Action later = new Action();
+                later.MessageType = 1;
+                later.Text = "later";
+                script.Add(later);
 
                 driver.Form.ApplyRules(new ArrayList { new SortableEntry("replaceInReply", "OLD", "NEW", 1, "abcdefCODE") });
 
                 Assert.Equal("send NEW now", request.Text);
                 Assert.StartsWith("got it####", reply.Text);
                 Assert.EndsWith("---->CODE\n", reply.Text);
+                Assert.Contains("--- NONE", later.Text);
+            }
+        }
+
+        [Fact]
+        public void ParseScriptRefreshesASingleMarkerVariableAndKeepsTheText()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                string script = StringTable.abx(1951208199) + StringTable.abx(1951210645) + "~v\nKEEP";
+                string first = driver.Form.ParseScript(script);
+
+                Assert.StartsWith("KEEP", first);
+                Assert.Equal(first, driver.Form.ParseScript(script));
             }
         }
 

@@ -91,6 +91,26 @@ namespace MegacoGui.Tests
         }
 
         [Fact]
+        public void ARandomTokenAtTheStartKeepsTheRestOfTheMessage()
+        {
+            AddAction(StringTable.abx(1951210729) + "TAIL", false);
+            Start();
+
+            Assert.Contains("TAIL" + StringTable.abx(1951209977), Receive());
+            Assert.True(RunEnded());
+        }
+
+        [Fact]
+        public void StartWithNoScriptListStartsNoRun()
+        {
+            driver.Get<FullscriptObject>("ScriptDocument").arrScript = null;
+            driver.Click("StartButton");
+
+            Assert.Null(driver.Form.WorkerThread);
+            Assert.False(driver.Get<bool>("IsRunning"));
+        }
+
+        [Fact]
         public void WaitForAKeyGoesOnAfterAKeyPress()
         {
             driver.Get<CheckBox>("ChecksumAutoCheck").Checked = true;

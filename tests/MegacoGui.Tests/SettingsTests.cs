@@ -68,6 +68,28 @@ namespace MegacoGui.Tests
         }
 
         [Fact]
+        public void SavedParsingFlagsLoadBackIntoTheSameBoxes()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                ConfigScript config = driver.Get<ConfigScript>("Config");
+                foreach (string name in new[] { "ErrorCheck", "LineNumberCheck", "SourceCheck", "ShowRawCheck", "TimestampCheck",
+                    "VerboseCheck", "InfoCheck", "WarningCheck", "DebugCheck", "AutoScrollCheck", "ShowReceivedCheck", "ShowHexCheck",
+                    "ShowTimingCheck", "ThreadIdCheck", "ShowStatusCheck", "ShowErrorsCheck", "ShowAsciiCheck", "ShowSentCheck",
+                    "WordWrapCheck", "TraceCheck" })
+                {
+                    driver.Get<CheckBox>(name).Checked = true;
+                    string saved = config.parsingSTR;
+                    driver.Set("Delimiter", saved);
+                    driver.Call("LoadParsingFlags");
+
+                    Assert.Equal(saved, config.parsingSTR);
+                    driver.Get<CheckBox>(name).Checked = false;
+                }
+            }
+        }
+
+        [Fact]
         public void SaveSettingsWritesTheSettingsFile()
         {
             using (FormDriver driver = new FormDriver())
