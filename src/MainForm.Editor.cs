@@ -1153,10 +1153,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void MinimizeToTray(object sender, System.EventArgs e) {
         try {
-            MainForm2 secondForm = new MainForm2();
+            TrayForm trayForm = new TrayForm();
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
-            secondForm.Callback = new MainForm2.TextCallback(this.OpenScreen);
-            secondForm.Show();
+            trayForm.Callback = new TrayForm.TextCallback(this.OpenScreen);
+            trayForm.Show();
         } catch {
         }
         this.Resize -= new System.EventHandler(this.OnFormResized);

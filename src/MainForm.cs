@@ -37,9 +37,9 @@ public sealed partial class MainForm : Form
             // returns false for Config.FingerPrint.
             if (!validator.acb(Config.FingerPrint))
             {
-                MainForm2 trayForm = new MainForm2();
+                TrayForm trayForm = new TrayForm();
                 WindowState = System.Windows.Forms.FormWindowState.Minimized;
-                trayForm.Callback = new MainForm2.TextCallback(this.OpenScreen);
+                trayForm.Callback = new TrayForm.TextCallback(this.OpenScreen);
 
                 ScriptRunnerForm runner = new ScriptRunnerForm();
                 runner.Submitter = new ScriptRunnerForm.SubmitHandler(this.ApplyEdit);

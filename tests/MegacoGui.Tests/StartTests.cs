@@ -18,7 +18,7 @@ namespace MegacoGui.Tests
                 Assert.Equal("2945", driver.Get<TextBox>("GwPortInput").Text);
                 Assert.Equal("2945", driver.Get<TextBox>("DestPortBox").Text);
 
-                MainForm2 tray = FormDriver.Open<MainForm2>();
+                TrayForm tray = FormDriver.Open<TrayForm>();
                 FormDriver.Field<TextBox>(tray, "KeyBox").Text = "0000-1111-2222";
                 FormDriver.Field<Button>(tray, "KeyButton").PerformClick();
                 Assert.Equal(FormWindowState.Minimized, driver.Form.WindowState);
@@ -34,12 +34,12 @@ namespace MegacoGui.Tests
         {
             using (FormDriver driver = new FormDriver(false))
             {
-                FormDriver.Open<MainForm2>().Dispose();
+                FormDriver.Open<TrayForm>().Dispose();
                 driver.Form.WindowState = FormWindowState.Normal;
 
                 FormDriver.Raise(driver.Get<Button>("TrayExitButton"), "OnClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Minimized, driver.Form.WindowState);
-                Assert.True(FormDriver.Open<MainForm2>().Visible);
+                Assert.True(FormDriver.Open<TrayForm>().Visible);
 
                 FormDriver.Raise(driver.Get<NotifyIcon>("TrayIcon"), "OnDoubleClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Normal, driver.Form.WindowState);

@@ -6,7 +6,7 @@ using MegacoGui;
 /// The tray form, shown while the main window is minimized. Callback gets the typed licence key,
 /// or "ShowMax" to bring the main window back maximized.
 /// </summary>
-public sealed class MainForm2 : Form
+public sealed class TrayForm : Form
 {
     public delegate void TextCallback(object command);
 
@@ -16,7 +16,7 @@ public sealed class MainForm2 : Form
     private Button KeyButton = new Button();
     private Button ShowButton = new Button();
 
-    public MainForm2()
+    public TrayForm()
     {
         DialogLook.Style(this, "MegacoGui", 300, 80);
         DialogLook.Place(this, new Label(), "Licence key", 10, 12, 90);
