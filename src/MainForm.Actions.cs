@@ -21,8 +21,8 @@ public sealed partial class MainForm : Form
 		bool found = false;
 		int oldLength = 0;
 		int tildeIndex = 0;
-		string firstPattern = StringTable.abx(1951204301);
-		string secondPattern = StringTable.abx(1951204294);
+		string firstPattern = StringTable.Get(1951204301);
+		string secondPattern = StringTable.Get(1951204294);
 		string result;
 		// Only an empty string returns early; any non-empty text goes on to be parsed.
 		if (scriptText.IndexOf('\n') == -1 && scriptText.Length < 1)
@@ -43,8 +43,8 @@ public sealed partial class MainForm : Form
 				{
 					' '
 				});
-				string stripped = line.Replace(StringTable.abx(1951208199), string.Empty);
-				tildeIndex = stripped.IndexOf(StringTable.abx(1951210645));
+				string stripped = line.Replace(StringTable.Get(1951208199), string.Empty);
+				tildeIndex = stripped.IndexOf(StringTable.Get(1951210645));
 				string strippedCopy = stripped;
 				char[] strippedSeparator = new char[1];
 				strippedSeparator[0] = '~';
@@ -60,11 +60,11 @@ public sealed partial class MainForm : Form
 					// Reset for each marked line, so each line adds a new variable only when its
 					// own name is not already listed.
 					found = false;
-					trimmed = Regex.Replace(trimmed, firstPattern, StringTable.abx(1951208447));
-					trimmed = Regex.Replace(trimmed, secondPattern, StringTable.abx(1951208425));
-					if (trimmed.IndexOf(StringTable.abx(1951210637)) != -1)
+					trimmed = Regex.Replace(trimmed, firstPattern, StringTable.Get(1951208447));
+					trimmed = Regex.Replace(trimmed, secondPattern, StringTable.Get(1951208425));
+					if (trimmed.IndexOf(StringTable.Get(1951210637)) != -1)
 					{
-						trimmed = Regex.Replace(trimmed, StringTable.abx(1951210637), StringTable.abx(1951208419));
+						trimmed = Regex.Replace(trimmed, StringTable.Get(1951210637), StringTable.Get(1951208419));
 					}
 					foreach (RegVariables regVariables in this.VariableDocument.arrVariables)
 					{
@@ -74,45 +74,45 @@ public sealed partial class MainForm : Form
 						// names give index 0 both ways and pass silently.
 						if (nameInPart != -1 && partInName == -1 || (nameInPart == -1 && partInName != -1))
 						{
-							this.AppendLog(StringTable.abx(1951208387) + regVariables.strName + StringTable.abx(1951208025) + parts[1] + StringTable.abx(1951208018), 3);
+							this.AppendLog(StringTable.Get(1951208387) + regVariables.strName + StringTable.Get(1951208025) + parts[1] + StringTable.Get(1951208018), 3);
 						}
 						if (regVariables.strName == parts[1])
 						{
 							found = true;
 							// A second marker means the value is bounded by text on both sides,
 							// and the suffix becomes part of the pattern.
-							if (stripped.IndexOf(StringTable.abx(1951210645), tildeIndex + 1) != -1)
+							if (stripped.IndexOf(StringTable.Get(1951210645), tildeIndex + 1) != -1)
 							{
 								// Length of the text around the value. With prefix "ab" and suffix
 								// "cd" this is 4, so a matched "abXYZcd" (7) leaves 7 - 4 = 3
 								// characters for the value.
 								regVariables.oldSTR_Length = strippedParts[0].Length + strippedParts[2].Length;
-								if (tildeIndex != -1 && parts[0].IndexOf(StringTable.abx(1951210637)) != -1)
+								if (tildeIndex != -1 && parts[0].IndexOf(StringTable.Get(1951210637)) != -1)
 								{
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951210637), StringTable.abx(1951208419));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951210637), StringTable.Get(1951208419));
 								}
 								// These rewrites run only for protocol type 1 and only when the
 								// prefix holds the given text. The flag tells MatchVariables that
 								// a rewritten pattern exists.
-								if (tildeIndex != -1 && parts[0].IndexOf(StringTable.abx(1951204663)) != -1 && this.Config.Protocol_Type == 1)
+								if (tildeIndex != -1 && parts[0].IndexOf(StringTable.Get(1951204663)) != -1 && this.Config.Protocol_Type == 1)
 								{
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207998), StringTable.abx(1951207977));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207975), StringTable.abx(1951207955));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207938), StringTable.abx(1951208188));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208169), StringTable.abx(1951208152));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208138), StringTable.abx(1951208134));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208117), StringTable.abx(1951208100));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208086), StringTable.abx(1951208068));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207797), StringTable.abx(1951207780));
-									parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207766), StringTable.abx(1951207748));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207998), StringTable.Get(1951207977));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207975), StringTable.Get(1951207955));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207938), StringTable.Get(1951208188));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208169), StringTable.Get(1951208152));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208138), StringTable.Get(1951208134));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208117), StringTable.Get(1951208100));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208086), StringTable.Get(1951208068));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207797), StringTable.Get(1951207780));
+									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207766), StringTable.Get(1951207748));
 									this.HasProtocolRewrites = true;
 								}
-								regVariables.strRegularToMatch = parts[0] + StringTable.abx(1951210582) + this.Delimiter + StringTable.abx(1951210567) + this.Delimiter + StringTable.abx(1951207733) + parts[2];
+								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733) + parts[2];
 							}
 							else
 							{
 								regVariables.oldSTR_Length = parts[0].Length;
-								regVariables.strRegularToMatch = parts[0] + StringTable.abx(1951210582) + this.Delimiter + StringTable.abx(1951210567) + this.Delimiter + StringTable.abx(1951207733);
+								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733);
 							}
 							// Clearing the value lets MatchVariables capture again, because it
 							// only fills variables whose value is empty.
@@ -124,34 +124,34 @@ public sealed partial class MainForm : Form
 					{
 						// With a single marker there is no suffix, and the value runs to the end
 						// of the match.
-						if (stripped.IndexOf(StringTable.abx(1951210645), tildeIndex + 1) == -1)
+						if (stripped.IndexOf(StringTable.Get(1951210645), tildeIndex + 1) == -1)
 						{
 							oldLength = tildeIndex + 1;
-							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.abx(1951210582) + this.Delimiter + StringTable.abx(1951210567) + this.Delimiter + StringTable.abx(1951207733), oldLength, tildeIndex));
+							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733), oldLength, tildeIndex));
 						}
 						else
 						{
 							oldLength = strippedParts[0].Length + strippedParts[2].Length;
-							if (tildeIndex != -1 && parts[0].IndexOf(StringTable.abx(1951204663)) != -1 && this.Config.Protocol_Type == 1)
+							if (tildeIndex != -1 && parts[0].IndexOf(StringTable.Get(1951204663)) != -1 && this.Config.Protocol_Type == 1)
 							{
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207998), StringTable.abx(1951207977));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207975), StringTable.abx(1951207955));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207938), StringTable.abx(1951208188));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208169), StringTable.abx(1951208152));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208138), StringTable.abx(1951208134));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208117), StringTable.abx(1951208100));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951208086), StringTable.abx(1951208068));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207797), StringTable.abx(1951207780));
-								parts[0] = Regex.Replace(parts[0], StringTable.abx(1951207766), StringTable.abx(1951207748));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207998), StringTable.Get(1951207977));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207975), StringTable.Get(1951207955));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207938), StringTable.Get(1951208188));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208169), StringTable.Get(1951208152));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208138), StringTable.Get(1951208134));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208117), StringTable.Get(1951208100));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951208086), StringTable.Get(1951208068));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207797), StringTable.Get(1951207780));
+								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207766), StringTable.Get(1951207748));
 								this.HasProtocolRewrites = true;
 							}
-							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.abx(1951210582) + this.Delimiter + StringTable.abx(1951210567) + this.Delimiter + StringTable.abx(1951207733) + parts[2], oldLength, tildeIndex));
+							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733) + parts[2], oldLength, tildeIndex));
 						}
 					}
 				}
-				else if (trimmed.Length > 0 && plainText != StringTable.abx(1951210516))
+				else if (trimmed.Length > 0 && plainText != StringTable.Get(1951210516))
 				{
-					plainText = plainText + trimmed + StringTable.abx(1951210516);
+					plainText = plainText + trimmed + StringTable.Get(1951210516);
 				}
 			}
 			if (plainText.Length > 0)
@@ -165,7 +165,7 @@ public sealed partial class MainForm : Form
 		}
 		catch
 		{
-			this.AppendLog(StringTable.abx(1951207726) + plainText, 3);
+			this.AppendLog(StringTable.Get(1951207726) + plainText, 3);
 		}
 		result = string.Empty;
 		return result;
@@ -226,10 +226,10 @@ public sealed partial class MainForm : Form
 			int suffixIndex = -1;
 			foreach (RegVariables regVariables in this.VariableDocument.arrVariables)
 			{
-				pattern = regVariables.strRegularToMatch.Replace(StringTable.abx(1951208199), StringTable.abx(1951207919));
+				pattern = regVariables.strRegularToMatch.Replace(StringTable.Get(1951208199), StringTable.Get(1951207919));
 				Match match = Regex.Match(message, pattern);
 				occurrence = 1;
-				suffixIndex = regVariables.strName.IndexOf(StringTable.abx(1951207898));
+				suffixIndex = regVariables.strName.IndexOf(StringTable.Get(1951207898));
 				if (suffixIndex != -1)
 				{
 					// A numeric suffix after the separator selects the Nth match instead of the
@@ -249,7 +249,7 @@ public sealed partial class MainForm : Form
 					{
 						' '
 					});
-					matchedText = matchedText.Replace(StringTable.abx(1951208199), string.Empty);
+					matchedText = matchedText.Replace(StringTable.Get(1951208199), string.Empty);
 					int length = matchedText.Length;
 					// Starts where the marker stood and drops the prefix and suffix lengths. For
 					// "abXYZcd" with indexOfTilda 2 and oldSTR_Length 4, this is Substring(2, 3) =
@@ -296,49 +296,49 @@ public sealed partial class MainForm : Form
 		{
 			// The font and colour are set before the command checks, so a command message still
 			// changes the selection style.
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 7f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 7f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Black;
 		}
 		if (level == 1)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 9f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 9f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Blue;
 		}
 		if (level == 2)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 9f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 9f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Green;
 		}
 		if (level == 3)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 9f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 9f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Red;
 		}
 		if (level == 4)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 13f, FontStyle.Underline);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 13f, FontStyle.Underline);
 			this.LogBox.SelectionColor = Color.Black;
 		}
 		if (level == 5)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 9f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 9f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Black;
 		}
 		if (level == 6)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 9f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 9f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Blue;
 		}
 		if (level == 7)
 		{
-			this.LogBox.SelectionFont = new Font(StringTable.abx(1951203478), 16f, FontStyle.Bold);
+			this.LogBox.SelectionFont = new Font(StringTable.Get(1951203478), 16f, FontStyle.Bold);
 			this.LogBox.SelectionColor = Color.Black;
 		}
-		if (message == StringTable.abx(1951203460))
+		if (message == StringTable.Get(1951203460))
 		{
 			try
 			{
-				this.Text = this.AppTitle + StringTable.abx(1951207890) + this.DefaultFileName + StringTable.abx(1951211010);
+				this.Text = this.AppTitle + StringTable.Get(1951207890) + this.DefaultFileName + StringTable.Get(1951211010);
 				return;
 			}
 			catch
@@ -346,11 +346,11 @@ public sealed partial class MainForm : Form
 				return;
 			}
 		}
-		if (message == StringTable.abx(1951207862))
+		if (message == StringTable.Get(1951207862))
 		{
 			try
 			{
-				this.Text = this.AppTitle + StringTable.abx(1951207841) + this.DefaultFileName + StringTable.abx(1951211010);
+				this.Text = this.AppTitle + StringTable.Get(1951207841) + this.DefaultFileName + StringTable.Get(1951211010);
 				return;
 			}
 			catch
@@ -358,11 +358,11 @@ public sealed partial class MainForm : Form
 				return;
 			}
 		}
-		if (message == StringTable.abx(1951207811))
+		if (message == StringTable.Get(1951207811))
 		{
 			try
 			{
-				this.Text = this.AppTitle + StringTable.abx(1951207549) + this.DefaultFileName + StringTable.abx(1951211010);
+				this.Text = this.AppTitle + StringTable.Get(1951207549) + this.DefaultFileName + StringTable.Get(1951211010);
 				return;
 			}
 			catch
@@ -371,7 +371,7 @@ public sealed partial class MainForm : Form
 			}
 		}
 		// Stops the run. The start button is restored even if aborting the worker throws.
-		if (message == StringTable.abx(1951204601))
+		if (message == StringTable.Get(1951204601))
 		{
 			try
 			{
@@ -385,14 +385,14 @@ public sealed partial class MainForm : Form
 			}
 			catch
 			{
-				this.AppendLog(StringTable.abx(1951207518), 3);
+				this.AppendLog(StringTable.Get(1951207518), 3);
 				this.StopButton2.Hide();
 				this.StartButton.Show();
 				this.RebuildKnownNames();
 				return;
 			}
 		}
-		if (message == StringTable.abx(1951209764))
+		if (message == StringTable.Get(1951209764))
 		{
 			this.StopButton2.Hide();
 			this.StartButton.Show();
@@ -401,7 +401,7 @@ public sealed partial class MainForm : Form
 		}
 		// Reset before a new run. The log is cleared only when that box is ticked, and variables
 		// only when PlusResetB4NewRun is set.
-		if (message == StringTable.abx(1951204482))
+		if (message == StringTable.Get(1951204482))
 		{
 			if (this.ChecksumEnabledCheck.Checked)
 			{
@@ -433,21 +433,21 @@ public sealed partial class MainForm : Form
 				// 9:05:03 shows 9, 5 and 3.
 				DateTime now = DateTime.Now;
 				object[] stampParts = new object[10];
-				stampParts[0] = StringTable.abx(1951207466);
+				stampParts[0] = StringTable.Get(1951207466);
 				stampParts[1] = now.Hour;
-				stampParts[2] = StringTable.abx(1951204663);
+				stampParts[2] = StringTable.Get(1951204663);
 				stampParts[3] = now.Minute;
-				stampParts[4] = StringTable.abx(1951204663);
+				stampParts[4] = StringTable.Get(1951204663);
 				stampParts[5] = now.Second;
-				stampParts[6] = StringTable.abx(1951204663);
+				stampParts[6] = StringTable.Get(1951204663);
 				stampParts[7] = now.Millisecond;
-				stampParts[8] = StringTable.abx(1951207459);
+				stampParts[8] = StringTable.Get(1951207459);
 				stampParts[9] = message;
 				this.LogBox.AppendText(string.Concat(stampParts));
 			}
 			else
 			{
-				this.LogBox.AppendText(StringTable.abx(1951210287) + message);
+				this.LogBox.AppendText(StringTable.Get(1951210287) + message);
 			}
 			if (level == 0 || level == 2)
 			{
@@ -488,11 +488,11 @@ public sealed partial class MainForm : Form
 					this.SaveFileButton.Show();
 					// For send actions, the two patterns are counted and the status line flags any
 					// mismatch between them.
-					int count = Regex.Matches(this.CurrentAction.Text, StringTable.abx(1951207451)).Count;
-					int count2 = Regex.Matches(this.CurrentAction.Text, StringTable.abx(1951207443)).Count;
+					int count = Regex.Matches(this.CurrentAction.Text, StringTable.Get(1951207451)).Count;
+					int count2 = Regex.Matches(this.CurrentAction.Text, StringTable.Get(1951207443)).Count;
 					if (count != count2)
 					{
-						this.StatusBox.Text = StringTable.abx(1951207435);
+						this.StatusBox.Text = StringTable.Get(1951207435);
 					}
 					else
 					{
@@ -501,7 +501,7 @@ public sealed partial class MainForm : Form
 				}
 				else
 				{
-					string pattern = StringTable.abx(1951207651);
+					string pattern = StringTable.Get(1951207651);
 					Regex regEx = new Regex(pattern);
 					Match match = regEx.Match(this.CurrentAction.Text);
 					if (match.Success)
@@ -548,7 +548,7 @@ public sealed partial class MainForm : Form
 			else
 			{
 				// Invalid text stores a fixed fallback address, not the previous one.
-				this.CurrentAction.DestIPaddr = StringTable.abx(1951207625);
+				this.CurrentAction.DestIPaddr = StringTable.Get(1951207625);
 			}
 		}
 		catch
@@ -618,13 +618,13 @@ public sealed partial class MainForm : Form
 			}
 			else
 			{
-				MessageBox.Show(StringTable.abx(1951207609));
+				MessageBox.Show(StringTable.Get(1951207609));
 				this.CurrentAction.DestIPport = 2944;
 			}
 		}
 		catch
 		{
-			MessageBox.Show(StringTable.abx(1951207576));
+			MessageBox.Show(StringTable.Get(1951207576));
 			this.CurrentAction.DestIPport = 2944;
 		}
 	}
@@ -650,8 +650,8 @@ public sealed partial class MainForm : Form
 			this.DestIpBox.Hide();
 			this.WaitLabel.Show();
 			this.WaitBox.Show();
-			this.CountLabel.Text = StringTable.abx(1951207565);
-			this.WaitLabel.Text = StringTable.abx(1951209320);
+			this.CountLabel.Text = StringTable.Get(1951207565);
+			this.WaitLabel.Text = StringTable.Get(1951209320);
 			this.LogEnabledCheck.Hide();
 			this.CurrentStep++;
 			this.LoggingGroup.Hide();
@@ -681,8 +681,8 @@ public sealed partial class MainForm : Form
 			this.ResponseTimeoutBox.Show();
 			this.WaitLabel.Show();
 			this.WaitBox.Show();
-			this.WaitLabel.Text = StringTable.abx(1951209281);
-			this.CountLabel.Text = StringTable.abx(1951209240);
+			this.WaitLabel.Text = StringTable.Get(1951209281);
+			this.CountLabel.Text = StringTable.Get(1951209240);
 			if (this.Config.Protocol_Type == 0)
 			{
 				this.LogEnabledCheck.Show();
@@ -700,7 +700,7 @@ public sealed partial class MainForm : Form
 		// Saving is refused while a script is running.
 		if (this.IsRunning)
 		{
-			MessageBox.Show(StringTable.abx(1951209231));
+			MessageBox.Show(StringTable.Get(1951209231));
 			return;
 		}
 		SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -710,15 +710,15 @@ public sealed partial class MainForm : Form
 		}
 		else
 		{
-			saveFileDialog.InitialDirectory = StringTable.abx(1951203341);
+			saveFileDialog.InitialDirectory = StringTable.Get(1951203341);
 		}
-		saveFileDialog.Filter = StringTable.abx(1951203333);
+		saveFileDialog.Filter = StringTable.Get(1951203333);
 		saveFileDialog.FilterIndex = 1;
 		saveFileDialog.RestoreDirectory = true;
-		saveFileDialog.Title = StringTable.abx(1951203530);
+		saveFileDialog.Title = StringTable.Get(1951203530);
 		if (this.CurrentFileName == string.Empty)
 		{
-			saveFileDialog.FileName = StringTable.abx(1951203489);
+			saveFileDialog.FileName = StringTable.Get(1951203489);
 		}
 		else
 		{
@@ -740,34 +740,34 @@ public sealed partial class MainForm : Form
 					string protocolName = string.Empty;
 					// If no separator is found, LastIndexOf gives -1, the directory becomes empty
 					// and the whole path is kept as the file name.
-					int nameStart = fileName.LastIndexOf(StringTable.abx(1951203486)) + 1;
+					int nameStart = fileName.LastIndexOf(StringTable.Get(1951203486)) + 1;
 					this.CurrentDirectory = fileName.Substring(0, nameStart);
 					this.CurrentFileName = fileName.Substring(nameStart);
 					this.FileNameLabel.ForeColor = Color.Blue;
-					this.FileNameLabel.Font = new Font(StringTable.abx(1951203478), 11f, FontStyle.Bold);
+					this.FileNameLabel.Font = new Font(StringTable.Get(1951203478), 11f, FontStyle.Bold);
 					this.FileNameLabel.Text = this.CurrentFileName;
 					this.Config.Protocol_Type = 0;
 					if (this.Config.Protocol_Type == 0)
 					{
-						protocolName = StringTable.abx(1951203460);
+						protocolName = StringTable.Get(1951203460);
 					}
 					if (this.Config.Protocol_Type == 1)
 					{
-						protocolName = StringTable.abx(1951205233);
+						protocolName = StringTable.Get(1951205233);
 					}
 					if (this.Config.Protocol_Type == 2)
 					{
-						protocolName = StringTable.abx(1951205230);
+						protocolName = StringTable.Get(1951205230);
 					}
 					string[] titleParts = new string[8];
 					titleParts[0] = this.AppTitle;
-					titleParts[1] = StringTable.abx(1951205211);
+					titleParts[1] = StringTable.Get(1951205211);
 					titleParts[2] = protocolName;
-					titleParts[3] = StringTable.abx(1951205190);
+					titleParts[3] = StringTable.Get(1951205190);
 					titleParts[4] = this.DefaultFileName;
-					titleParts[5] = StringTable.abx(1951205168);
+					titleParts[5] = StringTable.Get(1951205168);
 					titleParts[6] = this.CurrentFileName;
-					titleParts[7] = StringTable.abx(1951205144);
+					titleParts[7] = StringTable.Get(1951205144);
 					this.Text = string.Concat(titleParts);
 					this.HasUnsavedChanges = false;
 				}
@@ -778,7 +778,7 @@ public sealed partial class MainForm : Form
 				{
 					stream.Close();
 				}
-				MessageBox.Show(StringTable.abx(1951205137));
+				MessageBox.Show(StringTable.Get(1951205137));
 			}
 		}
 	}
@@ -793,15 +793,15 @@ public sealed partial class MainForm : Form
 			this.ActionTitleBox.Text = this.CurrentRule.ActionTitle;
 			this.ActionTitleBox.ForeColor = Color.Black;
 			this.ActionTitleBox.BackColor = Color.Ivory;
-			this.ActionTitleBox.Font = new Font(StringTable.abx(1951205938), 9f, FontStyle.Bold);
+			this.ActionTitleBox.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
 			this.AutoActionLog.Text = this.CurrentRule.RgularEXPText;
 			this.AutoActionLog.ForeColor = Color.Black;
 			this.AutoActionLog.BackColor = Color.Ivory;
-			this.AutoActionLog.Font = new Font(StringTable.abx(1951205938), 9f, FontStyle.Bold);
+			this.AutoActionLog.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
 			this.AutoActionNotes.Text = this.CurrentRule.ReplyText;
 			this.AutoActionNotes.ForeColor = Color.Black;
 			this.AutoActionNotes.BackColor = Color.Ivory;
-			this.AutoActionNotes.Font = new Font(StringTable.abx(1951205938), 9f, FontStyle.Bold);
+			this.AutoActionNotes.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
 		}
 		catch
 		{
@@ -878,30 +878,30 @@ public sealed partial class MainForm : Form
 				this.DestPortBox.Show();
 				this.DestPortBox.Text = Convert.ToString(this.CurrentAction.DestIPport);
 				this.DestPortBox.ForeColor = Color.Black;
-				this.DestPortBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.DestPortBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.DestPortBox.BackColor = Color.Ivory;
 				this.DestIpBox.Show();
 				this.DestIpBox.Text = this.CurrentAction.DestIPaddr;
 				this.DestIpBox.ForeColor = Color.Black;
 				this.DestIpBox.BackColor = Color.Ivory;
-				this.DestIpBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.DestIpBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.ActionTextBox.Show();
 				this.ActionTextBox.Text = this.CurrentAction.Text;
 				this.ActionTextBox.ForeColor = Color.Black;
 				this.ActionTextBox.BackColor = Color.Ivory;
-				this.ActionTextBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.ActionTextBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.CountLabel.Show();
 				this.StatusLabel.Show();
 				this.ResponseTimeoutBox.Show();
 				this.ResponseTimeoutBox.Text = this.CurrentAction.ActionTitle;
 				this.ResponseTimeoutBox.ForeColor = Color.Black;
 				this.ResponseTimeoutBox.BackColor = Color.Ivory;
-				this.ResponseTimeoutBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.ResponseTimeoutBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.WaitLabel.Show();
 				this.WaitBox.Show();
 				if (this.ChecksumAutoCheck.Checked)
 				{
-					this.WaitBox.Text = StringTable.abx(1951209433);
+					this.WaitBox.Text = StringTable.Get(1951209433);
 					this.WaitBox.BackColor = Color.Gray;
 					this.ChecksumStatusLabel.Show();
 				}
@@ -912,9 +912,9 @@ public sealed partial class MainForm : Form
 					this.ChecksumStatusLabel.Hide();
 				}
 				this.WaitBox.ForeColor = Color.Black;
-				this.WaitBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Text = StringTable.abx(1951209240);
-				this.WaitLabel.Text = StringTable.abx(1951209281);
+				this.WaitBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
+				this.CountLabel.Text = StringTable.Get(1951209240);
+				this.WaitLabel.Text = StringTable.Get(1951209281);
 				this.CurrentAction.MessageType = 0;
 			}
 			else
@@ -926,14 +926,14 @@ public sealed partial class MainForm : Form
 				this.ActionTextBox.Text = this.CurrentAction.Text;
 				this.ActionTextBox.ForeColor = Color.Black;
 				this.ActionTextBox.BackColor = Color.Ivory;
-				this.ActionTextBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.ActionTextBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.CountLabel.Show();
 				this.StatusLabel.Show();
 				this.ResponseTimeoutBox.Show();
 				this.ResponseTimeoutBox.Text = this.CurrentAction.ActionTitle;
 				this.ResponseTimeoutBox.ForeColor = Color.Black;
 				this.ResponseTimeoutBox.BackColor = Color.Ivory;
-				this.ResponseTimeoutBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
+				this.ResponseTimeoutBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.AddressLabel.Hide();
 				this.PortLabel.Hide();
 				this.IpLabel.Hide();
@@ -943,7 +943,7 @@ public sealed partial class MainForm : Form
 				this.WaitBox.Show();
 				if (this.ChecksumAutoCheck.Checked)
 				{
-					this.WaitBox.Text = StringTable.abx(1951209433);
+					this.WaitBox.Text = StringTable.Get(1951209433);
 					this.WaitBox.BackColor = Color.Gray;
 					this.ChecksumStatusLabel.Show();
 				}
@@ -954,9 +954,9 @@ public sealed partial class MainForm : Form
 					this.ChecksumStatusLabel.Hide();
 				}
 				this.WaitBox.ForeColor = Color.Black;
-				this.WaitBox.Font = new Font(StringTable.abx(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Text = StringTable.abx(1951207565);
-				this.WaitLabel.Text = StringTable.abx(1951209320);
+				this.WaitBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
+				this.CountLabel.Text = StringTable.Get(1951207565);
+				this.WaitLabel.Text = StringTable.Get(1951209320);
 			}
 			this.LoggingGroup.Hide();
 		}

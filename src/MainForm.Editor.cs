@@ -1,190 +1,190 @@
 public sealed partial class MainForm : System.Windows.Forms.Form {
     private void OnMessageTypeChanged(object sender, System.EventArgs e) {
         try {
-            if (AutoActionMatchCombo.Text == StringTable.abx(1951214125))
+            if (AutoActionMatchCombo.Text == StringTable.Get(1951214125))
             {
-                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951214332);
+                ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951214332);
                 ReceiveRadio.Checked = false;
                 BinaryModeRadio.Checked = true;
-                ResponseTimeoutBox.Text = StringTable.abx(1951214125);
+                ResponseTimeoutBox.Text = StringTable.Get(1951214125);
             }
             else
             {
-                if (AutoActionMatchCombo.Text == StringTable.abx(1951213856))
+                if (AutoActionMatchCombo.Text == StringTable.Get(1951213856))
                 {
-                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951213840);
-                    ResponseTimeoutBox.Text = StringTable.abx(1951213856);
+                    ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951213840);
+                    ResponseTimeoutBox.Text = StringTable.Get(1951213856);
                     ReceiveRadio.Checked = false;
                     BinaryModeRadio.Checked = true;
                 }
                 else
                 {
-                    if (AutoActionMatchCombo.Text == StringTable.abx(1951213616))
+                    if (AutoActionMatchCombo.Text == StringTable.Get(1951213616))
                     {
-                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951213612);
-                        ResponseTimeoutBox.Text = StringTable.abx(1951213616);
+                        ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951213612);
+                        ResponseTimeoutBox.Text = StringTable.Get(1951213616);
                         ReceiveRadio.Checked = false;
                         BinaryModeRadio.Checked = true;
                     }
                     else
                     {
-                        if (AutoActionMatchCombo.Text == StringTable.abx(1951213754))
+                        if (AutoActionMatchCombo.Text == StringTable.Get(1951213754))
                         {
-                            ActionTextBox.Text = StringTable.abx(1951213741) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951213726);
-                            ResponseTimeoutBox.Text = StringTable.abx(1951215387);
+                            ActionTextBox.Text = StringTable.Get(1951213741) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951213726);
+                            ResponseTimeoutBox.Text = StringTable.Get(1951215387);
                             ReceiveRadio.Checked = false;
                             BinaryModeRadio.Checked = true;
                         }
                         else
                         {
-                            if (AutoActionMatchCombo.Text == StringTable.abx(1951215372))
+                            if (AutoActionMatchCombo.Text == StringTable.Get(1951215372))
                             {
-                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215609);
-                                ResponseTimeoutBox.Text = StringTable.abx(1951215372);
+                                ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215609);
+                                ResponseTimeoutBox.Text = StringTable.Get(1951215372);
                                 ReceiveRadio.Checked = false;
                                 BinaryModeRadio.Checked = true;
                             }
                             else
                             {
-                                if (AutoActionMatchCombo.Text == StringTable.abx(1951215187))
+                                if (AutoActionMatchCombo.Text == StringTable.Get(1951215187))
                                 {
-                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951215174);
-                                    ResponseTimeoutBox.Text = StringTable.abx(1951215187);
+                                    ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951215174);
+                                    ResponseTimeoutBox.Text = StringTable.Get(1951215187);
                                     ReceiveRadio.Checked = false;
                                     BinaryModeRadio.Checked = true;
                                 }
                                 else
                                 {
-                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951215117))
+                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951215117))
                                     {
-                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215345);
-                                        ResponseTimeoutBox.Text = StringTable.abx(1951215117);
+                                        ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215345);
+                                        ResponseTimeoutBox.Text = StringTable.Get(1951215117);
                                         ReceiveRadio.Checked = false;
                                         BinaryModeRadio.Checked = true;
                                     }
                                     else
                                     {
-                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951214883))
+                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951214883))
                                         {
-                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214860);
-                                            ResponseTimeoutBox.Text = StringTable.abx(1951214883);
+                                            ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214860);
+                                            ResponseTimeoutBox.Text = StringTable.Get(1951214883);
                                             ReceiveRadio.Checked = false;
                                             BinaryModeRadio.Checked = true;
                                         }
                                         else
                                         {
-                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951215060))
+                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951215060))
                                             {
-                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951215047);
-                                                ResponseTimeoutBox.Text = StringTable.abx(1951215060);
+                                                ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215047);
+                                                ResponseTimeoutBox.Text = StringTable.Get(1951215060);
                                                 ReceiveRadio.Checked = false;
                                                 BinaryModeRadio.Checked = true;
                                             }
                                             else
                                             {
-                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951214674))
+                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951214674))
                                                 {
-                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951214650);
-                                                    ResponseTimeoutBox.Text = StringTable.abx(1951214674);
+                                                    ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951214650);
+                                                    ResponseTimeoutBox.Text = StringTable.Get(1951214674);
                                                     ReceiveRadio.Checked = false;
                                                     BinaryModeRadio.Checked = true;
                                                 }
                                                 else
                                                 {
-                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951214594))
+                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951214594))
                                                     {
-                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951214838);
-                                                        ResponseTimeoutBox.Text = StringTable.abx(1951214594);
+                                                        ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951214838);
+                                                        ResponseTimeoutBox.Text = StringTable.Get(1951214594);
                                                         ReceiveRadio.Checked = false;
                                                         BinaryModeRadio.Checked = true;
                                                     }
                                                     else
                                                     {
-                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951212414))
+                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951212414))
                                                         {
-                                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212385);
-                                                            ResponseTimeoutBox.Text = StringTable.abx(1951212414);
+                                                            ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212385);
+                                                            ResponseTimeoutBox.Text = StringTable.Get(1951212414);
                                                             ReceiveRadio.Checked = false;
                                                             BinaryModeRadio.Checked = true;
                                                         }
                                                         else
                                                         {
-                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951212311))
+                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951212311))
                                                             {
-                                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212537);
-                                                                ResponseTimeoutBox.Text = StringTable.abx(1951212311);
+                                                                ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212537);
+                                                                ResponseTimeoutBox.Text = StringTable.Get(1951212311);
                                                                 ReceiveRadio.Checked = false;
                                                                 BinaryModeRadio.Checked = true;
                                                             }
                                                             else
                                                             {
-                                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951212452))
+                                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951212452))
                                                                 {
-                                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212437) + CurrentAction.TransactionId + StringTable.abx(1951212419);
-                                                                    ResponseTimeoutBox.Text = StringTable.abx(1951212452);
+                                                                    ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212437) + CurrentAction.TransactionId + StringTable.Get(1951212419);
+                                                                    ResponseTimeoutBox.Text = StringTable.Get(1951212452);
                                                                     ReceiveRadio.Checked = false;
                                                                     BinaryModeRadio.Checked = true;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951212126))
+                                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951212126))
                                                                     {
-                                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951212099);
-                                                                        ResponseTimeoutBox.Text = StringTable.abx(1951212126);
+                                                                        ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212099);
+                                                                        ResponseTimeoutBox.Text = StringTable.Get(1951212126);
                                                                         ReceiveRadio.Checked = false;
                                                                         BinaryModeRadio.Checked = true;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951212235))
+                                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951212235))
                                                                         {
-                                                                            ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212213);
-                                                                            ResponseTimeoutBox.Text = StringTable.abx(1951212235);
+                                                                            ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212213);
+                                                                            ResponseTimeoutBox.Text = StringTable.Get(1951212235);
                                                                             ReceiveRadio.Checked = false;
                                                                             BinaryModeRadio.Checked = true;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951211836))
+                                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951211836))
                                                                             {
-                                                                                ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951211819);
-                                                                                ResponseTimeoutBox.Text = StringTable.abx(1951211836);
+                                                                                ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951211819);
+                                                                                ResponseTimeoutBox.Text = StringTable.Get(1951211836);
                                                                                 ReceiveRadio.Checked = false;
                                                                                 BinaryModeRadio.Checked = true;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (AutoActionMatchCombo.Text == StringTable.abx(1951211961))
+                                                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951211961))
                                                                                 {
-                                                                                    ActionTextBox.Text = StringTable.abx(1951214119) + Config.SSW_IP + StringTable.abx(1951209160) + Config.SSW_Port + StringTable.abx(1951214088) + CurrentAction.TransactionId + StringTable.abx(1951211944);
-                                                                                    ResponseTimeoutBox.Text = StringTable.abx(1951211961);
+                                                                                    ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951211944);
+                                                                                    ResponseTimeoutBox.Text = StringTable.Get(1951211961);
                                                                                     ReceiveRadio.Checked = false;
                                                                                     BinaryModeRadio.Checked = true;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (AutoActionMatchCombo.Text == StringTable.abx(1951211909))
+                                                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951211909))
                                                                                     {
-                                                                                        ActionTextBox.Text = StringTable.abx(1951214119) + Config.GW_IP + StringTable.abx(1951209160) + Config.GW_Port + StringTable.abx(1951212437) + CurrentAction.TransactionId + StringTable.abx(1951211638);
-                                                                                        ResponseTimeoutBox.Text = StringTable.abx(1951211909);
+                                                                                        ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212437) + CurrentAction.TransactionId + StringTable.Get(1951211638);
+                                                                                        ResponseTimeoutBox.Text = StringTable.Get(1951211909);
                                                                                         ReceiveRadio.Checked = false;
                                                                                         BinaryModeRadio.Checked = true;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (AutoActionMatchCombo.Text == StringTable.abx(1951211705))
+                                                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951211705))
                                                                                         {
-                                                                                            ActionTextBox.Text = StringTable.abx(1951211690);
-                                                                                            ResponseTimeoutBox.Text = StringTable.abx(1951213430);
+                                                                                            ActionTextBox.Text = StringTable.Get(1951211690);
+                                                                                            ResponseTimeoutBox.Text = StringTable.Get(1951213430);
                                                                                             ReceiveRadio.Checked = true;
                                                                                             BinaryModeRadio.Checked = false;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (AutoActionMatchCombo.Text == StringTable.abx(1951213395))
+                                                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951213395))
                                                                                             {
-                                                                                                ActionTextBox.Text = StringTable.abx(1951213381);
-                                                                                                ResponseTimeoutBox.Text = StringTable.abx(1951213545);
+                                                                                                ActionTextBox.Text = StringTable.Get(1951213381);
+                                                                                                ResponseTimeoutBox.Text = StringTable.Get(1951213545);
                                                                                                 ReceiveRadio.Checked = true;
                                                                                                 BinaryModeRadio.Checked = false;
                                                                                             }
@@ -246,7 +246,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
         if (IsRunning)
         {
-            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951213526));
+            System.Windows.Forms.MessageBox.Show(StringTable.Get(1951213526));
             return;
         }
         IsRecording = true;
@@ -278,10 +278,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             else
             {
-                StatusBox.Text = StringTable.abx(1951213472);
+                StatusBox.Text = StringTable.Get(1951213472);
             }
         } catch {
-            StatusBox.Text = StringTable.abx(1951213443);
+            StatusBox.Text = StringTable.Get(1951213443);
         }
     }
 
@@ -289,7 +289,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         int index = 0;
         if (IsRunning)
         {
-            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951213526));
+            System.Windows.Forms.MessageBox.Show(StringTable.Get(1951213526));
             return;
         }
         if (ScriptDocument.arrScript == null || ScriptDocument.arrScript.Count <= 1)
@@ -323,10 +323,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             else
             {
-                StatusBox.Text = StringTable.abx(1951213472);
+                StatusBox.Text = StringTable.Get(1951213472);
             }
         } catch {
-            StatusBox.Text = StringTable.abx(1951213152);
+            StatusBox.Text = StringTable.Get(1951213152);
         }
     }
 
@@ -338,7 +338,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             int pass;
             for (pass = 0; pass < 10; pass++) {
-                ActionTextBox.Text = ActionTextBox.Text.Replace(StringTable.abx(1951213135), StringTable.abx(1951210287)).Replace(StringTable.abx(1951213112), StringTable.abx(1951210287));
+                ActionTextBox.Text = ActionTextBox.Text.Replace(StringTable.Get(1951213135), StringTable.Get(1951210287)).Replace(StringTable.Get(1951213112), StringTable.Get(1951210287));
             }
             HighlightKeywords();
         } catch {
@@ -352,12 +352,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 return;
             }
             Config.Protocol_Type = 0;
-            EncodingCombo.Text = StringTable.abx(1951203460);
-            if (EncodingCombo.Text == StringTable.abx(1951203460))
+            EncodingCombo.Text = StringTable.Get(1951203460);
+            if (EncodingCombo.Text == StringTable.Get(1951203460))
             {
-                this.AppendLog(StringTable.abx(1951203460), 0);
+                this.AppendLog(StringTable.Get(1951203460), 0);
                 Config.Protocol_Type = 0;
-                Delimiter = StringTable.abx(1951203450);
+                Delimiter = StringTable.Get(1951203450);
                 LoadParsingFlags();
                 Config.GW_Port = 2944;
                 Config.SSW_Port = 2944;
@@ -376,11 +376,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             else
             {
-                if (EncodingCombo.Text == StringTable.abx(1951207811))
+                if (EncodingCombo.Text == StringTable.Get(1951207811))
                 {
-                    this.AppendLog(StringTable.abx(1951207811), 0);
+                    this.AppendLog(StringTable.Get(1951207811), 0);
                     Config.Protocol_Type = 1;
-                    Delimiter = StringTable.abx(1951213105);
+                    Delimiter = StringTable.Get(1951213105);
                     LoadParsingFlags();
                     ConnectButton.Hide();
                     Config.GW_Port = 5060;
@@ -428,20 +428,20 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void ShowFileHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951213068);
+            StatusBox.Text = StringTable.Get(1951213068);
         }
     }
 
     private void ShowInsertHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951213236);
+        StatusBox.Text = StringTable.Get(1951213236);
     }
 
     private void ShowDeleteHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951213200);
+        StatusBox.Text = StringTable.Get(1951213200);
     }
 
     private void ShowMoveHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212912);
+        StatusBox.Text = StringTable.Get(1951212912);
     }
 
     private void RestoreProtocolSelection(object sender, System.EventArgs e) {
@@ -452,22 +452,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         Config.Protocol_Type = 0;
         if (Config != null && Config.Protocol_Type == 0)
         {
-            EncodingCombo.Text = StringTable.abx(1951203460);
-            this.AppendLog(StringTable.abx(1951203460), 0);
+            EncodingCombo.Text = StringTable.Get(1951203460);
+            this.AppendLog(StringTable.Get(1951203460), 0);
         }
         else
         {
             if (Config != null && Config.Protocol_Type == 1)
             {
-                EncodingCombo.Text = StringTable.abx(1951207811);
-                this.AppendLog(StringTable.abx(1951207811), 0);
+                EncodingCombo.Text = StringTable.Get(1951207811);
+                this.AppendLog(StringTable.Get(1951207811), 0);
             }
             else
             {
                 if (Config != null && Config.Protocol_Type == 2)
                 {
-                    EncodingCombo.Text = StringTable.abx(1951207862);
-                    this.AppendLog(StringTable.abx(1951207862), 0);
+                    EncodingCombo.Text = StringTable.Get(1951207862);
+                    this.AppendLog(StringTable.Get(1951207862), 0);
                 }
             }
         }
@@ -483,22 +483,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             Config.Protocol_Type = 0;
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.abx(1951203460);
-                this.AppendLog(StringTable.abx(1951203460), 0);
+                EncodingCombo.Text = StringTable.Get(1951203460);
+                this.AppendLog(StringTable.Get(1951203460), 0);
             }
             else
             {
                 if (Config.Protocol_Type == 1)
                 {
-                    EncodingCombo.Text = StringTable.abx(1951207811);
-                    this.AppendLog(StringTable.abx(1951207811), 0);
+                    EncodingCombo.Text = StringTable.Get(1951207811);
+                    this.AppendLog(StringTable.Get(1951207811), 0);
                 }
                 else
                 {
                     if (Config.Protocol_Type == 2)
                     {
-                        EncodingCombo.Text = StringTable.abx(1951207862);
-                        this.AppendLog(StringTable.abx(1951207862), 0);
+                        EncodingCombo.Text = StringTable.Get(1951207862);
+                        this.AppendLog(StringTable.Get(1951207862), 0);
                     }
                 }
             }
@@ -516,22 +516,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.abx(1951203460);
-                this.AppendLog(StringTable.abx(1951203460), 0);
+                EncodingCombo.Text = StringTable.Get(1951203460);
+                this.AppendLog(StringTable.Get(1951203460), 0);
             }
             else
             {
                 if (Config.Protocol_Type == 1)
                 {
-                    EncodingCombo.Text = StringTable.abx(1951207811);
-                    this.AppendLog(StringTable.abx(1951207811), 0);
+                    EncodingCombo.Text = StringTable.Get(1951207811);
+                    this.AppendLog(StringTable.Get(1951207811), 0);
                 }
                 else
                 {
                     if (Config.Protocol_Type == 2)
                     {
-                        EncodingCombo.Text = StringTable.abx(1951207862);
-                        this.AppendLog(StringTable.abx(1951207862), 0);
+                        EncodingCombo.Text = StringTable.Get(1951207862);
+                        this.AppendLog(StringTable.Get(1951207862), 0);
                     }
                 }
             }
@@ -544,7 +544,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void ShowDestinationFields(object sender, System.EventArgs e) {
         if (IsRunning)
         {
-            System.Windows.Forms.MessageBox.Show(StringTable.abx(1951212865));
+            System.Windows.Forms.MessageBox.Show(StringTable.Get(1951212865));
             return;
         }
         RetryInfoLabel.Visible = true;
@@ -565,7 +565,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             {
                 if (!this.IsValidIpAddress(HostNameBox.Text))
                 {
-                    System.Windows.Forms.MessageBox.Show(StringTable.abx(1951212817));
+                    System.Windows.Forms.MessageBox.Show(StringTable.Get(1951212817));
                     return;
                 }
                 string[] patterns = PortNameBox.Text.Split(new char[] { ';' });
@@ -582,7 +582,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                         }
                     }
                 }
-                StatusBox.Text = StringTable.abx(1951213052) + HostNameBox.Text;
+                StatusBox.Text = StringTable.Get(1951213052) + HostNameBox.Text;
             }
         } catch {
         }
@@ -590,7 +590,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void SaveScriptToFile(object sender, System.Windows.Forms.FormClosingEventArgs e) {
         try {
-            if (HasUnsavedChanges && System.Windows.Forms.MessageBox.Show(StringTable.abx(1951203402), StringTable.abx(1951203355), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (HasUnsavedChanges && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951203402), StringTable.Get(1951203355), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
                 if (CurrentDirectory != string.Empty)
@@ -599,15 +599,15 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 }
                 else
                 {
-                    dialog.InitialDirectory = StringTable.abx(1951203341);
+                    dialog.InitialDirectory = StringTable.Get(1951203341);
                 }
-                dialog.Filter = StringTable.abx(1951203333);
+                dialog.Filter = StringTable.Get(1951203333);
                 dialog.FilterIndex = 1;
                 dialog.RestoreDirectory = true;
-                dialog.Title = StringTable.abx(1951203530);
+                dialog.Title = StringTable.Get(1951203530);
                 if (CurrentFileName == string.Empty)
                 {
-                    dialog.FileName = StringTable.abx(1951203489);
+                    dialog.FileName = StringTable.Get(1951203489);
                 }
                 else
                 {
@@ -624,26 +624,26 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                             stream.Close();
                             IsDirty = false;
                             string fileName = dialog.FileName;
-                            int splitIndex = fileName.LastIndexOf(StringTable.abx(1951203486)) + 1;
+                            int splitIndex = fileName.LastIndexOf(StringTable.Get(1951203486)) + 1;
                             CurrentDirectory = fileName.Substring(0, splitIndex);
                             CurrentFileName = fileName.Substring(splitIndex);
                             FileNameLabel.ForeColor = System.Drawing.Color.Blue;
-                            FileNameLabel.Font = new System.Drawing.Font(StringTable.abx(1951203478), 11f, System.Drawing.FontStyle.Bold);
+                            FileNameLabel.Font = new System.Drawing.Font(StringTable.Get(1951203478), 11f, System.Drawing.FontStyle.Bold);
                             FileNameLabel.Text = CurrentFileName;
                             string protocolName = string.Empty;
                             if (Config.Protocol_Type == 0)
                             {
-                                protocolName = StringTable.abx(1951203460);
+                                protocolName = StringTable.Get(1951203460);
                             }
                             if (Config.Protocol_Type == 1)
                             {
-                                protocolName = StringTable.abx(1951205233);
+                                protocolName = StringTable.Get(1951205233);
                             }
                             if (Config.Protocol_Type == 2)
                             {
-                                protocolName = StringTable.abx(1951205230);
+                                protocolName = StringTable.Get(1951205230);
                             }
-                            this.Text = AppTitle + StringTable.abx(1951205211) + protocolName + StringTable.abx(1951205190) + DefaultFileName + StringTable.abx(1951205168) + CurrentFileName + StringTable.abx(1951205144);
+                            this.Text = AppTitle + StringTable.Get(1951205211) + protocolName + StringTable.Get(1951205190) + DefaultFileName + StringTable.Get(1951205168) + CurrentFileName + StringTable.Get(1951205144);
                             HasUnsavedChanges = false;
                         }
                     } catch {
@@ -651,7 +651,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                         {
                             stream.Close();
                         }
-                        System.Windows.Forms.MessageBox.Show(StringTable.abx(1951205137));
+                        System.Windows.Forms.MessageBox.Show(StringTable.Get(1951205137));
                     }
                 }
             }
@@ -660,31 +660,31 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ShowTimeoutHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212991);
+        StatusBox.Text = StringTable.Get(1951212991);
     }
 
     private void ShowRetryHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212958);
+        StatusBox.Text = StringTable.Get(1951212958);
     }
 
     private void ShowConnectHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212671);
+        StatusBox.Text = StringTable.Get(1951212671);
     }
 
     private void ShowDisconnectHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212617);
+        StatusBox.Text = StringTable.Get(1951212617);
     }
 
     private void ShowSendHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212581);
+        StatusBox.Text = StringTable.Get(1951212581);
     }
 
     private void ShowReceiveHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212550);
+        StatusBox.Text = StringTable.Get(1951212550);
     }
 
     private void ShowTimeoutCountHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212761) + Config.ReceiveTimeoutTimer + StringTable.abx(1951212692);
+        StatusBox.Text = StringTable.Get(1951212761) + Config.ReceiveTimeoutTimer + StringTable.Get(1951212692);
     }
 
     private void ShowAlternateModeHint(object sender, System.EventArgs e) {
@@ -800,83 +800,83 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ShowReceiveTimeoutHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951212673) + Config.ReceiveTimeoutTimer + StringTable.abx(1951218493);
+        StatusBox.Text = StringTable.Get(1951212673) + Config.ReceiveTimeoutTimer + StringTable.Get(1951218493);
     }
 
     private void ShowAbortHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951218454);
+        StatusBox.Text = StringTable.Get(1951218454);
     }
 
     private void ShowResetHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951218674);
+        StatusBox.Text = StringTable.Get(1951218674);
     }
 
     private void ShowPauseHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218625);
+            StatusBox.Text = StringTable.Get(1951218625);
         }
     }
 
     private void ShowResumeHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218591);
+            StatusBox.Text = StringTable.Get(1951218591);
         }
     }
 
     private void ShowStepHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218273);
+            StatusBox.Text = StringTable.Get(1951218273);
         }
     }
 
     private void ShowSkipHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218194);
+            StatusBox.Text = StringTable.Get(1951218194);
         }
     }
 
     private void ShowRepeatHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218381);
+            StatusBox.Text = StringTable.Get(1951218381);
         }
     }
 
     private void ShowLoopHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218323);
+            StatusBox.Text = StringTable.Get(1951218323);
         }
     }
 
     private void ShowBranchHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951218019);
+            StatusBox.Text = StringTable.Get(1951218019);
         }
     }
 
     private void ShowMergeHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
-            StatusBox.Text = StringTable.abx(1951217962);
+            StatusBox.Text = StringTable.Get(1951217962);
         }
     }
 
     private void ShowExportHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951218171);
+        StatusBox.Text = StringTable.Get(1951218171);
     }
 
     private void ShowImportHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951218117);
+        StatusBox.Text = StringTable.Get(1951218117);
     }
 
     private void ShowPrintHint(object sender, System.EventArgs e) {
-        StatusBox.Text = StringTable.abx(1951218076);
+        StatusBox.Text = StringTable.Get(1951218076);
     }
 
     private void ClearStatusText(object sender, System.EventArgs e) {
@@ -899,7 +899,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             char separator = (char)MaxRetries;
             if (ActionTextBox.Text.Length > 1)
             {
-                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, StringTable.abx(1951208199), separator.ToString());
+                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, StringTable.Get(1951208199), separator.ToString());
             }
             HighlightKeywords();
         } catch {
@@ -911,7 +911,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             char separator = (char)MaxRetries;
             if (ActionTextBox.Text.Length > 1)
             {
-                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, separator.ToString(), StringTable.abx(1951208199));
+                ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, separator.ToString(), StringTable.Get(1951208199));
             }
             HighlightKeywords();
         } catch {
@@ -921,7 +921,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void ShowSeparatorStatus(object sender, System.EventArgs e) {
         try {
             char separator = (char)MaxRetries;
-            StatusBox.Text = StringTable.abx(1951217777) + separator;
+            StatusBox.Text = StringTable.Get(1951217777) + separator;
         } catch {
         }
     }
@@ -965,7 +965,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             if (IsRecording) {
                 return;
             }
-            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.abz(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.abx(1951217715), StringTable.abx(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.abz(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951217715), StringTable.Get(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count == 0)
                 {
@@ -1025,16 +1025,16 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     }
                 }
             }
-            position = ActionTextBox.Text.IndexOf(StringTable.abx(1951210729));
+            position = ActionTextBox.Text.IndexOf(StringTable.Get(1951210729));
             while (position != -1)
             {
                 ActionTextBox.SelectionStart = position;
-                ActionTextBox.SelectionLength = StringTable.abx(1951210729).Length;
+                ActionTextBox.SelectionLength = StringTable.Get(1951210729).Length;
                 ActionTextBox.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
-                position = ActionTextBox.Text.IndexOf(StringTable.abx(1951210729), position + 1);
+                position = ActionTextBox.Text.IndexOf(StringTable.Get(1951210729), position + 1);
             }
         } catch {
-            this.AppendLog(StringTable.abx(1951217909), 3);
+            this.AppendLog(StringTable.Get(1951217909), 3);
         }
     }
 
@@ -1092,24 +1092,24 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     }
                 }
             }
-            logPosition = AutoActionLog.Text.IndexOf(StringTable.abx(1951210729));
+            logPosition = AutoActionLog.Text.IndexOf(StringTable.Get(1951210729));
             while (logPosition != -1)
             {
                 AutoActionLog.SelectionStart = logPosition;
-                AutoActionLog.SelectionLength = StringTable.abx(1951210729).Length;
+                AutoActionLog.SelectionLength = StringTable.Get(1951210729).Length;
                 AutoActionLog.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
-                logPosition = AutoActionLog.Text.IndexOf(StringTable.abx(1951210729), logPosition + 1);
+                logPosition = AutoActionLog.Text.IndexOf(StringTable.Get(1951210729), logPosition + 1);
             }
-            notesPosition = AutoActionNotes.Text.IndexOf(StringTable.abx(1951210729));
+            notesPosition = AutoActionNotes.Text.IndexOf(StringTable.Get(1951210729));
             while (notesPosition != -1)
             {
                 AutoActionNotes.SelectionStart = notesPosition;
-                AutoActionNotes.SelectionLength = StringTable.abx(1951210729).Length;
+                AutoActionNotes.SelectionLength = StringTable.Get(1951210729).Length;
                 AutoActionNotes.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
-                notesPosition = AutoActionNotes.Text.IndexOf(StringTable.abx(1951210729), notesPosition + 1);
+                notesPosition = AutoActionNotes.Text.IndexOf(StringTable.Get(1951210729), notesPosition + 1);
             }
         } catch {
-            this.AppendLog(StringTable.abx(1951217850), 3);
+            this.AppendLog(StringTable.Get(1951217850), 3);
         }
     }
 
@@ -1173,7 +1173,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void UseBoldFont(object sender, System.EventArgs e) {
         // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
-        System.Drawing.Font boldFont = new System.Drawing.Font(StringTable.abx(1951205938), 9.0f, System.Drawing.FontStyle.Bold);
+        System.Drawing.Font boldFont = new System.Drawing.Font(StringTable.Get(1951205938), 9.0f, System.Drawing.FontStyle.Bold);
         if (!boldFont.Equals(ActionTextBox.Font))
             ActionTextBox.Font = boldFont;
     }

@@ -68,7 +68,7 @@ public sealed partial class MainForm : Form
         {
             if (IsRunning)
             {
-                MessageBox.Show(StringTable.abx(1951209426));
+                MessageBox.Show(StringTable.Get(1951209426));
 
                 return;
             }
@@ -80,12 +80,12 @@ public sealed partial class MainForm : Form
             if (CurrentDirectory != String.Empty)
                 openDialog.InitialDirectory = CurrentDirectory;
             else
-                openDialog.InitialDirectory = StringTable.abx(1951203341);
+                openDialog.InitialDirectory = StringTable.Get(1951203341);
 
-            openDialog.Filter = StringTable.abx(1951203333);
+            openDialog.Filter = StringTable.Get(1951203333);
             openDialog.FilterIndex = 1;
             openDialog.RestoreDirectory = true;
-            openDialog.Title = StringTable.abx(1951209388);
+            openDialog.Title = StringTable.Get(1951209388);
 
             if (openDialog.ShowDialog() == DialogResult.OK)
             {
@@ -166,14 +166,14 @@ public sealed partial class MainForm : Form
                 // keeps characters 0 to 10 and CurrentFileName starts at 11. If the separator is
                 // absent, LastIndexOf gives -1, the directory is empty and the whole path becomes
                 // the name.
-                int nameStart = fileName.LastIndexOf(StringTable.abx(1951203486)) + 1;
+                int nameStart = fileName.LastIndexOf(StringTable.Get(1951203486)) + 1;
 
                 CurrentDirectory = fileName.Substring(0, nameStart);
 
                 CurrentFileName = fileName.Substring(nameStart);
 
                 FileNameLabel.ForeColor = Color.Blue;
-                FileNameLabel.Font = new Font(StringTable.abx(1951203478), 11f, FontStyle.Bold);
+                FileNameLabel.Font = new Font(StringTable.Get(1951203478), 11f, FontStyle.Bold);
                 FileNameLabel.Text = CurrentFileName;
 
                 string protocolName = String.Empty;
@@ -184,20 +184,20 @@ public sealed partial class MainForm : Form
 
                 if (Config.Protocol_Type == 0)
                 {
-                    protocolName = StringTable.abx(1951203460);
+                    protocolName = StringTable.Get(1951203460);
                 }
 
                 if (Config.Protocol_Type == 1)
                 {
-                    protocolName = StringTable.abx(1951205233);
+                    protocolName = StringTable.Get(1951205233);
                 }
 
                 if (Config.Protocol_Type == 2)
                 {
-                    protocolName = StringTable.abx(1951205230);
+                    protocolName = StringTable.Get(1951205230);
                 }
 
-                Text = AppTitle + StringTable.abx(1951205211) + protocolName + StringTable.abx(1951205190) + DefaultFileName + StringTable.abx(1951205168) + CurrentFileName + StringTable.abx(1951205144);
+                Text = AppTitle + StringTable.Get(1951205211) + protocolName + StringTable.Get(1951205190) + DefaultFileName + StringTable.Get(1951205168) + CurrentFileName + StringTable.Get(1951205144);
 
                 if (ScriptDocument.arrScript != null)
                 {
@@ -213,7 +213,7 @@ public sealed partial class MainForm : Form
                     }
                 }
                 
-                if (hasOtherDestination && (MessageBox.Show(StringTable.abx(1951209347), StringTable.abx(1951209024), MessageBoxButtons.YesNo) == DialogResult.Yes))
+                if (hasOtherDestination && (MessageBox.Show(StringTable.Get(1951209347), StringTable.Get(1951209024), MessageBoxButtons.YesNo) == DialogResult.Yes))
                 {
                     if (ScriptDocument.arrScript != null)
                     {
@@ -224,7 +224,7 @@ public sealed partial class MainForm : Form
                             // without any type filter.
                             if (ipAction.MessageType == 0)
                             {
-                                string ipPattern = StringTable.abx(1951208982);
+                                string ipPattern = StringTable.Get(1951208982);
                                 Regex ipRegex = new Regex(ipPattern);
                                 Match ipMatch = ipRegex.Match(ipAction.Text);
                                 if (ipMatch.Success)
@@ -247,14 +247,14 @@ public sealed partial class MainForm : Form
                         {
                             if (portAction.MessageType == 0)
                             {
-                                string portPattern = StringTable.abx(1951209191);
+                                string portPattern = StringTable.Get(1951209191);
                                 Regex portRegex = new Regex(portPattern);
                                 Match portMatch = portRegex.Match(portAction.Text);
                                 if (portMatch.Success)
                                 {
                                     // Here the whole match is replaced, by the prefix string
                                     // followed by the configured softswitch port.
-                                    portAction.Text = Regex.Replace(portAction.Text, portMatch.ToString(), StringTable.abx(1951209160) + Config.SSW_Port.ToString());
+                                    portAction.Text = Regex.Replace(portAction.Text, portMatch.ToString(), StringTable.Get(1951209160) + Config.SSW_Port.ToString());
                                 }
                             }
                         }
@@ -270,14 +270,14 @@ public sealed partial class MainForm : Form
                             destAction.DestIPport = Config.GW_Port;
                         }
 
-                        StatusBox.Text = StringTable.abx(1951209153) + Config.GW_IP + StringTable.abx(1951204663) +
+                        StatusBox.Text = StringTable.Get(1951209153) + Config.GW_IP + StringTable.Get(1951204663) +
                                   Config.SSW_Port;
                     }
                     if (ScriptDocument.arrAutoActions != null)
                     {
                         foreach (ActionRule ipRule in ScriptDocument.arrAutoActions)
                         {
-                            string ruleIpPattern = StringTable.abx(1951208982);
+                            string ruleIpPattern = StringTable.Get(1951208982);
                             Regex ruleIpRegex = new Regex(ruleIpPattern);
                             Match ruleIpMatch = ruleIpRegex.Match(ipRule.ReplyText);
                             if (ruleIpMatch.Success)
@@ -293,13 +293,13 @@ public sealed partial class MainForm : Form
                     {
                         foreach (ActionRule portRule in ScriptDocument.arrAutoActions)
                         {
-                            string rulePortPattern = StringTable.abx(1951209191);
+                            string rulePortPattern = StringTable.Get(1951209191);
                             Regex rulePortRegex = new Regex(rulePortPattern);
                             Match rulePortMatch = rulePortRegex.Match(portRule.ReplyText);
                             if (rulePortMatch.Success)
                             {
                                 portRule.ReplyText = Regex.Replace(portRule.ReplyText, rulePortMatch.ToString(),
-                                                              StringTable.abx(1951209160) + Config.SSW_Port.ToString());
+                                                              StringTable.Get(1951209160) + Config.SSW_Port.ToString());
                             }
                         }
                     }
@@ -335,7 +335,7 @@ public sealed partial class MainForm : Form
             RebuildKnownNames();
             RefreshAutoActions();
 
-            StatusBox.Text = StringTable.abx(1951209111);
+            StatusBox.Text = StringTable.Get(1951209111);
         }
     }
 
@@ -348,7 +348,7 @@ public sealed partial class MainForm : Form
         {
             if (IsRunning)
             {
-                MessageBox.Show(StringTable.abx(1951208795));
+                MessageBox.Show(StringTable.Get(1951208795));
 
                 return;
             }
@@ -392,7 +392,7 @@ public sealed partial class MainForm : Form
                 RefreshScriptGrid();
 
                 // The index shown in the status is zero-based.
-                StatusBox.Text = StringTable.abx(1951208759) + index + StringTable.abx(1951208730);
+                StatusBox.Text = StringTable.Get(1951208759) + index + StringTable.Get(1951208730);
 
                 LastSelectedIndex = -1;
             }
@@ -441,7 +441,7 @@ public sealed partial class MainForm : Form
                 // While the checkbox is on, -1 marks the action as having no fixed wait, and the
                 // box shows a marker string instead of a number.
                 CurrentAction.TimetoWait = -1;
-                WaitBox.Text = StringTable.abx(1951209433);
+                WaitBox.Text = StringTable.Get(1951209433);
 
                 ChecksumStatusLabel.Show();
             }
@@ -451,9 +451,9 @@ public sealed partial class MainForm : Form
 
                 // The marker text would not parse, so it is swapped for a default string before
                 // Convert.ToInt32 runs.
-                if (WaitBox.Text == StringTable.abx(1951209433))
+                if (WaitBox.Text == StringTable.Get(1951209433))
                 {
-                    WaitBox.Text = StringTable.abx(1951208707);
+                    WaitBox.Text = StringTable.Get(1951208707);
                 }
 
                 ChecksumStatusLabel.Hide();
@@ -464,7 +464,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
 
             // If parsing failed, waitTime is still 0. For "abc" the message shows and TimetoWait
             // becomes 0.
@@ -486,13 +486,13 @@ public sealed partial class MainForm : Form
             }
             else
             {
-                MessageBox.Show(StringTable.abx(1951207609));
+                MessageBox.Show(StringTable.Get(1951207609));
                 Config.SSW_Port = 2944;
             }
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
 
             Config.SSW_Port = 2944;
         }
@@ -513,7 +513,7 @@ public sealed partial class MainForm : Form
             }
             else
             {
-                MessageBox.Show(StringTable.abx(1951207609));
+                MessageBox.Show(StringTable.Get(1951207609));
                 Config.GW_Port = 2944;
             }
 
@@ -522,7 +522,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
             Config.GW_Port = 2944;
         }
     }
@@ -535,7 +535,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
         }
     }
 
@@ -547,7 +547,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
         }
     }
 
@@ -624,9 +624,9 @@ public sealed partial class MainForm : Form
 
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.abx(1951203460);
+                EncodingCombo.Text = StringTable.Get(1951203460);
 
-                AppendLog(StringTable.abx(1951203460), 0);
+                AppendLog(StringTable.Get(1951203460), 0);
 
                 LoadParsingFlags();
                 ConnectButton.Show();
@@ -644,9 +644,9 @@ public sealed partial class MainForm : Form
             }
             else if (Config.Protocol_Type == 1)
             {
-                EncodingCombo.Text = StringTable.abx(1951207811);
+                EncodingCombo.Text = StringTable.Get(1951207811);
 
-                AppendLog(StringTable.abx(1951207811), 0);
+                AppendLog(StringTable.Get(1951207811), 0);
                 LoadParsingFlags();
                 ConnectButton.Hide();
                 AlternateModeCombo.Show();
@@ -661,9 +661,9 @@ public sealed partial class MainForm : Form
             }
             else if (Config.Protocol_Type == 2)
             {
-                EncodingCombo.Text = StringTable.abx(1951207862);
+                EncodingCombo.Text = StringTable.Get(1951207862);
 
-                AppendLog(StringTable.abx(1951207862), 0);
+                AppendLog(StringTable.Get(1951207862), 0);
             }
             GwIpInput.Text = Config.GW_IP;
             DestIpBox.Text = Config.GW_IP;
@@ -701,15 +701,15 @@ public sealed partial class MainForm : Form
             // the same ones ApplyDebugLevel compares against, so each level round-trips.
             if (Config.DebugLevel == 0)
             {
-                AutoActionTypeCombo.Text = StringTable.abx(1951208955);
+                AutoActionTypeCombo.Text = StringTable.Get(1951208955);
             }
             else if (Config.DebugLevel == 1)
             {
-                AutoActionTypeCombo.Text = StringTable.abx(1951208933);
+                AutoActionTypeCombo.Text = StringTable.Get(1951208933);
             }
             else if (Config.DebugLevel == 2)
             {
-                AutoActionTypeCombo.Text = StringTable.abx(1951208894);
+                AutoActionTypeCombo.Text = StringTable.Get(1951208894);
             }
 
             if (Config.RandomUseNumbers)
@@ -797,11 +797,11 @@ public sealed partial class MainForm : Form
         try
         {
             // Any error while writing the file is shown, as a failed script save is.
-            ConfigScript.Serialize(StringTable.abx(1951203417), Config);
+            ConfigScript.Serialize(StringTable.Get(1951203417), Config);
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951205137));
+            MessageBox.Show(StringTable.Get(1951205137));
         }
     }
 
@@ -844,7 +844,7 @@ public sealed partial class MainForm : Form
             // Abort is skipped when Close throws.
             WorkerThread.Abort();
 
-            StatusBox.Text = StringTable.abx(1951208864);
+            StatusBox.Text = StringTable.Get(1951208864);
 
             StopButton2.Hide();
             StartButton.Show();
@@ -857,7 +857,7 @@ public sealed partial class MainForm : Form
 
             KeyPreview = false;
 
-            AppendLog(StringTable.abx(1951207518), 3);
+            AppendLog(StringTable.Get(1951207518), 3);
         }
     }
 
@@ -867,20 +867,20 @@ public sealed partial class MainForm : Form
         {
             if (IsRunning)
             {
-                MessageBox.Show(StringTable.abx(1951208835));
+                MessageBox.Show(StringTable.Get(1951208835));
 
                 return;
             }
 
             if ((ScriptDocument.arrScript != null) && (ScriptDocument.arrScript.Count <= 0))
             {
-                MessageBox.Show(StringTable.abx(1951208543));
+                MessageBox.Show(StringTable.Get(1951208543));
 
                 return;
             }
 
             // The given string is stripped from the editor text before it is stored.
-            CurrentAction.Text = ActionTextBox.Text.Replace(StringTable.abx(1951204941), String.Empty);
+            CurrentAction.Text = ActionTextBox.Text.Replace(StringTable.Get(1951204941), String.Empty);
             // Insert then remove replaces the entry in place. With SelectedScriptIndex 2, the new
             // entry lands at 2 and the old one, pushed to 3, is removed. SelectedScriptIndex has
             // to point at an existing entry.
@@ -909,7 +909,7 @@ public sealed partial class MainForm : Form
         {
             if (IsRunning)
             {
-                MessageBox.Show(StringTable.abx(1951208494));
+                MessageBox.Show(StringTable.Get(1951208494));
                 return;
             }
 
@@ -922,7 +922,7 @@ public sealed partial class MainForm : Form
             // An empty script cannot be grown here; the first entry has to come from elsewhere.
             if (ScriptDocument.arrScript.Count <= 0)
             {
-                MessageBox.Show(StringTable.abx(1951208543));
+                MessageBox.Show(StringTable.Get(1951208543));
                 return;
             }
 
@@ -962,7 +962,7 @@ public sealed partial class MainForm : Form
                 {
                     ScriptGrid.Rows.Add(1);
 
-                    CurrentAction.Text = CurrentAction.Text.Replace(StringTable.abx(1951204941), String.Empty);
+                    CurrentAction.Text = CurrentAction.Text.Replace(StringTable.Get(1951204941), String.Empty);
                     ScriptDocument.arrScript.Add(new Action(CurrentAction));
 
                     // CurrentStep restarts at 0 only when the script grows from one entry to two.
@@ -972,7 +972,7 @@ public sealed partial class MainForm : Form
                 {
                     ScriptGrid.Rows.Add(1);
 
-                    CurrentAction.Text = CurrentAction.Text.Replace(StringTable.abx(1951204941), String.Empty);
+                    CurrentAction.Text = CurrentAction.Text.Replace(StringTable.Get(1951204941), String.Empty);
                     ScriptDocument.arrScript.Insert(1, new Action(CurrentAction));
                 }
 
@@ -1019,7 +1019,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951208698));
+            MessageBox.Show(StringTable.Get(1951208698));
         }
     }
 
@@ -1052,7 +1052,7 @@ public sealed partial class MainForm : Form
         }
         catch
         {
-            MessageBox.Show(StringTable.abx(1951207576));
+            MessageBox.Show(StringTable.Get(1951207576));
 
             // Text that does not parse stores 30000.
             Config.ReceiveTimeoutTimer = timeout;
@@ -1069,7 +1069,7 @@ public sealed partial class MainForm : Form
                 {
                     if (scriptAction.MessageType == 0)
                     {
-                        string pattern = StringTable.abx(1951208982);
+                        string pattern = StringTable.Get(1951208982);
                         Regex regex = new Regex(pattern);
                         Match match = regex.Match(scriptAction.Text);
                         if (match.Success)
@@ -1078,21 +1078,21 @@ public sealed partial class MainForm : Form
                             // strings around it, and the replacement carries its own wrapper
                             // strings. For rules below, the bare inner text is replaced wherever
                             // it occurs as a whole address.
-                            scriptAction.Text = Regex.Replace(scriptAction.Text, StringTable.abx(1951204301) + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + StringTable.abx(1951204294), StringTable.abx(1951208676) + Config.SSW_IP +  StringTable.abx(1951208668));
+                            scriptAction.Text = Regex.Replace(scriptAction.Text, StringTable.Get(1951204301) + Regex.Escape(match.ToString().Substring(1, match.ToString().Length - 2)) + StringTable.Get(1951204294), StringTable.Get(1951208676) + Config.SSW_IP +  StringTable.Get(1951208668));
                         }
                     }
                 }
 
                 // The status is set only when a script list exists; rules are still rewritten
                 // either way.
-                StatusBox.Text = StringTable.abx(1951208660) + Config.SSW_IP;
+                StatusBox.Text = StringTable.Get(1951208660) + Config.SSW_IP;
             }
 
             if (ScriptDocument.arrAutoActions != null)
             {
                 foreach (ActionRule rule in ScriptDocument.arrAutoActions)
                 {
-                    string rulePattern = StringTable.abx(1951208982);
+                    string rulePattern = StringTable.Get(1951208982);
                     Regex ruleRegex = new Regex(rulePattern);
                     Match ruleMatch = ruleRegex.Match(rule.ReplyText);
                     if (ruleMatch.Success)
@@ -1150,14 +1150,14 @@ public sealed partial class MainForm : Form
             }
             else
             {
-                saveDialog.InitialDirectory = StringTable.abx(1951203341);
+                saveDialog.InitialDirectory = StringTable.Get(1951203341);
             }
 
-            saveDialog.Filter = StringTable.abx(1951208621);
+            saveDialog.Filter = StringTable.Get(1951208621);
             saveDialog.FilterIndex = 1;
             saveDialog.RestoreDirectory = true;
-            saveDialog.FileName = StringTable.abx(1951214453);
-            saveDialog.Title = StringTable.abx(1951203530);
+            saveDialog.FileName = StringTable.Get(1951214453);
+            saveDialog.Title = StringTable.Get(1951203530);
             if (saveDialog.ShowDialog() == DialogResult.OK)
             {
                 if ((stream = saveDialog.OpenFile()) != null)
@@ -1189,29 +1189,29 @@ public sealed partial class MainForm : Form
                 {
                     if (scriptAction.MessageType == 0)
                     {
-                        string pattern = StringTable.abx(1951209191);
+                        string pattern = StringTable.Get(1951209191);
                         Regex regex = new Regex(pattern);
                         Match match = regex.Match(scriptAction.Text);
                         if (match.Success)
                         {
-                            scriptAction.Text = Regex.Replace(scriptAction.Text, match.ToString(), StringTable.abx(1951209160) + Config.SSW_Port.ToString());
+                            scriptAction.Text = Regex.Replace(scriptAction.Text, match.ToString(), StringTable.Get(1951209160) + Config.SSW_Port.ToString());
                         }
                     }
                 }
 
-                StatusBox.Text = StringTable.abx(1951214437) + Config.SSW_Port;
+                StatusBox.Text = StringTable.Get(1951214437) + Config.SSW_Port;
             }
 
             if (ScriptDocument.arrAutoActions != null)
             {
                 foreach (ActionRule rule in ScriptDocument.arrAutoActions)
                 {
-                    string rulePattern = StringTable.abx(1951209191);
+                    string rulePattern = StringTable.Get(1951209191);
                     Regex ruleRegex = new Regex(rulePattern);
                     Match ruleMatch = ruleRegex.Match(rule.ReplyText);
                     if (ruleMatch.Success)
                     {
-                        rule.ReplyText = Regex.Replace(rule.ReplyText, ruleMatch.ToString(), StringTable.abx(1951209160) + Config.SSW_Port.ToString());
+                        rule.ReplyText = Regex.Replace(rule.ReplyText, ruleMatch.ToString(), StringTable.Get(1951209160) + Config.SSW_Port.ToString());
                     }
                 }
             }
@@ -1252,13 +1252,13 @@ public sealed partial class MainForm : Form
             }
             else
             {
-                openDialog.InitialDirectory = StringTable.abx(1951203341);
+                openDialog.InitialDirectory = StringTable.Get(1951203341);
             }
 
-            openDialog.Filter = StringTable.abx(1951214392);
+            openDialog.Filter = StringTable.Get(1951214392);
             openDialog.FilterIndex = 1;
             openDialog.RestoreDirectory = true;
-            openDialog.Title = StringTable.abx(1951209388);
+            openDialog.Title = StringTable.Get(1951209388);
 
             if (openDialog.ShowDialog() == DialogResult.OK)
             {
@@ -1372,7 +1372,7 @@ public sealed partial class MainForm : Form
         {
             if (AutoActionGrid.CurrentCell == null)
             {
-                StatusBox.Text = StringTable.abx(1951214351);
+                StatusBox.Text = StringTable.Get(1951214351);
                 return;
             }
 
@@ -1393,7 +1393,7 @@ public sealed partial class MainForm : Form
 				AutoActionGrid.Rows.RemoveAt(0);
 
 				RefreshAutoActionGrid();
-				StatusBox.Text = StringTable.abx(1951214553) + index + StringTable.abx(1951208730);
+				StatusBox.Text = StringTable.Get(1951214553) + index + StringTable.Get(1951208730);
 
 				RefreshAutoActions();
 			}
@@ -1470,16 +1470,16 @@ public sealed partial class MainForm : Form
                 CurrentRule.ReplyText = AutoActionNotes.Text;
                 if (AutoActionNotes.Text.Length > 0)
                 {
-                    openCount = Regex.Matches(CurrentRule.ReplyText, StringTable.abx(1951207451)).Count;
+                    openCount = Regex.Matches(CurrentRule.ReplyText, StringTable.Get(1951207451)).Count;
 
-                    closeCount = Regex.Matches(CurrentRule.ReplyText, StringTable.abx(1951207443)).Count;
+                    closeCount = Regex.Matches(CurrentRule.ReplyText, StringTable.Get(1951207443)).Count;
 
                     // Unequal counts of the two patterns put a warning in the status box. Equal
                     // counts clear the box, wiping any other status, and empty text leaves it
                     // alone.
                     if (openCount != closeCount)
                     {
-                        StatusBox.Text = StringTable.abx(1951207435);
+                        StatusBox.Text = StringTable.Get(1951207435);
                     }
                     else
                     {
@@ -1511,7 +1511,7 @@ public sealed partial class MainForm : Form
 
     private void ShowHelpText(object sender, EventArgs e)
     {
-        StatusBox.Text = StringTable.abx(1951214538);
+        StatusBox.Text = StringTable.Get(1951214538);
     }
 
     private void ApplyDestIpToAll(object sender, EventArgs e)
@@ -1527,7 +1527,7 @@ public sealed partial class MainForm : Form
                     scriptAction.DestIPaddr = Config.GW_IP;
                 }
 
-                StatusBox.Text = StringTable.abx(1951214472) + Config.GW_IP;
+                StatusBox.Text = StringTable.Get(1951214472) + Config.GW_IP;
             }
             if (ScriptDocument.arrAutoActions != null)
             {
@@ -1557,7 +1557,7 @@ public sealed partial class MainForm : Form
                     scriptAction.DestIPport = Config.GW_Port;
                 }
 
-                StatusBox.Text = StringTable.abx(1951214169) + Config.GW_Port;
+                StatusBox.Text = StringTable.Get(1951214169) + Config.GW_Port;
             }
 
             if (ScriptDocument.arrAutoActions != null)
@@ -1580,15 +1580,15 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (AutoActionTypeCombo.Text == StringTable.abx(1951208955))
+            if (AutoActionTypeCombo.Text == StringTable.Get(1951208955))
             {
                 MinimumIndex = 0;
             }
-            else if (AutoActionTypeCombo.Text == StringTable.abx(1951208933))
+            else if (AutoActionTypeCombo.Text == StringTable.Get(1951208933))
             {
                 MinimumIndex = 1;
             }
-            else if (AutoActionTypeCombo.Text == StringTable.abx(1951208894))
+            else if (AutoActionTypeCombo.Text == StringTable.Get(1951208894))
             {
                 MinimumIndex = 2;
             }

@@ -48,7 +48,7 @@ public sealed partial class MainForm : Form
       // complete pass.
       for (; repeat; repeat = this.IsBusy)
       {
-        this.AppendLog(StringTable.abx(1951204482), 9);
+        this.AppendLog(StringTable.Get(1951204482), 9);
         index = -1;
         MegacoGui.Action action = new MegacoGui.Action();
         foreach (MegacoGui.Action item in this.ScriptDocument.arrScript)
@@ -57,11 +57,11 @@ public sealed partial class MainForm : Form
           index++;
           if (action.Active)
           {
-            this.AppendLog(StringTable.abx(1951210352), 5);
-            this.AppendLog(StringTable.abx(1951210297) + index + StringTable.abx(1951210287) + item.ActionTitle + StringTable.abx(1951210279), 4);
+            this.AppendLog(StringTable.Get(1951210352), 5);
+            this.AppendLog(StringTable.Get(1951210297) + index + StringTable.Get(1951210287) + item.ActionTitle + StringTable.Get(1951210279), 4);
             if (action.TimetoWait > 0)
             {
-              this.AppendLog(StringTable.abx(1951210256) + action.TimetoWait + StringTable.abx(1951210492), 7);
+              this.AppendLog(StringTable.Get(1951210256) + action.TimetoWait + StringTable.Get(1951210492), 7);
               Thread.Sleep(action.TimetoWait);
             }
             else if (action.TimetoWait == -1)
@@ -69,7 +69,7 @@ public sealed partial class MainForm : Form
               // TimetoWait -1 pauses until IsEnabled is cleared elsewhere, polling every 250 ms.
               // Zero or any other negative value means no wait.
               this.IsEnabled = true;
-              this.AppendLog(StringTable.abx(1951210476), 7);
+              this.AppendLog(StringTable.Get(1951210476), 7);
               while (this.IsEnabled)
               {
                 Thread.Sleep(250);
@@ -94,16 +94,16 @@ public sealed partial class MainForm : Form
                 }
                 else
                 {
-                  this.AppendLog(StringTable.abx(1951210439), 3);
-                  this.AppendLog(StringTable.abx(1951204601), 9);
+                  this.AppendLog(StringTable.Get(1951210439), 3);
+                  this.AppendLog(StringTable.Get(1951204601), 9);
                   return;
                 }
               }
               catch (SocketException)
               {
                 this.ListenSocket.Close();
-                this.AppendLog(StringTable.abx(1951210395), 3);
-                this.AppendLog(StringTable.abx(1951204601), 9);
+                this.AppendLog(StringTable.Get(1951210395), 3);
+                this.AppendLog(StringTable.Get(1951204601), 9);
                 return;
               }
               if (action.MessageType == 1)
@@ -113,7 +113,7 @@ public sealed partial class MainForm : Form
                   this.LocalEndPoint = new IPEndPoint(IPAddress.Parse(this.Config.SSW_IP), this.Config.SSW_Port);
                   this.ListenSocket.Bind(this.LocalEndPoint);
                   state = 3;
-                  this.AppendLog(StringTable.abx(1951210109) + this.Config.SSW_IP + StringTable.abx(1951204663) + this.Config.SSW_Port + StringTable.abx(1951210075), 0);
+                  this.AppendLog(StringTable.Get(1951210109) + this.Config.SSW_IP + StringTable.Get(1951204663) + this.Config.SSW_Port + StringTable.Get(1951210075), 0);
                 }
                 catch (SocketException)
                 {
@@ -122,7 +122,7 @@ public sealed partial class MainForm : Form
                   if (action.MessageState == 0)
                   {
                     this.ListenSocket.Close();
-                    this.AppendLog(StringTable.abx(1951204601), 9);
+                    this.AppendLog(StringTable.Get(1951204601), 9);
                     return;
                   }
                   state = 2;
@@ -149,8 +149,8 @@ public sealed partial class MainForm : Form
               catch (SocketException)
               {
                 this.ListenSocket.Close();
-                this.AppendLog(StringTable.abx(1951210071), 3);
-                this.AppendLog(StringTable.abx(1951204601), 9);
+                this.AppendLog(StringTable.Get(1951210071), 3);
+                this.AppendLog(StringTable.Get(1951204601), 9);
                 return;
               }
             }
@@ -168,13 +168,13 @@ public sealed partial class MainForm : Form
                   string str3 = this.ParseScript(action.Text);
                   size = this.ListenSocket.ReceiveFrom(buffer, ref this.RemoteEndPoint);
                   text1 = Encoding.ASCII.GetString(buffer, 0, size);
-                  this.AppendLog(StringTable.abx(1951209994) + this.RemoteEndPoint.ToString() + StringTable.abx(1951210234) + text1, 2);
+                  this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + text1, 2);
                   this.MatchVariables(text1);
                   // A message counts as the expected reply only if every ';'-separated piece of
                   // the parsed action text occurs in it. Anything else goes to
                   // ProcessReceivedData. When that sets IsEndpointResolved, the loop keeps waiting
                   // and skips capturing the transaction ID.
-                  if (this.ContainsAllTokens(str3, text1, StringTable.abx(1951210178)))
+                  if (this.ContainsAllTokens(str3, text1, StringTable.Get(1951210178)))
                   {
                     receiving = false;
                   }
@@ -182,7 +182,7 @@ public sealed partial class MainForm : Form
                   {
                     if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
                     {
-                      this.AppendLog(StringTable.abx(1951204601), 9);
+                      this.AppendLog(StringTable.Get(1951204601), 9);
                       return;
                     }
                     if (this.IsEndpointResolved)
@@ -196,8 +196,8 @@ public sealed partial class MainForm : Form
                 catch (SocketException)
                 {
                   this.ListenSocket.Close();
-                  this.AppendLog(StringTable.abx(1951210071), 3);
-                  this.AppendLog(StringTable.abx(1951204601), 9);
+                  this.AppendLog(StringTable.Get(1951210071), 3);
+                  this.AppendLog(StringTable.Get(1951204601), 9);
                   return;
                 }
                 // With MessageState 1, a single unmatched message ends the wait. Otherwise
@@ -221,7 +221,7 @@ public sealed partial class MainForm : Form
                 // below is not reached for it.
                 if (action.Text.Length < 1)
                 {
-                  this.AppendLog(StringTable.abx(1951210152), 3);
+                  this.AppendLog(StringTable.Get(1951210152), 3);
                   continue;
                 }
                 // The captured transaction ID is reused only when all of these hold: protocol type
@@ -239,8 +239,8 @@ public sealed partial class MainForm : Form
                   catch (SocketException)
                   {
                     this.ListenSocket.Close();
-                    this.AppendLog(StringTable.abx(1951210071), 3);
-                    this.AppendLog(StringTable.abx(1951204601), 9);
+                    this.AppendLog(StringTable.Get(1951210071), 3);
+                    this.AppendLog(StringTable.Get(1951204601), 9);
                     return;
                   }
                 }
@@ -258,8 +258,8 @@ public sealed partial class MainForm : Form
                   catch (SocketException)
                   {
                     this.ListenSocket.Close();
-                    this.AppendLog(StringTable.abx(1951210071), 3);
-                    this.AppendLog(StringTable.abx(1951204601), 9);
+                    this.AppendLog(StringTable.Get(1951210071), 3);
+                    this.AppendLog(StringTable.Get(1951204601), 9);
                     return;
                   }
                 }
@@ -276,9 +276,9 @@ public sealed partial class MainForm : Form
                     string str4 = this.ParseScript(action.Text);
                     size = this.ListenSocket.ReceiveFrom(buffer, ref this.RemoteEndPoint);
                     text1 = Encoding.ASCII.GetString(buffer, 0, size);
-                    this.AppendLog(StringTable.abx(1951209994) + this.RemoteEndPoint.ToString() + StringTable.abx(1951210234) + text1, 2);
+                    this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + text1, 2);
                     this.MatchVariables(text1);
-                    if (this.ContainsAllTokens(str4, text1, StringTable.abx(1951210178)))
+                    if (this.ContainsAllTokens(str4, text1, StringTable.Get(1951210178)))
                     {
                       receiving = false;
                     }
@@ -286,7 +286,7 @@ public sealed partial class MainForm : Form
                     {
                       if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
                       {
-                        this.AppendLog(StringTable.abx(1951204601), 9);
+                        this.AppendLog(StringTable.Get(1951204601), 9);
                         return;
                       }
                       if (this.IsEndpointResolved)
@@ -300,8 +300,8 @@ public sealed partial class MainForm : Form
                   catch (SocketException)
                   {
                     this.ListenSocket.Close();
-                    this.AppendLog(StringTable.abx(1951210071), 3);
-                    this.AppendLog(StringTable.abx(1951204601), 9);
+                    this.AppendLog(StringTable.Get(1951210071), 3);
+                    this.AppendLog(StringTable.Get(1951204601), 9);
                     return;
                   }
                   if (action.MessageState == 1 && !this.IsEndpointResolved)
@@ -317,8 +317,8 @@ public sealed partial class MainForm : Form
         }
       }
       this.ListenSocket.Close();
-      this.AppendLog(StringTable.abx(1951210131), 5);
-      this.AppendLog(StringTable.abx(1951209764), 9);
+      this.AppendLog(StringTable.Get(1951210131), 5);
+      this.AppendLog(StringTable.Get(1951209764), 9);
       this.IsRunning = false;
       base.KeyPreview = false;
     }
@@ -327,8 +327,8 @@ public sealed partial class MainForm : Form
       this.IsRunning = false;
       base.KeyPreview = false;
       this.ListenSocket.Close();
-      this.AppendLog(StringTable.abx(1951209751), 3);
-      this.AppendLog(StringTable.abx(1951204601), 9);
+      this.AppendLog(StringTable.Get(1951209751), 3);
+      this.AppendLog(StringTable.Get(1951204601), 9);
     }
   }
   public string EnsureTerminator(string message)
@@ -341,14 +341,14 @@ public sealed partial class MainForm : Form
       }
       if (this.Config.Protocol_Type == 0)
       {
-        if (message.Substring(message.Length - 1, 1) != StringTable.abx(1951209977))
+        if (message.Substring(message.Length - 1, 1) != StringTable.Get(1951209977))
         {
-          message += StringTable.abx(1951209977);
+          message += StringTable.Get(1951209977);
         }
       }
-      else if ((this.Config.Protocol_Type == 1) && (message.Substring(message.Length - 1, 1) != StringTable.abx(1951209977)))
+      else if ((this.Config.Protocol_Type == 1) && (message.Substring(message.Length - 1, 1) != StringTable.Get(1951209977)))
       {
-        message += StringTable.abx(1951209970);
+        message += StringTable.Get(1951209970);
       }
       return message;
     }
@@ -370,113 +370,113 @@ public sealed partial class MainForm : Form
     {
       this.RandomPort = 100;
     }
-    Match match1 = Regex.Match(message, StringTable.abx(1951209965));
+    Match match1 = Regex.Match(message, StringTable.Get(1951209965));
     if (match1.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209936)) == -1) ? message.IndexOf(StringTable.abx(1951209936)) : message.IndexOf(StringTable.abx(1951209932));
+      index = !(message.IndexOf(StringTable.Get(1951209936)) == -1) ? message.IndexOf(StringTable.Get(1951209936)) : message.IndexOf(StringTable.Get(1951209932));
       if (index == -1)
       {
         return message;
       }
       // The result is a new string built around the counter, not the message with its ID replaced.
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match2 = Regex.Match(message, StringTable.abx(1951209902));
+    Match match2 = Regex.Match(message, StringTable.Get(1951209902));
     if (match2.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209873)) == -1) ? message.IndexOf(StringTable.abx(1951209873)) : message.IndexOf(StringTable.abx(1951209869));
+      index = !(message.IndexOf(StringTable.Get(1951209873)) == -1) ? message.IndexOf(StringTable.Get(1951209873)) : message.IndexOf(StringTable.Get(1951209869));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match3 = Regex.Match(message, StringTable.abx(1951209594));
+    Match match3 = Regex.Match(message, StringTable.Get(1951209594));
     if (match3.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209581)) == -1) ? message.IndexOf(StringTable.abx(1951209581)) : message.IndexOf(StringTable.abx(1951209561));
+      index = !(message.IndexOf(StringTable.Get(1951209581)) == -1) ? message.IndexOf(StringTable.Get(1951209581)) : message.IndexOf(StringTable.Get(1951209561));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match4 = Regex.Match(message, StringTable.abx(1951209558));
+    Match match4 = Regex.Match(message, StringTable.Get(1951209558));
     if (match4.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209529)) == -1) ? message.IndexOf(StringTable.abx(1951209529)) : message.IndexOf(StringTable.abx(1951209525));
+      index = !(message.IndexOf(StringTable.Get(1951209529)) == -1) ? message.IndexOf(StringTable.Get(1951209529)) : message.IndexOf(StringTable.Get(1951209525));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match5 = Regex.Match(message, StringTable.abx(1951209506));
+    Match match5 = Regex.Match(message, StringTable.Get(1951209506));
     if (match5.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209493)) == -1) ? message.IndexOf(StringTable.abx(1951209493)) : message.IndexOf(StringTable.abx(1951209473));
+      index = !(message.IndexOf(StringTable.Get(1951209493)) == -1) ? message.IndexOf(StringTable.Get(1951209493)) : message.IndexOf(StringTable.Get(1951209473));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match6 = Regex.Match(message, StringTable.abx(1951209726));
+    Match match6 = Regex.Match(message, StringTable.Get(1951209726));
     if (match6.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209697)) == -1) ? message.IndexOf(StringTable.abx(1951209697)) : message.IndexOf(StringTable.abx(1951209693));
+      index = !(message.IndexOf(StringTable.Get(1951209697)) == -1) ? message.IndexOf(StringTable.Get(1951209697)) : message.IndexOf(StringTable.Get(1951209693));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match7 = Regex.Match(message, StringTable.abx(1951209674));
+    Match match7 = Regex.Match(message, StringTable.Get(1951209674));
     if (match7.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209661)) == -1) ? message.IndexOf(StringTable.abx(1951209661)) : message.IndexOf(StringTable.abx(1951209641));
+      index = !(message.IndexOf(StringTable.Get(1951209661)) == -1) ? message.IndexOf(StringTable.Get(1951209661)) : message.IndexOf(StringTable.Get(1951209641));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match8 = Regex.Match(message, StringTable.abx(1951209638));
+    Match match8 = Regex.Match(message, StringTable.Get(1951209638));
     if (match8.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951209609)) == -1) ? message.IndexOf(StringTable.abx(1951209609)) : message.IndexOf(StringTable.abx(1951209605));
+      index = !(message.IndexOf(StringTable.Get(1951209609)) == -1) ? message.IndexOf(StringTable.Get(1951209609)) : message.IndexOf(StringTable.Get(1951209605));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
-    Match match9 = Regex.Match(message, StringTable.abx(1951211378));
+    Match match9 = Regex.Match(message, StringTable.Get(1951211378));
     if (match9.Success)
     {
       this.RandomPort++;
-      index = !(message.IndexOf(StringTable.abx(1951211365)) == -1) ? message.IndexOf(StringTable.abx(1951211365)) : message.IndexOf(StringTable.abx(1951211345));
+      index = !(message.IndexOf(StringTable.Get(1951211365)) == -1) ? message.IndexOf(StringTable.Get(1951211365)) : message.IndexOf(StringTable.Get(1951211345));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.abx(1951209913) + this.RandomPort + StringTable.abx(1951209908);
+      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
       return text1;
     }
     return message;
@@ -496,13 +496,13 @@ public sealed partial class MainForm : Form
       {
         this.RandomPort = 100;
       }
-      Match match10 = Regex.Match(message, StringTable.abx(1951211342));
+      Match match10 = Regex.Match(message, StringTable.Get(1951211342));
       if (match10.Success)
       {
         // The counter advances only when a transaction ID is found. Only the first occurrence is
         // rewritten, and a second one is logged as a warning.
         this.RandomPort++;
-        int index = !(message.IndexOf(StringTable.abx(1951211308)) == -1) ? message.IndexOf(StringTable.abx(1951211308)) : message.IndexOf(StringTable.abx(1951211295));
+        int index = !(message.IndexOf(StringTable.Get(1951211308)) == -1) ? message.IndexOf(StringTable.Get(1951211308)) : message.IndexOf(StringTable.Get(1951211295));
         if (index == -1)
         {
           return message;
@@ -510,18 +510,18 @@ public sealed partial class MainForm : Form
         // The cut length is the match length, while the position comes from the literal marker.
         // The marker is therefore expected to start the match.
         int length = match10.ToString().Length;
-        message = message.Substring(0, index) + StringTable.abx(1951211308) + this.RandomPort + message.Substring(index + length);
+        message = message.Substring(0, index) + StringTable.Get(1951211308) + this.RandomPort + message.Substring(index + length);
         match10 = match10.NextMatch();
         if (match10.Success)
         {
-          this.AppendLog(StringTable.abx(1951211267), 3);
+          this.AppendLog(StringTable.Get(1951211267), 3);
         }
         return message;
       }
-      text1 = message.Replace(StringTable.abx(1951211471), StringTable.abx(1951211448));
-      text1 = text1.Replace(StringTable.abx(1951211441), StringTable.abx(1951211448));
-      text1 = text1.Replace(StringTable.abx(1951211434), StringTable.abx(1951211448));
-      Match match11 = Regex.Match(text1, StringTable.abx(1951211428));
+      text1 = message.Replace(StringTable.Get(1951211471), StringTable.Get(1951211448));
+      text1 = text1.Replace(StringTable.Get(1951211441), StringTable.Get(1951211448));
+      text1 = text1.Replace(StringTable.Get(1951211434), StringTable.Get(1951211448));
+      Match match11 = Regex.Match(text1, StringTable.Get(1951211428));
       if (match11.Success)
       {
         this.RandomPort++;
@@ -533,11 +533,11 @@ public sealed partial class MainForm : Form
         int num6 = match11.ToString().Length;
         // The offsets come from text1 but are applied to message, so this relies on the three
         // replacements above leaving the length unchanged.
-        message = message.Substring(0, num4) + StringTable.abx(1951211400) + this.RandomPort + message.Substring(num4 + num6);
+        message = message.Substring(0, num4) + StringTable.Get(1951211400) + this.RandomPort + message.Substring(num4 + num6);
         match11 = match11.NextMatch();
         if (match11.Success)
         {
-          this.AppendLog(StringTable.abx(1951211267), 3);
+          this.AppendLog(StringTable.Get(1951211267), 3);
         }
         return message;
       }
@@ -559,19 +559,19 @@ public sealed partial class MainForm : Form
       {
         string str = this.ParseScript(rule.RgularEXPText);
         this.MatchVariables(message);
-        if (this.ContainsAllTokens(str, message, StringTable.abx(1951211393)))
+        if (this.ContainsAllTokens(str, message, StringTable.Get(1951211393)))
         {
           this.CaptureTransactionId(message);
           if (this.MinimumIndex >= 1)
           {
-            this.AppendLog(StringTable.abx(1951211122), 1);
+            this.AppendLog(StringTable.Get(1951211122), 1);
           }
           if (rule.ReplyText.Length > 0)
           {
             reply = rule.ReplyText;
             return true;
           }
-          reply = StringTable.abx(1951204596);
+          reply = StringTable.Get(1951204596);
           return false;
         }
       }
@@ -587,15 +587,15 @@ public sealed partial class MainForm : Form
   {
     try
     {
-      Match match = Regex.Match(message, StringTable.abx(1951211090));
+      Match match = Regex.Match(message, StringTable.Get(1951211090));
       if (match.Success)
       {
-        this.PendingReplacement = Regex.Replace(match.ToString(), StringTable.abx(1951204993), StringTable.abx(1951204723));
+        this.PendingReplacement = Regex.Replace(match.ToString(), StringTable.Get(1951204993), StringTable.Get(1951204723));
         if (this.PendingReplacement != string.Empty)
         {
           if (this.MinimumIndex >= 1)
           {
-            this.AppendLog(StringTable.abx(1951211057) + this.PendingReplacement + StringTable.abx(1951211010), 0);
+            this.AppendLog(StringTable.Get(1951211057) + this.PendingReplacement + StringTable.Get(1951211010), 0);
           }
           this.IsPendingMatch = true;
         }
@@ -603,25 +603,25 @@ public sealed partial class MainForm : Form
         {
           if (this.MinimumIndex >= 1)
           {
-            this.AppendLog(StringTable.abx(1951211258), 3);
+            this.AppendLog(StringTable.Get(1951211258), 3);
           }
           this.IsPendingMatch = false;
         }
       }
       else
       {
-        message = message.Replace(StringTable.abx(1951211471), StringTable.abx(1951211448));
-        message = message.Replace(StringTable.abx(1951211441), StringTable.abx(1951211448));
-        message = message.Replace(StringTable.abx(1951211434), StringTable.abx(1951211448));
-        Match match2 = Regex.Match(message, StringTable.abx(1951211210));
+        message = message.Replace(StringTable.Get(1951211471), StringTable.Get(1951211448));
+        message = message.Replace(StringTable.Get(1951211441), StringTable.Get(1951211448));
+        message = message.Replace(StringTable.Get(1951211434), StringTable.Get(1951211448));
+        Match match2 = Regex.Match(message, StringTable.Get(1951211210));
         if (match2.Success)
         {
-          this.PendingReplacement = Regex.Replace(match2.ToString(), StringTable.abx(1951211199), StringTable.abx(1951204723));
+          this.PendingReplacement = Regex.Replace(match2.ToString(), StringTable.Get(1951211199), StringTable.Get(1951204723));
           if (this.PendingReplacement != string.Empty)
           {
             if (this.MinimumIndex >= 1)
             {
-              this.AppendLog(StringTable.abx(1951211191) + this.PendingReplacement + StringTable.abx(1951211010), 0);
+              this.AppendLog(StringTable.Get(1951211191) + this.PendingReplacement + StringTable.Get(1951211010), 0);
             }
             this.IsPendingMatch = true;
           }
@@ -629,7 +629,7 @@ public sealed partial class MainForm : Form
           {
             if (this.MinimumIndex >= 1)
             {
-              this.AppendLog(StringTable.abx(1951211150), 3);
+              this.AppendLog(StringTable.Get(1951211150), 3);
             }
             this.IsPendingMatch = false;
           }
@@ -658,13 +658,13 @@ public sealed partial class MainForm : Form
             {
               if (this.MinimumIndex >= 1)
               {
-                this.AppendLog(tag + StringTable.abx(1951210852) + str, 3);
+                this.AppendLog(tag + StringTable.Get(1951210852) + str, 3);
               }
               return false;
             }
             if ((str.Length > 0) && (this.MinimumIndex >= 1))
             {
-              this.AppendLog(tag + StringTable.abx(1951210825) + str, 1);
+              this.AppendLog(tag + StringTable.Get(1951210825) + str, 1);
             }
           }
         }
@@ -702,13 +702,13 @@ public sealed partial class MainForm : Form
           {
             if (this.MinimumIndex >= 1)
             {
-              this.AppendLog(StringTable.abx(1951210808) + variables.strName + StringTable.abx(1951210793) + variables.strValue, 0);
+              this.AppendLog(StringTable.Get(1951210808) + variables.strName + StringTable.Get(1951210793) + variables.strValue, 0);
             }
             message = Regex.Replace(message, variables.strName, variables.strValue);
           }
           else if (this.MinimumIndex >= 1)
           {
-            this.AppendLog(StringTable.abx(1951210787) + variables.strName + StringTable.abx(1951210769), 3);
+            this.AppendLog(StringTable.Get(1951210787) + variables.strName + StringTable.Get(1951210769), 3);
           }
         }
       }
@@ -721,9 +721,9 @@ public sealed partial class MainForm : Form
   }
   public string GenerateRandomString(bool useNumbers, bool useChars, int length)
   {
-    string fs = StringTable.abx(1951211007);
-    string fg = StringTable.abx(1951210915);
-    string fr = StringTable.abx(1951210606);
+    string fs = StringTable.Get(1951211007);
+    string fg = StringTable.Get(1951210915);
+    string fr = StringTable.Get(1951210606);
     string str5 = string.Empty;
     try
     {
@@ -757,7 +757,7 @@ public sealed partial class MainForm : Form
     int num = -1;
     try
     {
-      Regex regex = new Regex(StringTable.abx(1951210582) + this.Delimiter + StringTable.abx(1951210567) + this.Delimiter + StringTable.abx(1951210538));
+      Regex regex = new Regex(StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951210538));
       Match match = regex.Match(message);
       int num2 = -1;
       string strName = string.Empty;
@@ -808,7 +808,7 @@ public sealed partial class MainForm : Form
       {
         string newValue = item.eg.ToString();
         string str6 = (item.eg - this.Config.PlusIncValue).ToString();
-        expression = item.ef + StringTable.abx(1951210523);
+        expression = item.ef + StringTable.Get(1951210523);
         // The suffixed form is replaced first, because the bare-name replace below would also hit
         // the name inside it. With a stored value of 5 and PlusIncValue 1, the suffixed form
         // becomes 6 and the bare name becomes 5.
@@ -816,10 +816,10 @@ public sealed partial class MainForm : Form
         message = message.Replace(str2 = item.ef, str6);
         if (this.MinimumIndex >= 1)
         {
-          this.AppendLog(StringTable.abx(1951210808) + str2 + StringTable.abx(1951210793) + str6 + StringTable.abx(1951210516) + newValue, 0);
+          this.AppendLog(StringTable.Get(1951210808) + str2 + StringTable.Get(1951210793) + str6 + StringTable.Get(1951210516) + newValue, 0);
         }
       }
-      message = message.Replace(StringTable.abx(1951210523), string.Empty);
+      message = message.Replace(StringTable.Get(1951210523), string.Empty);
       // With PlusResetB4NewRun the counter list is emptied after every call. The incremented value
       // itself stays in the variable list.
       if (this.Config.PlusResetB4NewRun)
@@ -834,7 +834,7 @@ public sealed partial class MainForm : Form
       // On any failure both counter lists are dropped, so the next call starts without counters.
       this.VariableList.Clear();
       this.ResponseLines.Clear();
-      this.AppendLog(StringTable.abx(1951210508), 3);
+      this.AppendLog(StringTable.Get(1951210508), 3);
       return false;
     }
   }
@@ -843,7 +843,7 @@ public sealed partial class MainForm : Form
     string str3 = string.Empty;
     try
     {
-      Regex regex = new Regex(StringTable.abx(1951210729));
+      Regex regex = new Regex(StringTable.Get(1951210729));
       Match match = regex.Match(message);
       int index = 0;
       if (!match.Success)
@@ -877,7 +877,7 @@ public sealed partial class MainForm : Form
     }
     catch
     {
-      this.AppendLog(StringTable.abx(1951210726), 3);
+      this.AppendLog(StringTable.Get(1951210726), 3);
       return message;
     }
   }
@@ -900,7 +900,7 @@ public sealed partial class MainForm : Form
     }
     try
     {
-      string pattern = StringTable.abx(1951210683) + this.Delimiter + StringTable.abx(1951210663);
+      string pattern = StringTable.Get(1951210683) + this.Delimiter + StringTable.Get(1951210663);
       // Random tokens are expanded before the pattern runs, so match positions refer to the
       // expanded text.
       message = this.ReplaceRandomTokens(message);
@@ -912,7 +912,7 @@ public sealed partial class MainForm : Form
         num3 = -1;
         flag2 = false;
         index = match.Index;
-        num = match.ToString().IndexOf(StringTable.abx(1951210645));
+        num = match.ToString().IndexOf(StringTable.Get(1951210645));
         num2 = (match.ToString().Length - num) - 1;
         // When the marker is not at the start of the match, the position moves to the marker and
         // the value later gets a fixed prefix.
@@ -922,7 +922,7 @@ public sealed partial class MainForm : Form
           index += num;
         }
         str = match.ToString().Substring(num + 1, num2 - 1);
-        num3 = str.IndexOf(StringTable.abx(1951210637)) + 1;
+        num3 = str.IndexOf(StringTable.Get(1951210637)) + 1;
         // num6 counts the characters already removed from message. Match positions come from the
         // text before any removal, so each Remove shifts them left by that amount.
         message = message.Remove(index - num6, 1);
@@ -945,7 +945,7 @@ public sealed partial class MainForm : Form
         }
         if (flag)
         {
-          str2 = StringTable.abx(1951210629) + str2;
+          str2 = StringTable.Get(1951210629) + str2;
           flag = false;
         }
         // An existing name has its value overwritten, and a new name is appended.
@@ -966,7 +966,7 @@ public sealed partial class MainForm : Form
     }
     catch
     {
-      this.AppendLog(StringTable.abx(1951208307), 3);
+      this.AppendLog(StringTable.Get(1951208307), 3);
       return message;
     }
   }
@@ -983,21 +983,21 @@ public sealed partial class MainForm : Form
     {
       try
       {
-        string pattern = StringTable.abx(1951208257) + this.Delimiter + StringTable.abx(1951210663);
+        string pattern = StringTable.Get(1951208257) + this.Delimiter + StringTable.Get(1951210663);
         Regex regex = new Regex(pattern);
         for (Match match = regex.Match(message); match.Success; match = match.NextMatch())
         {
           num = 0;
           num2 = 0;
           num3 = 0;
-          num = match.ToString().IndexOf(StringTable.abx(1951210645));
+          num = match.ToString().IndexOf(StringTable.Get(1951210645));
           num2 = match.ToString().Length;
           if (num > 1)
           {
             flag = true;
           }
           str = match.ToString().Substring(num + 1, ((num2 - num) - 2));
-          num3 = str.IndexOf(StringTable.abx(1951210637));
+          num3 = str.IndexOf(StringTable.Get(1951210637));
           if (num3 != -1)
           {
             str2 = str.Substring(num3 + 1, (str.Length - num3) - 1);
@@ -1009,7 +1009,7 @@ public sealed partial class MainForm : Form
           }
           if (flag)
           {
-            str2 = StringTable.abx(1951210629) + str2;
+            str2 = StringTable.Get(1951210629) + str2;
             flag = false;
           }
           foreach (string str3 in this.CapturedValues)
@@ -1035,7 +1035,7 @@ public sealed partial class MainForm : Form
       }
       catch
       {
-        this.AppendLog(StringTable.abx(1951208237), 3);
+        this.AppendLog(StringTable.Get(1951208237), 3);
       }
     }
   }

@@ -596,7 +596,7 @@ public sealed partial class MainForm : Form
             if (IsMegaco)
             {
                 match = System.Text.RegularExpressions.Regex.Match(msg, @"Transaction =");
-                PendingReplacement = System.Text.RegularExpressions.Regex.Replace(PendingReplacement, @"Emulator.Modify", StringTable.abx(1951204781));
+                PendingReplacement = System.Text.RegularExpressions.Regex.Replace(PendingReplacement, @"Emulator.Modify", StringTable.Get(1951204781));
             }
             else
                 match = System.Text.RegularExpressions.Regex.Match(msg, @"Service = <WHITESPACE>");

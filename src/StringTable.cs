@@ -4,13 +4,8 @@
 /// </summary>
 public static class StringTable
 {
-	public static string abx(int id)
-	{
-		return id.ToString();
-	}
-
 	public static string Get(int id)
 	{
-		return abx(id);
+		return id.ToString();
 	}
 }

@@ -54,7 +54,7 @@ namespace MegacoGui
             }
             catch
             {
-                MessageBox.Show(StringTable.abx(1951207576));
+                MessageBox.Show(StringTable.Get(1951207576));
             }
         }
     }

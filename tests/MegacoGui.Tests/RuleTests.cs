@@ -109,7 +109,7 @@ namespace MegacoGui.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                string script = StringTable.abx(1951208199) + StringTable.abx(1951210645) + "~v\nKEEP";
+                string script = StringTable.Get(1951208199) + StringTable.Get(1951210645) + "~v\nKEEP";
                 string first = driver.Form.ParseScript(script);
 
                 Assert.StartsWith("KEEP", first);

@@ -93,10 +93,10 @@ namespace MegacoGui.Tests
         [Fact]
         public void ARandomTokenAtTheStartKeepsTheRestOfTheMessage()
         {
-            AddAction(StringTable.abx(1951210729) + "TAIL", false);
+            AddAction(StringTable.Get(1951210729) + "TAIL", false);
             Start();
 
-            Assert.Contains("TAIL" + StringTable.abx(1951209977), Receive());
+            Assert.Contains("TAIL" + StringTable.Get(1951209977), Receive());
             Assert.True(RunEnded());
         }
 
@@ -117,7 +117,7 @@ namespace MegacoGui.Tests
             AddAction("AFTERKEY", false);
             Start();
 
-            Assert.True(FormDriver.WaitFor(() => driver.Get<RichTextBox>("LogBox").Text.Contains(StringTable.abx(1951210476))));
+            Assert.True(FormDriver.WaitFor(() => driver.Get<RichTextBox>("LogBox").Text.Contains(StringTable.Get(1951210476))));
             System.Threading.Thread.Sleep(300);
             Assert.Equal(0, gateway.Available);
             FormDriver.Raise(driver.Form, "OnKeyPress", new KeyPressEventArgs('k'));
@@ -132,7 +132,7 @@ namespace MegacoGui.Tests
             driver.Get<TextBox>("LogPathBox").Text = "60000";
             AddAction(string.Empty, true);
             Start();
-            Assert.True(FormDriver.WaitFor(() => driver.Get<RichTextBox>("LogBox").Text.Contains(StringTable.abx(1951210109))));
+            Assert.True(FormDriver.WaitFor(() => driver.Get<RichTextBox>("LogBox").Text.Contains(StringTable.Get(1951210109))));
 
             driver.Click("StopButton2");
 

@@ -94,7 +94,7 @@ namespace MegacoGui.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                string file = StringTable.abx(1951203417);
+                string file = StringTable.Get(1951203417);
                 File.Delete(file);
                 driver.Get<TextBox>("GwPortInput").Text = "3002";
 
