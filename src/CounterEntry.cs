@@ -1,15 +1,15 @@
 /// <summary>
-/// The last value an increment gave a variable: ef is its name, eg its value.
+/// The last value an increment gave a named variable.
 /// </summary>
 public sealed class CounterEntry
 {
-	public string ef = string.Empty;
+	public string Name = string.Empty;
 
-	public int eg;
+	public int Value;
 
 	public CounterEntry(string name, int value)
 	{
-		ef = name;
-		eg = value;
+		Name = name;
+		Value = value;
 	}
 }

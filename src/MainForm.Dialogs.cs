@@ -477,9 +477,9 @@ public sealed partial class MainForm : Form {
         if (titleCount > 1) {
             titleSuffix += "\t\t- in messages\n";
         }
-        // This lookup needs a control named "label7" directly in ScriptEvents' Controls.
+        // This lookup needs a control named "CountsLabel" directly in ScriptEvents' Controls.
         // ScriptEvents is the notifier created in OnSettingsClick.
-        this.ScriptEvents.Controls["label7"].Text = "replaced in\n" + requestCount + requestSuffix + "\nreplaced in\n" + replyCount + replySuffix + "\nreplaced in\n" + titleCount + titleSuffix + "\nThe change(s) is finished.";
+        this.ScriptEvents.Controls["CountsLabel"].Text = "replaced in\n" + requestCount + requestSuffix + "\nreplaced in\n" + replyCount + replySuffix + "\nreplaced in\n" + titleCount + titleSuffix + "\nThe change(s) is finished.";
         this.IsDirty = true;
         this.LastSelectedIndex = -1;
         this.HasUnsavedChanges = true;
@@ -603,7 +603,7 @@ public sealed partial class MainForm : Form {
             } else {
                 this.ActionEvents = new ActionNotifier();
                 // The session dialog's values reach Config through LoadSession.
-                this.ActionEvents.ai = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+                this.ActionEvents.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
                 this.ActionEvents.Show();
             }
         } catch {

@@ -965,7 +965,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             if (IsRecording) {
                 return;
             }
-            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.abz(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951217715), StringTable.Get(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.SameAs(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951217715), StringTable.Get(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count == 0)
                 {

@@ -39,7 +39,7 @@ public sealed partial class MainForm : Form
       // increments continue from their last values.
       foreach (CounterEntry current in this.VariableList)
       {
-        this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(current.ef, current.eg.ToString()));
+        this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(current.Name, current.Value.ToString()));
       }
     }
     try
@@ -792,9 +792,9 @@ public sealed partial class MainForm : Form
             }
             foreach (CounterEntry current in this.VariableList)
             {
-              if (current.ef == variables.strName)
+              if (current.Name == variables.strName)
               {
-                current.eg = num;
+                current.Value = num;
                 break;
               }
             }
@@ -806,14 +806,14 @@ public sealed partial class MainForm : Form
       while (match.Success);
       foreach (CounterEntry item in this.VariableList)
       {
-        string newValue = item.eg.ToString();
-        string str6 = (item.eg - this.Config.PlusIncValue).ToString();
-        expression = item.ef + StringTable.Get(1951210523);
+        string newValue = item.Value.ToString();
+        string str6 = (item.Value - this.Config.PlusIncValue).ToString();
+        expression = item.Name + StringTable.Get(1951210523);
         // The suffixed form is replaced first, because the bare-name replace below would also hit
         // the name inside it. With a stored value of 5 and PlusIncValue 1, the suffixed form
         // becomes 6 and the bare name becomes 5.
         message = message.Replace(expression, newValue);
-        message = message.Replace(str2 = item.ef, str6);
+        message = message.Replace(str2 = item.Name, str6);
         if (this.MinimumIndex >= 1)
         {
           this.AppendLog(StringTable.Get(1951210808) + str2 + StringTable.Get(1951210793) + str6 + StringTable.Get(1951210516) + newValue, 0);

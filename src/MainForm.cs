@@ -48,7 +48,7 @@ public sealed partial class MainForm : Form
                 ScriptEvents.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
 
                 ActionEvents = new ActionNotifier();
-                ActionEvents.ai = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+                ActionEvents.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
 
                 trayForm.Show();
                 this.Resize += new System.EventHandler(this.OnFormResized);

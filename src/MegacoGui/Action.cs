@@ -41,7 +41,7 @@ namespace MegacoGui
         /// <summary>
         /// True when every field equals the other action's.
         /// </summary>
-        public bool abz(Action other)
+        public bool SameAs(Action other)
         {
             return Text == other.Text && ActionTitle == other.ActionTitle && DestIPaddr == other.DestIPaddr &&
                    MessageType == other.MessageType && MessageState == other.MessageState &&

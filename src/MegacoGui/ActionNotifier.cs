@@ -15,13 +15,13 @@ namespace MegacoGui
     }
 
     /// <summary>
-    /// The session dialog. Its button hands the typed endpoints to ai as a SessionState.
+    /// The session dialog. Its button hands the typed endpoints to SessionApplied as a SessionState.
     /// </summary>
     public sealed class ActionNotifier : Form
     {
         public delegate void ActionNotifyHandler(object session);
 
-        public ActionNotifyHandler ai;
+        public ActionNotifyHandler SessionApplied;
 
         private TextBox SswIpBox = new TextBox();
         private TextBox SswPortBox = new TextBox();
@@ -50,7 +50,7 @@ namespace MegacoGui
                 session.SSW_Port = Convert.ToInt32(SswPortBox.Text);
                 session.GW_IP = GwIpBox.Text;
                 session.GW_Port = Convert.ToInt32(GwPortBox.Text);
-                ai(session);
+                SessionApplied(session);
             }
             catch
             {

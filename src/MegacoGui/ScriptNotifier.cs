@@ -18,7 +18,7 @@ namespace MegacoGui
 
     /// <summary>
     /// The find and replace dialog. Each click hands a ReplaceRequest to ReplaceRequested, which
-    /// writes its counts to label7.
+    /// writes its counts to CountsLabel.
     /// </summary>
     public sealed class ScriptNotifier : Form
     {
@@ -45,7 +45,7 @@ namespace MegacoGui
             DialogLook.Place(this, TitlesCheck, "Titles", 230, 70, 110);
             DialogLook.Place(this, ReplaceButton, "Replace", 250, 100, 100).Click += new EventHandler(this.OnReplaceClicked);
             Label counts = DialogLook.Place(this, new Label(), string.Empty, 10, 130, 340);
-            counts.Name = "label7";
+            counts.Name = "CountsLabel";
             counts.Height = 160;
         }
 

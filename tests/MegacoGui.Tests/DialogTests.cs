@@ -28,7 +28,7 @@ namespace MegacoGui.Tests
                 Assert.Equal("beta request", ((Action)script[0]).Text);
                 Assert.Equal("alpha reply", ((Action)script[1]).Text);
                 Assert.Equal("alpha title", ((Action)script[0]).ActionTitle);
-                Assert.StartsWith("replaced in\n1\n\nreplaced in\n0\n", dialog.Controls["label7"].Text);
+                Assert.StartsWith("replaced in\n1\n\nreplaced in\n0\n", dialog.Controls["CountsLabel"].Text);
 
                 FormDriver.Field<CheckBox>(dialog, "RequestsCheck").Checked = false;
                 FormDriver.Field<CheckBox>(dialog, "RepliesCheck").Checked = true;

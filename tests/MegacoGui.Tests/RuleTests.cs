@@ -122,9 +122,9 @@ namespace MegacoGui.Tests
         {
             Action action = new Action();
             Action copy = new Action(action);
-            Assert.True(action.abz(copy));
+            Assert.True(action.SameAs(copy));
             copy.UsePrevTRID = false;
-            Assert.False(action.abz(copy));
+            Assert.False(action.SameAs(copy));
         }
 
         private static object ReadThroughBinder(object saved)
