@@ -378,7 +378,7 @@ public sealed partial class MainForm : Form
 				this.IsRunning = false;
 				this.KeyPreview = false;
 				this.WorkerThread.Abort();
-				this.StopButton2.Hide();
+				this.StopButton.Hide();
 				this.StartButton.Show();
 				this.RebuildKnownNames();
 				return;
@@ -386,7 +386,7 @@ public sealed partial class MainForm : Form
 			catch
 			{
 				this.AppendLog(StringTable.Get(1951207518), 3);
-				this.StopButton2.Hide();
+				this.StopButton.Hide();
 				this.StartButton.Show();
 				this.RebuildKnownNames();
 				return;
@@ -394,7 +394,7 @@ public sealed partial class MainForm : Form
 		}
 		if (message == StringTable.Get(1951209764))
 		{
-			this.StopButton2.Hide();
+			this.StopButton.Hide();
 			this.StartButton.Show();
 			this.RebuildKnownNames();
 			return;
@@ -403,7 +403,7 @@ public sealed partial class MainForm : Form
 		// only when PlusResetB4NewRun is set.
 		if (message == StringTable.Get(1951204482))
 		{
-			if (this.ChecksumEnabledCheck.Checked)
+			if (this.ClearLogCheck.Checked)
 			{
 				this.LogBox.Clear();
 			}
@@ -482,10 +482,10 @@ public sealed partial class MainForm : Form
 			{
 				if (this.CurrentAction.MessageType == 0)
 				{
-					this.ChecksumButton.Hide();
-					this.FileStatusLabel.Show();
-					this.OpenFileButton.Show();
-					this.SaveFileButton.Show();
+					this.SplitButton.Hide();
+					this.SeparatorLabel.Show();
+					this.ZoomOutButton.Show();
+					this.ZoomInButton.Show();
 					// For send actions, the two patterns are counted and the status line flags any
 					// mismatch between them.
 					int count = Regex.Matches(this.CurrentAction.Text, StringTable.Get(1951207451)).Count;
@@ -506,17 +506,17 @@ public sealed partial class MainForm : Form
 					Match match = regEx.Match(this.CurrentAction.Text);
 					if (match.Success)
 					{
-						this.FileStatusLabel.Hide();
-						this.OpenFileButton.Hide();
-						this.SaveFileButton.Hide();
-						this.ChecksumButton.Show();
+						this.SeparatorLabel.Hide();
+						this.ZoomOutButton.Hide();
+						this.ZoomInButton.Hide();
+						this.SplitButton.Show();
 					}
 					else
 					{
-						this.ChecksumButton.Hide();
-						this.FileStatusLabel.Show();
-						this.OpenFileButton.Show();
-						this.SaveFileButton.Show();
+						this.SplitButton.Hide();
+						this.SeparatorLabel.Show();
+						this.ZoomOutButton.Show();
+						this.ZoomInButton.Show();
 					}
 				}
 			}
@@ -580,9 +580,9 @@ public sealed partial class MainForm : Form
 	{
 		try
 		{
-			if (this.ResponseTimeoutBox.Text != null)
+			if (this.ActionTitleBox.Text != null)
 			{
-				this.CurrentAction.ActionTitle = this.ResponseTimeoutBox.Text;
+				this.CurrentAction.ActionTitle = this.ActionTitleBox.Text;
 			}
 		}
 		catch
@@ -637,12 +637,12 @@ public sealed partial class MainForm : Form
 	{
 		try
 		{
-			this.LoggingGroup.Show();
+			this.MessageStateGroup.Show();
 			this.CurrentAction.MessageType = 1;
 			this.ActionTextBox.Show();
-			this.CountLabel.Show();
-			this.StatusLabel.Show();
-			this.ResponseTimeoutBox.Show();
+			this.MessageLabel.Show();
+			this.TitleLabel.Show();
+			this.ActionTitleBox.Show();
 			this.AddressLabel.Hide();
 			this.PortLabel.Hide();
 			this.IpLabel.Hide();
@@ -650,11 +650,11 @@ public sealed partial class MainForm : Form
 			this.DestIpBox.Hide();
 			this.WaitLabel.Show();
 			this.WaitBox.Show();
-			this.CountLabel.Text = StringTable.Get(1951207565);
+			this.MessageLabel.Text = StringTable.Get(1951207565);
 			this.WaitLabel.Text = StringTable.Get(1951209320);
-			this.LogEnabledCheck.Hide();
+			this.UsePrevTridCheck.Hide();
 			this.CurrentStep++;
-			this.LoggingGroup.Hide();
+			this.MessageStateGroup.Hide();
 		}
 		catch
 		{
@@ -669,23 +669,23 @@ public sealed partial class MainForm : Form
 	{
 		try
 		{
-			this.LoggingGroup.Hide();
+			this.MessageStateGroup.Hide();
 			this.AddressLabel.Show();
 			this.PortLabel.Show();
 			this.IpLabel.Show();
 			this.DestPortBox.Show();
 			this.DestIpBox.Show();
 			this.ActionTextBox.Show();
-			this.CountLabel.Show();
-			this.StatusLabel.Show();
-			this.ResponseTimeoutBox.Show();
+			this.MessageLabel.Show();
+			this.TitleLabel.Show();
+			this.ActionTitleBox.Show();
 			this.WaitLabel.Show();
 			this.WaitBox.Show();
 			this.WaitLabel.Text = StringTable.Get(1951209281);
-			this.CountLabel.Text = StringTable.Get(1951209240);
+			this.MessageLabel.Text = StringTable.Get(1951209240);
 			if (this.Config.Protocol_Type == 0)
 			{
-				this.LogEnabledCheck.Show();
+				this.UsePrevTridCheck.Show();
 			}
 			this.CurrentAction.MessageType = 0;
 			this.CurrentStep++;
@@ -790,18 +790,18 @@ public sealed partial class MainForm : Form
 			// An index out of range is swallowed, and the current rule and fields stay as they
 			// were.
 			this.CurrentRule = new ActionRule((ActionRule)this.ScriptDocument.arrAutoActions[index]);
-			this.ActionTitleBox.Text = this.CurrentRule.ActionTitle;
-			this.ActionTitleBox.ForeColor = Color.Black;
-			this.ActionTitleBox.BackColor = Color.Ivory;
-			this.ActionTitleBox.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
-			this.AutoActionLog.Text = this.CurrentRule.RgularEXPText;
-			this.AutoActionLog.ForeColor = Color.Black;
-			this.AutoActionLog.BackColor = Color.Ivory;
-			this.AutoActionLog.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
-			this.AutoActionNotes.Text = this.CurrentRule.ReplyText;
-			this.AutoActionNotes.ForeColor = Color.Black;
-			this.AutoActionNotes.BackColor = Color.Ivory;
-			this.AutoActionNotes.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
+			this.AutoActionTitleBox.Text = this.CurrentRule.ActionTitle;
+			this.AutoActionTitleBox.ForeColor = Color.Black;
+			this.AutoActionTitleBox.BackColor = Color.Ivory;
+			this.AutoActionTitleBox.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
+			this.AutoActionPatternBox.Text = this.CurrentRule.RgularEXPText;
+			this.AutoActionPatternBox.ForeColor = Color.Black;
+			this.AutoActionPatternBox.BackColor = Color.Ivory;
+			this.AutoActionPatternBox.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
+			this.AutoActionReplyBox.Text = this.CurrentRule.ReplyText;
+			this.AutoActionReplyBox.ForeColor = Color.Black;
+			this.AutoActionReplyBox.BackColor = Color.Ivory;
+			this.AutoActionReplyBox.Font = new Font(StringTable.Get(1951205938), 9f, FontStyle.Bold);
 		}
 		catch
 		{
@@ -819,15 +819,15 @@ public sealed partial class MainForm : Form
 			// status label is shown.
 			if (this.CurrentAction.TimetoWait == -1)
 			{
-				this.ChecksumAutoCheck.Checked = true;
+				this.WaitForKeyCheck.Checked = true;
 				this.WaitBox.BackColor = Color.Gray;
-				this.ChecksumStatusLabel.Show();
+				this.KeyWaitLabel.Show();
 			}
 			else
 			{
-				this.ChecksumAutoCheck.Checked = false;
+				this.WaitForKeyCheck.Checked = false;
 				this.WaitBox.BackColor = Color.Ivory;
-				this.ChecksumStatusLabel.Hide();
+				this.KeyWaitLabel.Hide();
 			}
 			if (this.CurrentAction.Active)
 			{
@@ -841,17 +841,17 @@ public sealed partial class MainForm : Form
 			}
 			if (this.CurrentAction.UsePrevTRID)
 			{
-				this.LogEnabledCheck.Checked = true;
+				this.UsePrevTridCheck.Checked = true;
 			}
 			else
 			{
-				this.LogEnabledCheck.Checked = false;
+				this.UsePrevTridCheck.Checked = false;
 			}
 			// MessageType 0 is the send layout, as set by OnSendModeSelected; any other value uses
 			// the receive layout.
 			if (this.CurrentAction.MessageType == 0)
 			{
-				this.BinaryModeRadio.Checked = true;
+				this.SendRadio.Checked = true;
 			}
 			else
 			{
@@ -869,9 +869,9 @@ public sealed partial class MainForm : Form
 			{
 				if (this.Config.Protocol_Type == 0)
 				{
-					this.LogEnabledCheck.Show();
+					this.UsePrevTridCheck.Show();
 				}
-				this.LoggingGroup.Hide();
+				this.MessageStateGroup.Hide();
 				this.AddressLabel.Show();
 				this.PortLabel.Show();
 				this.IpLabel.Show();
@@ -890,50 +890,50 @@ public sealed partial class MainForm : Form
 				this.ActionTextBox.ForeColor = Color.Black;
 				this.ActionTextBox.BackColor = Color.Ivory;
 				this.ActionTextBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Show();
-				this.StatusLabel.Show();
-				this.ResponseTimeoutBox.Show();
-				this.ResponseTimeoutBox.Text = this.CurrentAction.ActionTitle;
-				this.ResponseTimeoutBox.ForeColor = Color.Black;
-				this.ResponseTimeoutBox.BackColor = Color.Ivory;
-				this.ResponseTimeoutBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
+				this.MessageLabel.Show();
+				this.TitleLabel.Show();
+				this.ActionTitleBox.Show();
+				this.ActionTitleBox.Text = this.CurrentAction.ActionTitle;
+				this.ActionTitleBox.ForeColor = Color.Black;
+				this.ActionTitleBox.BackColor = Color.Ivory;
+				this.ActionTitleBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.WaitLabel.Show();
 				this.WaitBox.Show();
-				if (this.ChecksumAutoCheck.Checked)
+				if (this.WaitForKeyCheck.Checked)
 				{
 					this.WaitBox.Text = StringTable.Get(1951209433);
 					this.WaitBox.BackColor = Color.Gray;
-					this.ChecksumStatusLabel.Show();
+					this.KeyWaitLabel.Show();
 				}
 				else
 				{
 					this.WaitBox.BackColor = Color.Ivory;
 					this.WaitBox.Text = Convert.ToString(this.CurrentAction.TimetoWait);
-					this.ChecksumStatusLabel.Hide();
+					this.KeyWaitLabel.Hide();
 				}
 				this.WaitBox.ForeColor = Color.Black;
 				this.WaitBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Text = StringTable.Get(1951209240);
+				this.MessageLabel.Text = StringTable.Get(1951209240);
 				this.WaitLabel.Text = StringTable.Get(1951209281);
 				this.CurrentAction.MessageType = 0;
 			}
 			else
 			{
-				this.LogEnabledCheck.Hide();
-				this.LoggingGroup.Show();
+				this.UsePrevTridCheck.Hide();
+				this.MessageStateGroup.Show();
 				this.CurrentAction.MessageType = 1;
 				this.ActionTextBox.Show();
 				this.ActionTextBox.Text = this.CurrentAction.Text;
 				this.ActionTextBox.ForeColor = Color.Black;
 				this.ActionTextBox.BackColor = Color.Ivory;
 				this.ActionTextBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Show();
-				this.StatusLabel.Show();
-				this.ResponseTimeoutBox.Show();
-				this.ResponseTimeoutBox.Text = this.CurrentAction.ActionTitle;
-				this.ResponseTimeoutBox.ForeColor = Color.Black;
-				this.ResponseTimeoutBox.BackColor = Color.Ivory;
-				this.ResponseTimeoutBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
+				this.MessageLabel.Show();
+				this.TitleLabel.Show();
+				this.ActionTitleBox.Show();
+				this.ActionTitleBox.Text = this.CurrentAction.ActionTitle;
+				this.ActionTitleBox.ForeColor = Color.Black;
+				this.ActionTitleBox.BackColor = Color.Ivory;
+				this.ActionTitleBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
 				this.AddressLabel.Hide();
 				this.PortLabel.Hide();
 				this.IpLabel.Hide();
@@ -941,24 +941,24 @@ public sealed partial class MainForm : Form
 				this.DestIpBox.Hide();
 				this.WaitLabel.Show();
 				this.WaitBox.Show();
-				if (this.ChecksumAutoCheck.Checked)
+				if (this.WaitForKeyCheck.Checked)
 				{
 					this.WaitBox.Text = StringTable.Get(1951209433);
 					this.WaitBox.BackColor = Color.Gray;
-					this.ChecksumStatusLabel.Show();
+					this.KeyWaitLabel.Show();
 				}
 				else
 				{
 					this.WaitBox.BackColor = Color.Ivory;
 					this.WaitBox.Text = Convert.ToString(this.CurrentAction.TimetoWait);
-					this.ChecksumStatusLabel.Hide();
+					this.KeyWaitLabel.Hide();
 				}
 				this.WaitBox.ForeColor = Color.Black;
 				this.WaitBox.Font = new Font(StringTable.Get(1951203478), 10f, FontStyle.Bold);
-				this.CountLabel.Text = StringTable.Get(1951207565);
+				this.MessageLabel.Text = StringTable.Get(1951207565);
 				this.WaitLabel.Text = StringTable.Get(1951209320);
 			}
-			this.LoggingGroup.Hide();
+			this.MessageStateGroup.Hide();
 		}
 		catch
 		{

@@ -18,51 +18,51 @@ public sealed partial class MainForm : Form {
         this.AutoActionGrid = new DataGridView();
         this.AutoActionPatternColumn = new DataGridViewTextBoxColumn();
         this.AutoActionResponseColumn = new DataGridViewTextBoxColumn();
-        this.SendButton = new Button();
-        this.StopButton = new Button();
-        this.ClearButton = new Button();
-        this.ConnectionGroup = new GroupBox();
-        this.TrayHideButton = new Button();
+        this.ClearScriptButton = new Button();
+        this.SaveScriptButton = new Button();
+        this.DeleteButton = new Button();
+        this.ScriptGroup = new GroupBox();
+        this.FindReplaceButton = new Button();
         this.FileNameLabel = new Label();
-        this.ExecuteButton = new Button();
-        this.PauseButton = new Button();
-        this.AutoActionStopOnMatchCheck = new CheckBox();
-        this.StopButton2 = new Button();
+        this.MoveDownButton = new Button();
+        this.MoveUpButton = new Button();
+        this.RepeatCheck = new CheckBox();
+        this.StopButton = new Button();
         this.ScriptGrid = new DataGridView();
         this.ScriptIndexColumn = new DataGridViewTextBoxColumn();
         this.ScriptStateColumn = new DataGridViewTextBoxColumn();
         this.ScriptTypeColumn = new DataGridViewTextBoxColumn();
         this.ScriptTitleColumn = new DataGridViewTextBoxColumn();
         this.StartButton = new Button();
-        this.RemoveButton = new Button();
-        this.ScriptGroup = new GroupBox();
+        this.OpenScriptButton = new Button();
+        this.DescriptionGroup = new GroupBox();
         this.DescriptionBox = new RichTextBox();
         this.MainTabs = new TabControl();
-        this.ScriptTab = new TabPage();
-        this.ProtocolGroup = new GroupBox();
-        this.ChecksumLengthCombo = new ComboBox();
-        this.ChecksumStatusLabel = new Label();
-        this.ChecksumAutoCheck = new CheckBox();
-        this.ChecksumButton = new Button();
-        this.FileStatusLabel = new Label();
-        this.OpenFileButton = new Button();
-        this.SaveFileButton = new Button();
-        this.ResumeButton = new Button();
-        this.AutoActionMatchCombo = new ComboBox();
-        this.LogEnabledCheck = new CheckBox();
-        this.ExportButton = new Button();
-        this.FilterButton = new Button();
+        this.EditorTab = new TabPage();
+        this.ActionGroup = new GroupBox();
+        this.SccpTemplateCombo = new ComboBox();
+        this.KeyWaitLabel = new Label();
+        this.WaitForKeyCheck = new CheckBox();
+        this.SplitButton = new Button();
+        this.SeparatorLabel = new Label();
+        this.ZoomOutButton = new Button();
+        this.ZoomInButton = new Button();
+        this.SpacingButton = new Button();
+        this.TemplateCombo = new ComboBox();
+        this.UsePrevTridCheck = new CheckBox();
+        this.InsertButton = new Button();
+        this.ReplaceButton = new Button();
         this.WaitBox = new TextBox();
         this.WaitLabel = new Label();
-        this.OptionsGroup = new GroupBox();
-        this.BinaryModeRadio = new RadioButton();
+        this.MessageTypeGroup = new GroupBox();
+        this.SendRadio = new RadioButton();
         this.ReceiveRadio = new RadioButton();
+        this.ClearEditorButton = new Button();
         this.AddButton = new Button();
-        this.ApplyButton = new Button();
         this.ActionTextBox = new RichTextBox();
-        this.CountLabel = new Label();
-        this.ResponseTimeoutBox = new TextBox();
-        this.StatusLabel = new Label();
+        this.MessageLabel = new Label();
+        this.ActionTitleBox = new TextBox();
+        this.TitleLabel = new Label();
         this.DestIpBox = new TextBox();
         this.DestPortBox = new TextBox();
         this.IpLabel = new Label();
@@ -71,123 +71,123 @@ public sealed partial class MainForm : Form {
         this.GatewayPortLabel = new Label();
         this.ActiveCheckBox = new CheckBox();
         this.GatewayIpLabel = new Label();
-        this.LoggingGroup = new GroupBox();
+        this.MessageStateGroup = new GroupBox();
         this.ModeTextRadio = new RadioButton();
         this.ModeMessageRadio = new RadioButton();
-        this.SettingsTab = new TabPage();
-        this.ChecksumEnabledCheck = new CheckBox();
+        this.LogTab = new TabPage();
+        this.ClearLogCheck = new CheckBox();
         this.LogBox = new RichTextBox();
-        this.VariablesTab = new TabPage();
+        this.SettingsTab = new TabPage();
         this.ResetScriptCheck = new CheckBox();
         this.CombineScriptCheck = new CheckBox();
         this.RunAutoInPauseCheck = new CheckBox();
-        this.ThrottleGroup = new GroupBox();
+        this.CounterGroup = new GroupBox();
         this.PlusIncBox = new TextBox();
-        this.CacheStatusLabel = new Label();
-        this.PersistSettingsCheck = new CheckBox();
-        this.SettingsPathLabel = new Label();
-        this.ProxyGroup = new GroupBox();
-        this.CacheFileBox = new TextBox();
-        this.CacheLabel = new Label();
-        this.ResolveStatusLabel = new Label();
+        this.PlusIncLabel = new Label();
+        this.PlusResetCheck = new CheckBox();
+        this.CounterLabel = new Label();
+        this.RandomGroup = new GroupBox();
+        this.RandomLengthBox = new TextBox();
+        this.RandomLengthLabel = new Label();
+        this.RandomLabel = new Label();
         this.RandomNumbersCheck = new CheckBox();
         this.RandomCharsCheck = new CheckBox();
-        this.ConnectionOptionsGroup = new GroupBox();
-        this.AutoActionCancelButton = new Button();
-        this.AutoActionSaveButton = new Button();
-        this.AutoActionRemoveButton = new Button();
-        this.AutoActionsAddButton = new Button();
+        this.EndpointsGroup = new GroupBox();
+        this.GwPortToAllButton = new Button();
+        this.GwIpToAllButton = new Button();
+        this.SswPortToScriptsButton = new Button();
+        this.SswIpToScriptsButton = new Button();
         this.SswPortBox = new TextBox();
-        this.GwIpInput = new TextBox();
+        this.GwIpBox = new TextBox();
         this.SswIpBox = new TextBox();
-        this.GwPortInput = new TextBox();
-        this.VariableNameLabel = new Label();
-        this.VariableValueLabel = new Label();
-        this.VariableFilterLabel = new Label();
-        this.VariableCountLabel = new Label();
-        this.RetryOptionsGroup = new GroupBox();
-        this.ChecksumLabel = new Label();
-        this.WordWrapCheck = new CheckBox();
-        this.ShowSentCheck = new CheckBox();
-        this.ShowReceivedCheck = new CheckBox();
-        this.ShowErrorsCheck = new CheckBox();
-        this.ShowStatusCheck = new CheckBox();
-        this.ShowTimingCheck = new CheckBox();
-        this.ShowRawCheck = new CheckBox();
-        this.ShowHexCheck = new CheckBox();
-        this.ShowAsciiCheck = new CheckBox();
-        this.AutoScrollCheck = new CheckBox();
-        this.DebugCheck = new CheckBox();
-        this.WarningCheck = new CheckBox();
-        this.ErrorCheck = new CheckBox();
-        this.InfoCheck = new CheckBox();
-        this.VerboseCheck = new CheckBox();
-        this.TimestampCheck = new CheckBox();
-        this.ThreadIdCheck = new CheckBox();
-        this.SourceCheck = new CheckBox();
-        this.LineNumberCheck = new CheckBox();
-        this.TraceCheck = new CheckBox();
-        this.ChecksumApplyButton = new Button();
+        this.GwPortBox = new TextBox();
+        this.GwPortLabel = new Label();
+        this.GwIpLabel = new Label();
+        this.SswPortLabel = new Label();
+        this.SswIpLabel = new Label();
+        this.ParsingGroup = new GroupBox();
+        this.ParsingLabel = new Label();
+        this.RootCheck = new CheckBox();
+        this.TopologyDescriptorCheck = new CheckBox();
+        this.ReplyCheck = new CheckBox();
+        this.TagCheck = new CheckBox();
+        this.ServiceChangeParmCheck = new CheckBox();
+        this.TidCheck = new CheckBox();
+        this.ComponentCheck = new CheckBox();
+        this.StreamCheck = new CheckBox();
+        this.TransactionAckCheck = new CheckBox();
+        this.MediaDescriptorCheck = new CheckBox();
+        this.TransactionCheck = new CheckBox();
+        this.TerminationCheck = new CheckBox();
+        this.ActionParamCheck = new CheckBox();
+        this.AllWordCheck = new CheckBox();
+        this.MidCheck = new CheckBox();
+        this.ContextCheck = new CheckBox();
+        this.MegacoTokenCheck = new CheckBox();
+        this.EventCheck = new CheckBox();
+        this.CommentCheck = new CheckBox();
+        this.TransactionReplyCheck = new CheckBox();
+        this.ApplyFlagsButton = new Button();
         this.TrayShowButton = new Button();
-        this.TrayNoteLabel = new Label();
-        this.FileSizeLabel = new Label();
-        this.EncodingCombo = new ComboBox();
-        this.TrayExitButton = new Button();
-        this.AutoActionCaseCheck = new CheckBox();
-        this.AutoActionTypeCombo = new ComboBox();
-        this.AutoActionRepeatCheck = new CheckBox();
-        this.LogPathBox = new TextBox();
-        this.LogPathLabel = new Label();
-        this.StartReceivingButton = new Button();
+        this.DebugLevelLabel = new Label();
+        this.ProtocolLabel = new Label();
+        this.ProtocolCombo = new ComboBox();
+        this.TrayButton = new Button();
+        this.AutoTrAdvCheck = new CheckBox();
+        this.DebugLevelCombo = new ComboBox();
+        this.AutoStartCheck = new CheckBox();
+        this.ReceiveTimeoutBox = new TextBox();
+        this.ReceiveTimeoutLabel = new Label();
+        this.SaveSettingsButton = new Button();
         this.AutoActionsTab = new TabPage();
-        this.AlternateModeCombo = new ComboBox();
-        this.ChecksumTypeCombo = new ComboBox();
-        this.AutoActionTestButton = new Button();
+        this.SccpRuleTemplateCombo = new ComboBox();
+        this.RuleTemplateCombo = new ComboBox();
+        this.AutoActionReplaceButton = new Button();
         this.AutoActionHintLabel = new Label();
-        this.ActionTitleBox = new RichTextBox();
-        this.AutoActionEditButton = new Button();
-        this.AutoActionMoveUpButton = new Button();
-        this.AutoActionMoveDownButton = new Button();
+        this.AutoActionTitleBox = new RichTextBox();
+        this.AutoActionClearButton = new Button();
+        this.AutoActionDeleteButton = new Button();
+        this.AutoActionAddButton = new Button();
         this.AutoActionTitleLabel = new Label();
         this.AutoActionPatternLabel = new Label();
-        this.AutoActionLog = new RichTextBox();
-        this.AutoActionNotes = new RichTextBox();
+        this.AutoActionPatternBox = new RichTextBox();
+        this.AutoActionReplyBox = new RichTextBox();
         this.AutoActionEnabledCheck = new CheckBox();
         this.AutoActionsLabel = new Label();
-        this.AdvancedTab = new TabPage();
-        this.ThrottleApplyButton = new Button();
-        this.ConnectButton = new Button();
-        this.DefaultsButton = new Button();
-        this.TimeoutInfoLabel = new Label();
-        this.RetryInfoLabel = new Label();
-        this.HostNameBox = new TextBox();
-        this.PortNameBox = new TextBox();
-        this.ResolveButton = new Button();
-        this.TrayRestoreButton = new Button();
+        this.ToolsTab = new TabPage();
+        this.SessionButton = new Button();
+        this.MessageEditorButton = new Button();
+        this.RedirectApplyButton = new Button();
+        this.RedirectAddressLabel = new Label();
+        this.RedirectPatternLabel = new Label();
+        this.RedirectAddressBox = new TextBox();
+        this.RedirectPatternBox = new TextBox();
+        this.RedirectButton = new Button();
+        this.InfoButton = new Button();
         this.ScriptContextMenu = new ContextMenuStrip(this.Components);
         this.ActionsContextMenu = new ContextMenuStrip(this.Components);
         this.ProtocolComboBox = new ToolStripComboBox();
         this.VariablesContextMenu = new ContextMenuStrip(this.Components);
-        this.FilterLabel = new Label();
+        this.StatusImageLabel = new Label();
         this.StatusBox = new RichTextBox();
         this.TrayIcon = new NotifyIcon(this.Components);
         ((ISupportInitialize)(this.AutoActionGrid)).BeginInit();
-        this.ConnectionGroup.SuspendLayout();
-        ((ISupportInitialize)(this.ScriptGrid)).BeginInit();
         this.ScriptGroup.SuspendLayout();
+        ((ISupportInitialize)(this.ScriptGrid)).BeginInit();
+        this.DescriptionGroup.SuspendLayout();
         this.MainTabs.SuspendLayout();
-        this.ScriptTab.SuspendLayout();
-        this.ProtocolGroup.SuspendLayout();
-        this.OptionsGroup.SuspendLayout();
-        this.LoggingGroup.SuspendLayout();
+        this.EditorTab.SuspendLayout();
+        this.ActionGroup.SuspendLayout();
+        this.MessageTypeGroup.SuspendLayout();
+        this.MessageStateGroup.SuspendLayout();
+        this.LogTab.SuspendLayout();
         this.SettingsTab.SuspendLayout();
-        this.VariablesTab.SuspendLayout();
-        this.ThrottleGroup.SuspendLayout();
-        this.ProxyGroup.SuspendLayout();
-        this.ConnectionOptionsGroup.SuspendLayout();
-        this.RetryOptionsGroup.SuspendLayout();
+        this.CounterGroup.SuspendLayout();
+        this.RandomGroup.SuspendLayout();
+        this.EndpointsGroup.SuspendLayout();
+        this.ParsingGroup.SuspendLayout();
         this.AutoActionsTab.SuspendLayout();
-        this.AdvancedTab.SuspendLayout();
+        this.ToolsTab.SuspendLayout();
         this.ActionsContextMenu.SuspendLayout();
         this.SuspendLayout();
         // 
@@ -244,89 +244,89 @@ public sealed partial class MainForm : Form {
         this.AutoActionResponseColumn.ReadOnly = true;
         this.AutoActionResponseColumn.Width = 400;
         // 
-        // SendButton
+        // ClearScriptButton
         // 
-        this.SendButton.BackColor = Color.Khaki;
-        this.SendButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.SendButton.ForeColor = Color.Brown;
-        this.SendButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225324))));
-        this.SendButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.SendButton.Location = new Point(7, 8);
-        this.SendButton.Name = StringTable.Get(1951225308);
-        this.SendButton.Size = new Size(99, 25);
-        this.SendButton.TabIndex = 0;
-        this.SendButton.Text = StringTable.Get(1951225302);
-        this.SendButton.TextAlign = ContentAlignment.MiddleRight;
-        this.SendButton.UseVisualStyleBackColor = false;
-        this.SendButton.Click += new EventHandler(this.OnClearScriptClicked);
+        this.ClearScriptButton.BackColor = Color.Khaki;
+        this.ClearScriptButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ClearScriptButton.ForeColor = Color.Brown;
+        this.ClearScriptButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225324))));
+        this.ClearScriptButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.ClearScriptButton.Location = new Point(7, 8);
+        this.ClearScriptButton.Name = StringTable.Get(1951225308);
+        this.ClearScriptButton.Size = new Size(99, 25);
+        this.ClearScriptButton.TabIndex = 0;
+        this.ClearScriptButton.Text = StringTable.Get(1951225302);
+        this.ClearScriptButton.TextAlign = ContentAlignment.MiddleRight;
+        this.ClearScriptButton.UseVisualStyleBackColor = false;
+        this.ClearScriptButton.Click += new EventHandler(this.OnClearScriptClicked);
         // 
-        // StopButton
+        // SaveScriptButton
         // 
-        this.StopButton.BackColor = Color.Khaki;
-        this.StopButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.StopButton.ForeColor = Color.Brown;
-        this.StopButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225287))));
-        this.StopButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.StopButton.Location = new Point(112, 8);
-        this.StopButton.Name = StringTable.Get(1951225256);
-        this.StopButton.Size = new Size(99, 25);
-        this.StopButton.TabIndex = 1;
-        this.StopButton.Text = StringTable.Get(1951225251);
-        this.StopButton.TextAlign = ContentAlignment.MiddleRight;
-        this.StopButton.UseVisualStyleBackColor = false;
-        this.StopButton.Click += new EventHandler(this.OnSaveClicked);
+        this.SaveScriptButton.BackColor = Color.Khaki;
+        this.SaveScriptButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SaveScriptButton.ForeColor = Color.Brown;
+        this.SaveScriptButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225287))));
+        this.SaveScriptButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.SaveScriptButton.Location = new Point(112, 8);
+        this.SaveScriptButton.Name = StringTable.Get(1951225256);
+        this.SaveScriptButton.Size = new Size(99, 25);
+        this.SaveScriptButton.TabIndex = 1;
+        this.SaveScriptButton.Text = StringTable.Get(1951225251);
+        this.SaveScriptButton.TextAlign = ContentAlignment.MiddleRight;
+        this.SaveScriptButton.UseVisualStyleBackColor = false;
+        this.SaveScriptButton.Click += new EventHandler(this.OnSaveClicked);
         // 
-        // ClearButton
+        // DeleteButton
         // 
-        this.ClearButton.BackColor = Color.Khaki;
-        this.ClearButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ClearButton.ForeColor = Color.Brown;
-        this.ClearButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225237))));
-        this.ClearButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.ClearButton.Location = new Point(113, 543);
-        this.ClearButton.Name = StringTable.Get(1951224952);
-        this.ClearButton.Size = new Size(80, 34);
-        this.ClearButton.TabIndex = 3;
-        this.ClearButton.Text = StringTable.Get(1951224949);
-        this.ClearButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.ClearButton.UseVisualStyleBackColor = false;
-        this.ClearButton.Click += new EventHandler(this.DeleteSelectedScript);
+        this.DeleteButton.BackColor = Color.Khaki;
+        this.DeleteButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.DeleteButton.ForeColor = Color.Brown;
+        this.DeleteButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225237))));
+        this.DeleteButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.DeleteButton.Location = new Point(113, 543);
+        this.DeleteButton.Name = StringTable.Get(1951224952);
+        this.DeleteButton.Size = new Size(80, 34);
+        this.DeleteButton.TabIndex = 3;
+        this.DeleteButton.Text = StringTable.Get(1951224949);
+        this.DeleteButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.DeleteButton.UseVisualStyleBackColor = false;
+        this.DeleteButton.Click += new EventHandler(this.DeleteSelectedScript);
         // 
-        // ConnectionGroup
+        // ScriptGroup
         // 
-        this.ConnectionGroup.BackColor = Color.Gainsboro;
-        this.ConnectionGroup.Controls.Add(this.TrayHideButton);
-        this.ConnectionGroup.Controls.Add(this.FileNameLabel);
-        this.ConnectionGroup.Controls.Add(this.ExecuteButton);
-        this.ConnectionGroup.Controls.Add(this.PauseButton);
-        this.ConnectionGroup.Controls.Add(this.AutoActionStopOnMatchCheck);
-        this.ConnectionGroup.Controls.Add(this.StopButton2);
-        this.ConnectionGroup.Controls.Add(this.ScriptGrid);
-        this.ConnectionGroup.Controls.Add(this.StartButton);
-        this.ConnectionGroup.Controls.Add(this.RemoveButton);
-        this.ConnectionGroup.Controls.Add(this.StopButton);
-        this.ConnectionGroup.Controls.Add(this.SendButton);
-        this.ConnectionGroup.ForeColor = Color.Brown;
-        this.ConnectionGroup.Location = new Point(12, 4);
-        this.ConnectionGroup.Name = StringTable.Get(1951224916);
-        this.ConnectionGroup.Size = new Size(464, 692);
-        this.ConnectionGroup.TabIndex = 5;
-        this.ConnectionGroup.TabStop = false;
-        this.ConnectionGroup.MouseHover += new EventHandler(this.ClearStatusTextAlt);
+        this.ScriptGroup.BackColor = Color.Gainsboro;
+        this.ScriptGroup.Controls.Add(this.FindReplaceButton);
+        this.ScriptGroup.Controls.Add(this.FileNameLabel);
+        this.ScriptGroup.Controls.Add(this.MoveDownButton);
+        this.ScriptGroup.Controls.Add(this.MoveUpButton);
+        this.ScriptGroup.Controls.Add(this.RepeatCheck);
+        this.ScriptGroup.Controls.Add(this.StopButton);
+        this.ScriptGroup.Controls.Add(this.ScriptGrid);
+        this.ScriptGroup.Controls.Add(this.StartButton);
+        this.ScriptGroup.Controls.Add(this.OpenScriptButton);
+        this.ScriptGroup.Controls.Add(this.SaveScriptButton);
+        this.ScriptGroup.Controls.Add(this.ClearScriptButton);
+        this.ScriptGroup.ForeColor = Color.Brown;
+        this.ScriptGroup.Location = new Point(12, 4);
+        this.ScriptGroup.Name = StringTable.Get(1951224916);
+        this.ScriptGroup.Size = new Size(464, 692);
+        this.ScriptGroup.TabIndex = 5;
+        this.ScriptGroup.TabStop = false;
+        this.ScriptGroup.MouseHover += new EventHandler(this.ClearStatusTextAlt);
         // 
-        // TrayHideButton
+        // FindReplaceButton
         // 
-        this.TrayHideButton.BackColor = Color.Khaki;
-        this.TrayHideButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold);
-        this.TrayHideButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951224898))));
-        this.TrayHideButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.TrayHideButton.Location = new Point(322, 8);
-        this.TrayHideButton.Name = StringTable.Get(1951224886);
-        this.TrayHideButton.Size = new Size(114, 25);
-        this.TrayHideButton.TabIndex = 15;
-        this.TrayHideButton.Text = StringTable.Get(1951204319);
-        this.TrayHideButton.UseVisualStyleBackColor = false;
-        this.TrayHideButton.Click += new EventHandler(this.OnSettingsClick);
+        this.FindReplaceButton.BackColor = Color.Khaki;
+        this.FindReplaceButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold);
+        this.FindReplaceButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951224898))));
+        this.FindReplaceButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.FindReplaceButton.Location = new Point(322, 8);
+        this.FindReplaceButton.Name = StringTable.Get(1951224886);
+        this.FindReplaceButton.Size = new Size(114, 25);
+        this.FindReplaceButton.TabIndex = 15;
+        this.FindReplaceButton.Text = StringTable.Get(1951204319);
+        this.FindReplaceButton.UseVisualStyleBackColor = false;
+        this.FindReplaceButton.Click += new EventHandler(this.OnSettingsClick);
         // 
         // FileNameLabel
         // 
@@ -337,66 +337,66 @@ public sealed partial class MainForm : Form {
         this.FileNameLabel.Size = new Size(0, 15);
         this.FileNameLabel.TabIndex = 14;
         // 
-        // ExecuteButton
+        // MoveDownButton
         // 
-        this.ExecuteButton.BackColor = Color.Silver;
-        this.ExecuteButton.FlatStyle = FlatStyle.Flat;
-        this.ExecuteButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ExecuteButton.ForeColor = Color.Firebrick;
-        this.ExecuteButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951224855))));
-        this.ExecuteButton.Location = new Point(356, 58);
-        this.ExecuteButton.Name = StringTable.Get(1951225086);
-        this.ExecuteButton.Size = new Size(30, 32);
-        this.ExecuteButton.TabIndex = 13;
-        this.ExecuteButton.UseVisualStyleBackColor = false;
-        this.ExecuteButton.Click += new EventHandler(this.InsertActionAfter);
-        this.ExecuteButton.MouseHover += new EventHandler(this.ShowImportHint);
+        this.MoveDownButton.BackColor = Color.Silver;
+        this.MoveDownButton.FlatStyle = FlatStyle.Flat;
+        this.MoveDownButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.MoveDownButton.ForeColor = Color.Firebrick;
+        this.MoveDownButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951224855))));
+        this.MoveDownButton.Location = new Point(356, 58);
+        this.MoveDownButton.Name = StringTable.Get(1951225086);
+        this.MoveDownButton.Size = new Size(30, 32);
+        this.MoveDownButton.TabIndex = 13;
+        this.MoveDownButton.UseVisualStyleBackColor = false;
+        this.MoveDownButton.Click += new EventHandler(this.InsertActionAfter);
+        this.MoveDownButton.MouseHover += new EventHandler(this.ShowImportHint);
         // 
-        // PauseButton
+        // MoveUpButton
         // 
-        this.PauseButton.BackColor = Color.Silver;
-        this.PauseButton.FlatStyle = FlatStyle.Flat;
-        this.PauseButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.PauseButton.ForeColor = Color.Firebrick;
-        this.PauseButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225071))));
-        this.PauseButton.Location = new Point(392, 58);
-        this.PauseButton.Name = StringTable.Get(1951225044);
-        this.PauseButton.Size = new Size(30, 32);
-        this.PauseButton.TabIndex = 12;
-        this.PauseButton.UseVisualStyleBackColor = false;
-        this.PauseButton.Click += new EventHandler(this.InsertActionBefore);
-        this.PauseButton.MouseHover += new EventHandler(this.ShowPrintHint);
+        this.MoveUpButton.BackColor = Color.Silver;
+        this.MoveUpButton.FlatStyle = FlatStyle.Flat;
+        this.MoveUpButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.MoveUpButton.ForeColor = Color.Firebrick;
+        this.MoveUpButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951225071))));
+        this.MoveUpButton.Location = new Point(392, 58);
+        this.MoveUpButton.Name = StringTable.Get(1951225044);
+        this.MoveUpButton.Size = new Size(30, 32);
+        this.MoveUpButton.TabIndex = 12;
+        this.MoveUpButton.UseVisualStyleBackColor = false;
+        this.MoveUpButton.Click += new EventHandler(this.InsertActionBefore);
+        this.MoveUpButton.MouseHover += new EventHandler(this.ShowPrintHint);
         // 
-        // AutoActionStopOnMatchCheck
+        // RepeatCheck
         // 
-        this.AutoActionStopOnMatchCheck.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionStopOnMatchCheck.Image = ((Image)(resources.GetObject(StringTable.Get(1951225027))));
-        this.AutoActionStopOnMatchCheck.ImageAlign = ContentAlignment.MiddleLeft;
-        this.AutoActionStopOnMatchCheck.Location = new Point(321, 648);
-        this.AutoActionStopOnMatchCheck.Name = StringTable.Get(1951225001);
-        this.AutoActionStopOnMatchCheck.Size = new Size(136, 44);
-        this.AutoActionStopOnMatchCheck.TabIndex = 11;
-        this.AutoActionStopOnMatchCheck.Text = StringTable.Get(1951224985);
-        this.AutoActionStopOnMatchCheck.TextAlign = ContentAlignment.MiddleRight;
-        this.AutoActionStopOnMatchCheck.UseVisualStyleBackColor = true;
-        this.AutoActionStopOnMatchCheck.CheckedChanged += new EventHandler(this.ToggleRunFlag);
-        this.AutoActionStopOnMatchCheck.MouseHover += new EventHandler(this.ShowExportHint);
+        this.RepeatCheck.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RepeatCheck.Image = ((Image)(resources.GetObject(StringTable.Get(1951225027))));
+        this.RepeatCheck.ImageAlign = ContentAlignment.MiddleLeft;
+        this.RepeatCheck.Location = new Point(321, 648);
+        this.RepeatCheck.Name = StringTable.Get(1951225001);
+        this.RepeatCheck.Size = new Size(136, 44);
+        this.RepeatCheck.TabIndex = 11;
+        this.RepeatCheck.Text = StringTable.Get(1951224985);
+        this.RepeatCheck.TextAlign = ContentAlignment.MiddleRight;
+        this.RepeatCheck.UseVisualStyleBackColor = true;
+        this.RepeatCheck.CheckedChanged += new EventHandler(this.ToggleRunFlag);
+        this.RepeatCheck.MouseHover += new EventHandler(this.ShowExportHint);
         // 
-        // StopButton2
+        // StopButton
         // 
-        this.StopButton2.BackColor = Color.Khaki;
-        this.StopButton2.Font = new Font(StringTable.Get(1951205938), 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.StopButton2.ForeColor = Color.Navy;
-        this.StopButton2.Image = ((Image)(resources.GetObject(StringTable.Get(1951230829))));
-        this.StopButton2.ImageAlign = ContentAlignment.MiddleLeft;
-        this.StopButton2.Location = new Point(321, 599);
-        this.StopButton2.Name = StringTable.Get(1951230815);
-        this.StopButton2.Size = new Size(137, 43);
-        this.StopButton2.TabIndex = 10;
-        this.StopButton2.Text = StringTable.Get(1951230795);
-        this.StopButton2.UseVisualStyleBackColor = false;
-        this.StopButton2.Visible = false;
-        this.StopButton2.Click += new EventHandler(this.StopListening);
+        this.StopButton.BackColor = Color.Khaki;
+        this.StopButton.Font = new Font(StringTable.Get(1951205938), 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.StopButton.ForeColor = Color.Navy;
+        this.StopButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230829))));
+        this.StopButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.StopButton.Location = new Point(321, 599);
+        this.StopButton.Name = StringTable.Get(1951230815);
+        this.StopButton.Size = new Size(137, 43);
+        this.StopButton.TabIndex = 10;
+        this.StopButton.Text = StringTable.Get(1951230795);
+        this.StopButton.UseVisualStyleBackColor = false;
+        this.StopButton.Visible = false;
+        this.StopButton.Click += new EventHandler(this.StopListening);
         // 
         // ScriptGrid
         // 
@@ -473,36 +473,36 @@ public sealed partial class MainForm : Form {
         this.StartButton.UseVisualStyleBackColor = false;
         this.StartButton.Click += new EventHandler(this.OnRunClicked);
         // 
-        // RemoveButton
+        // OpenScriptButton
         // 
-        this.RemoveButton.BackColor = Color.Khaki;
-        this.RemoveButton.FlatAppearance.BorderColor = Color.White;
-        this.RemoveButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.RemoveButton.ForeColor = Color.Brown;
-        this.RemoveButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230586))));
-        this.RemoveButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.RemoveButton.Location = new Point(217, 8);
-        this.RemoveButton.Name = StringTable.Get(1951230574);
-        this.RemoveButton.Size = new Size(99, 25);
-        this.RemoveButton.TabIndex = 6;
-        this.RemoveButton.Text = StringTable.Get(1951230556);
-        this.RemoveButton.TextAlign = ContentAlignment.MiddleRight;
-        this.RemoveButton.UseVisualStyleBackColor = false;
-        this.RemoveButton.Click += new EventHandler(this.LoadScriptFile);
-        this.RemoveButton.Leave += new EventHandler(this.OnRefreshClick);
+        this.OpenScriptButton.BackColor = Color.Khaki;
+        this.OpenScriptButton.FlatAppearance.BorderColor = Color.White;
+        this.OpenScriptButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.OpenScriptButton.ForeColor = Color.Brown;
+        this.OpenScriptButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230586))));
+        this.OpenScriptButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.OpenScriptButton.Location = new Point(217, 8);
+        this.OpenScriptButton.Name = StringTable.Get(1951230574);
+        this.OpenScriptButton.Size = new Size(99, 25);
+        this.OpenScriptButton.TabIndex = 6;
+        this.OpenScriptButton.Text = StringTable.Get(1951230556);
+        this.OpenScriptButton.TextAlign = ContentAlignment.MiddleRight;
+        this.OpenScriptButton.UseVisualStyleBackColor = false;
+        this.OpenScriptButton.Click += new EventHandler(this.LoadScriptFile);
+        this.OpenScriptButton.Leave += new EventHandler(this.OnRefreshClick);
         // 
-        // ScriptGroup
+        // DescriptionGroup
         // 
-        this.ScriptGroup.BackColor = Color.WhiteSmoke;
-        this.ScriptGroup.Controls.Add(this.DescriptionBox);
-        this.ScriptGroup.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.ScriptGroup.ForeColor = Color.Brown;
-        this.ScriptGroup.Location = new Point(12, 599);
-        this.ScriptGroup.Name = StringTable.Get(1951230542);
-        this.ScriptGroup.Size = new Size(315, 97);
-        this.ScriptGroup.TabIndex = 5;
-        this.ScriptGroup.TabStop = false;
-        this.ScriptGroup.Text = StringTable.Get(1951230527);
+        this.DescriptionGroup.BackColor = Color.WhiteSmoke;
+        this.DescriptionGroup.Controls.Add(this.DescriptionBox);
+        this.DescriptionGroup.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.DescriptionGroup.ForeColor = Color.Brown;
+        this.DescriptionGroup.Location = new Point(12, 599);
+        this.DescriptionGroup.Name = StringTable.Get(1951230542);
+        this.DescriptionGroup.Size = new Size(315, 97);
+        this.DescriptionGroup.TabIndex = 5;
+        this.DescriptionGroup.TabStop = false;
+        this.DescriptionGroup.Text = StringTable.Get(1951230527);
         // 
         // DescriptionBox
         // 
@@ -518,11 +518,11 @@ public sealed partial class MainForm : Form {
         // 
         // MainTabs
         // 
-        this.MainTabs.Controls.Add(this.ScriptTab);
+        this.MainTabs.Controls.Add(this.EditorTab);
+        this.MainTabs.Controls.Add(this.LogTab);
         this.MainTabs.Controls.Add(this.SettingsTab);
-        this.MainTabs.Controls.Add(this.VariablesTab);
         this.MainTabs.Controls.Add(this.AutoActionsTab);
-        this.MainTabs.Controls.Add(this.AdvancedTab);
+        this.MainTabs.Controls.Add(this.ToolsTab);
         this.MainTabs.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
         this.MainTabs.Location = new Point(488, 12);
         this.MainTabs.Name = StringTable.Get(1951230466);
@@ -531,67 +531,67 @@ public sealed partial class MainForm : Form {
         this.MainTabs.TabIndex = 6;
         this.MainTabs.Selected += new TabControlEventHandler(this.OnMainTabsSelecting);
         // 
-        // ScriptTab
+        // EditorTab
         // 
-        this.ScriptTab.BackColor = Color.Silver;
-        this.ScriptTab.Controls.Add(this.ProtocolGroup);
-        this.ScriptTab.Controls.Add(this.LoggingGroup);
-        this.ScriptTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ScriptTab.ForeColor = Color.Brown;
-        this.ScriptTab.Location = new Point(4, 22);
-        this.ScriptTab.Name = StringTable.Get(1951230716);
-        this.ScriptTab.Padding = new Padding(3);
-        this.ScriptTab.Size = new Size(514, 595);
-        this.ScriptTab.TabIndex = 0;
-        this.ScriptTab.Text = StringTable.Get(1951230699);
+        this.EditorTab.BackColor = Color.Silver;
+        this.EditorTab.Controls.Add(this.ActionGroup);
+        this.EditorTab.Controls.Add(this.MessageStateGroup);
+        this.EditorTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.EditorTab.ForeColor = Color.Brown;
+        this.EditorTab.Location = new Point(4, 22);
+        this.EditorTab.Name = StringTable.Get(1951230716);
+        this.EditorTab.Padding = new Padding(3);
+        this.EditorTab.Size = new Size(514, 595);
+        this.EditorTab.TabIndex = 0;
+        this.EditorTab.Text = StringTable.Get(1951230699);
         // 
-        // ProtocolGroup
+        // ActionGroup
         // 
-        this.ProtocolGroup.BackColor = Color.Gainsboro;
-        this.ProtocolGroup.Controls.Add(this.ChecksumLengthCombo);
-        this.ProtocolGroup.Controls.Add(this.ChecksumStatusLabel);
-        this.ProtocolGroup.Controls.Add(this.ChecksumAutoCheck);
-        this.ProtocolGroup.Controls.Add(this.ChecksumButton);
-        this.ProtocolGroup.Controls.Add(this.FileStatusLabel);
-        this.ProtocolGroup.Controls.Add(this.OpenFileButton);
-        this.ProtocolGroup.Controls.Add(this.SaveFileButton);
-        this.ProtocolGroup.Controls.Add(this.ResumeButton);
-        this.ProtocolGroup.Controls.Add(this.AutoActionMatchCombo);
-        this.ProtocolGroup.Controls.Add(this.LogEnabledCheck);
-        this.ProtocolGroup.Controls.Add(this.ExportButton);
-        this.ProtocolGroup.Controls.Add(this.FilterButton);
-        this.ProtocolGroup.Controls.Add(this.WaitBox);
-        this.ProtocolGroup.Controls.Add(this.ClearButton);
-        this.ProtocolGroup.Controls.Add(this.WaitLabel);
-        this.ProtocolGroup.Controls.Add(this.OptionsGroup);
-        this.ProtocolGroup.Controls.Add(this.AddButton);
-        this.ProtocolGroup.Controls.Add(this.ApplyButton);
-        this.ProtocolGroup.Controls.Add(this.ActionTextBox);
-        this.ProtocolGroup.Controls.Add(this.CountLabel);
-        this.ProtocolGroup.Controls.Add(this.ResponseTimeoutBox);
-        this.ProtocolGroup.Controls.Add(this.StatusLabel);
-        this.ProtocolGroup.Controls.Add(this.DestIpBox);
-        this.ProtocolGroup.Controls.Add(this.DestPortBox);
-        this.ProtocolGroup.Controls.Add(this.IpLabel);
-        this.ProtocolGroup.Controls.Add(this.PortLabel);
-        this.ProtocolGroup.Controls.Add(this.AddressLabel);
-        this.ProtocolGroup.Controls.Add(this.GatewayPortLabel);
-        this.ProtocolGroup.Controls.Add(this.ActiveCheckBox);
-        this.ProtocolGroup.Controls.Add(this.GatewayIpLabel);
-        this.ProtocolGroup.ForeColor = Color.Brown;
-        this.ProtocolGroup.Location = new Point(3, 6);
-        this.ProtocolGroup.Name = StringTable.Get(1951230680);
-        this.ProtocolGroup.Size = new Size(505, 583);
-        this.ProtocolGroup.TabIndex = 0;
-        this.ProtocolGroup.TabStop = false;
-        this.ProtocolGroup.MouseHover += new EventHandler(this.ClearStatusText);
+        this.ActionGroup.BackColor = Color.Gainsboro;
+        this.ActionGroup.Controls.Add(this.SccpTemplateCombo);
+        this.ActionGroup.Controls.Add(this.KeyWaitLabel);
+        this.ActionGroup.Controls.Add(this.WaitForKeyCheck);
+        this.ActionGroup.Controls.Add(this.SplitButton);
+        this.ActionGroup.Controls.Add(this.SeparatorLabel);
+        this.ActionGroup.Controls.Add(this.ZoomOutButton);
+        this.ActionGroup.Controls.Add(this.ZoomInButton);
+        this.ActionGroup.Controls.Add(this.SpacingButton);
+        this.ActionGroup.Controls.Add(this.TemplateCombo);
+        this.ActionGroup.Controls.Add(this.UsePrevTridCheck);
+        this.ActionGroup.Controls.Add(this.InsertButton);
+        this.ActionGroup.Controls.Add(this.ReplaceButton);
+        this.ActionGroup.Controls.Add(this.WaitBox);
+        this.ActionGroup.Controls.Add(this.DeleteButton);
+        this.ActionGroup.Controls.Add(this.WaitLabel);
+        this.ActionGroup.Controls.Add(this.MessageTypeGroup);
+        this.ActionGroup.Controls.Add(this.ClearEditorButton);
+        this.ActionGroup.Controls.Add(this.AddButton);
+        this.ActionGroup.Controls.Add(this.ActionTextBox);
+        this.ActionGroup.Controls.Add(this.MessageLabel);
+        this.ActionGroup.Controls.Add(this.ActionTitleBox);
+        this.ActionGroup.Controls.Add(this.TitleLabel);
+        this.ActionGroup.Controls.Add(this.DestIpBox);
+        this.ActionGroup.Controls.Add(this.DestPortBox);
+        this.ActionGroup.Controls.Add(this.IpLabel);
+        this.ActionGroup.Controls.Add(this.PortLabel);
+        this.ActionGroup.Controls.Add(this.AddressLabel);
+        this.ActionGroup.Controls.Add(this.GatewayPortLabel);
+        this.ActionGroup.Controls.Add(this.ActiveCheckBox);
+        this.ActionGroup.Controls.Add(this.GatewayIpLabel);
+        this.ActionGroup.ForeColor = Color.Brown;
+        this.ActionGroup.Location = new Point(3, 6);
+        this.ActionGroup.Name = StringTable.Get(1951230680);
+        this.ActionGroup.Size = new Size(505, 583);
+        this.ActionGroup.TabIndex = 0;
+        this.ActionGroup.TabStop = false;
+        this.ActionGroup.MouseHover += new EventHandler(this.ClearStatusText);
         // 
-        // ChecksumLengthCombo
+        // SccpTemplateCombo
         // 
-        this.ChecksumLengthCombo.BackColor = Color.Ivory;
-        this.ChecksumLengthCombo.Font = new Font(StringTable.Get(1951203478), 9F, FontStyle.Bold);
-        this.ChecksumLengthCombo.FormattingEnabled = true;
-        this.ChecksumLengthCombo.Items.AddRange(new Object[] {
+        this.SccpTemplateCombo.BackColor = Color.Ivory;
+        this.SccpTemplateCombo.Font = new Font(StringTable.Get(1951203478), 9F, FontStyle.Bold);
+        this.SccpTemplateCombo.FormattingEnabled = true;
+        this.SccpTemplateCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951223298),
     StringTable.Get(1951223094),
     StringTable.Get(1951222861),
@@ -600,112 +600,112 @@ public sealed partial class MainForm : Form {
     StringTable.Get(1951220154),
     StringTable.Get(1951219808),
     StringTable.Get(1951221748)});
-        this.ChecksumLengthCombo.Location = new Point(337, 170);
-        this.ChecksumLengthCombo.Name = StringTable.Get(1951230678);
-        this.ChecksumLengthCombo.Size = new Size(163, 22);
-        this.ChecksumLengthCombo.TabIndex = 41;
-        this.ChecksumLengthCombo.Text = StringTable.Get(1951230662);
-        this.ChecksumLengthCombo.Visible = false;
-        this.ChecksumLengthCombo.MouseHover += new EventHandler(this.ShowChecksumLengthHint);
-        this.ChecksumLengthCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumLengthChanged);
+        this.SccpTemplateCombo.Location = new Point(337, 170);
+        this.SccpTemplateCombo.Name = StringTable.Get(1951230678);
+        this.SccpTemplateCombo.Size = new Size(163, 22);
+        this.SccpTemplateCombo.TabIndex = 41;
+        this.SccpTemplateCombo.Text = StringTable.Get(1951230662);
+        this.SccpTemplateCombo.Visible = false;
+        this.SccpTemplateCombo.MouseHover += new EventHandler(this.ShowChecksumLengthHint);
+        this.SccpTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumLengthChanged);
         // 
-        // ChecksumStatusLabel
+        // KeyWaitLabel
         // 
-        this.ChecksumStatusLabel.AutoSize = true;
-        this.ChecksumStatusLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951230632))));
-        this.ChecksumStatusLabel.Location = new Point(120, 106);
-        this.ChecksumStatusLabel.Name = StringTable.Get(1951230621);
-        this.ChecksumStatusLabel.Size = new Size(83, 26);
-        this.ChecksumStatusLabel.TabIndex = 40;
-        this.ChecksumStatusLabel.Text = StringTable.Get(1951230604);
-        this.ChecksumStatusLabel.TextAlign = ContentAlignment.MiddleLeft;
-        this.ChecksumStatusLabel.Visible = false;
+        this.KeyWaitLabel.AutoSize = true;
+        this.KeyWaitLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951230632))));
+        this.KeyWaitLabel.Location = new Point(120, 106);
+        this.KeyWaitLabel.Name = StringTable.Get(1951230621);
+        this.KeyWaitLabel.Size = new Size(83, 26);
+        this.KeyWaitLabel.TabIndex = 40;
+        this.KeyWaitLabel.Text = StringTable.Get(1951230604);
+        this.KeyWaitLabel.TextAlign = ContentAlignment.MiddleLeft;
+        this.KeyWaitLabel.Visible = false;
         // 
-        // ChecksumAutoCheck
+        // WaitForKeyCheck
         // 
-        this.ChecksumAutoCheck.AutoSize = true;
-        this.ChecksumAutoCheck.Location = new Point(205, 109);
-        this.ChecksumAutoCheck.Name = StringTable.Get(1951230297);
-        this.ChecksumAutoCheck.Size = new Size(161, 17);
-        this.ChecksumAutoCheck.TabIndex = 39;
-        this.ChecksumAutoCheck.Text = StringTable.Get(1951230285);
-        this.ChecksumAutoCheck.UseVisualStyleBackColor = true;
-        this.ChecksumAutoCheck.CheckedChanged += new EventHandler(this.ApplyWaitTimeout);
-        this.ChecksumAutoCheck.MouseHover += new EventHandler(this.ShowChecksumAutoHint);
+        this.WaitForKeyCheck.AutoSize = true;
+        this.WaitForKeyCheck.Location = new Point(205, 109);
+        this.WaitForKeyCheck.Name = StringTable.Get(1951230297);
+        this.WaitForKeyCheck.Size = new Size(161, 17);
+        this.WaitForKeyCheck.TabIndex = 39;
+        this.WaitForKeyCheck.Text = StringTable.Get(1951230285);
+        this.WaitForKeyCheck.UseVisualStyleBackColor = true;
+        this.WaitForKeyCheck.CheckedChanged += new EventHandler(this.ApplyWaitTimeout);
+        this.WaitForKeyCheck.MouseHover += new EventHandler(this.ShowChecksumAutoHint);
         // 
-        // ChecksumButton
+        // SplitButton
         // 
-        this.ChecksumButton.Font = new Font(StringTable.Get(1951205938), 8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ChecksumButton.Location = new Point(350, 502);
-        this.ChecksumButton.Name = StringTable.Get(1951230250);
-        this.ChecksumButton.Size = new Size(150, 35);
-        this.ChecksumButton.TabIndex = 38;
-        this.ChecksumButton.Text = StringTable.Get(1951230232);
-        this.ChecksumButton.UseVisualStyleBackColor = true;
-        this.ChecksumButton.Visible = false;
-        this.ChecksumButton.Click += new EventHandler(this.OnSplitRemainderClick);
+        this.SplitButton.Font = new Font(StringTable.Get(1951205938), 8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SplitButton.Location = new Point(350, 502);
+        this.SplitButton.Name = StringTable.Get(1951230250);
+        this.SplitButton.Size = new Size(150, 35);
+        this.SplitButton.TabIndex = 38;
+        this.SplitButton.Text = StringTable.Get(1951230232);
+        this.SplitButton.UseVisualStyleBackColor = true;
+        this.SplitButton.Visible = false;
+        this.SplitButton.Click += new EventHandler(this.OnSplitRemainderClick);
         // 
-        // FileStatusLabel
+        // SeparatorLabel
         // 
-        this.FileStatusLabel.BackColor = Color.LightSkyBlue;
-        this.FileStatusLabel.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.FileStatusLabel.ForeColor = Color.Navy;
-        this.FileStatusLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951230444))));
-        this.FileStatusLabel.ImageAlign = ContentAlignment.TopRight;
-        this.FileStatusLabel.Location = new Point(408, 489);
-        this.FileStatusLabel.Name = StringTable.Get(1951230419);
-        this.FileStatusLabel.Size = new Size(76, 35);
-        this.FileStatusLabel.TabIndex = 37;
-        this.FileStatusLabel.Text = StringTable.Get(1951230404);
-        this.FileStatusLabel.TextAlign = ContentAlignment.BottomLeft;
-        this.FileStatusLabel.MouseLeave += new EventHandler(this.ReplaceSeparatorWithPattern);
-        this.FileStatusLabel.MouseHover += new EventHandler(this.ShowSeparatorStatus);
-        this.FileStatusLabel.MouseEnter += new EventHandler(this.ReplaceWithSeparator);
+        this.SeparatorLabel.BackColor = Color.LightSkyBlue;
+        this.SeparatorLabel.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.SeparatorLabel.ForeColor = Color.Navy;
+        this.SeparatorLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951230444))));
+        this.SeparatorLabel.ImageAlign = ContentAlignment.TopRight;
+        this.SeparatorLabel.Location = new Point(408, 489);
+        this.SeparatorLabel.Name = StringTable.Get(1951230419);
+        this.SeparatorLabel.Size = new Size(76, 35);
+        this.SeparatorLabel.TabIndex = 37;
+        this.SeparatorLabel.Text = StringTable.Get(1951230404);
+        this.SeparatorLabel.TextAlign = ContentAlignment.BottomLeft;
+        this.SeparatorLabel.MouseLeave += new EventHandler(this.ReplaceSeparatorWithPattern);
+        this.SeparatorLabel.MouseHover += new EventHandler(this.ShowSeparatorStatus);
+        this.SeparatorLabel.MouseEnter += new EventHandler(this.ReplaceWithSeparator);
         // 
-        // OpenFileButton
+        // ZoomOutButton
         // 
-        this.OpenFileButton.FlatStyle = FlatStyle.Flat;
-        this.OpenFileButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230380))));
-        this.OpenFileButton.Location = new Point(429, 463);
-        this.OpenFileButton.Name = StringTable.Get(1951230353);
-        this.OpenFileButton.Size = new Size(23, 23);
-        this.OpenFileButton.TabIndex = 36;
-        this.OpenFileButton.UseVisualStyleBackColor = true;
-        this.OpenFileButton.Click += new EventHandler(this.ZoomOut);
-        this.OpenFileButton.MouseHover += new EventHandler(this.ShowDeleteHint);
+        this.ZoomOutButton.FlatStyle = FlatStyle.Flat;
+        this.ZoomOutButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230380))));
+        this.ZoomOutButton.Location = new Point(429, 463);
+        this.ZoomOutButton.Name = StringTable.Get(1951230353);
+        this.ZoomOutButton.Size = new Size(23, 23);
+        this.ZoomOutButton.TabIndex = 36;
+        this.ZoomOutButton.UseVisualStyleBackColor = true;
+        this.ZoomOutButton.Click += new EventHandler(this.ZoomOut);
+        this.ZoomOutButton.MouseHover += new EventHandler(this.ShowDeleteHint);
         // 
-        // SaveFileButton
+        // ZoomInButton
         // 
-        this.SaveFileButton.FlatStyle = FlatStyle.Flat;
-        this.SaveFileButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230336))));
-        this.SaveFileButton.Location = new Point(458, 463);
-        this.SaveFileButton.Name = StringTable.Get(1951230068);
-        this.SaveFileButton.Size = new Size(23, 23);
-        this.SaveFileButton.TabIndex = 35;
-        this.SaveFileButton.UseVisualStyleBackColor = true;
-        this.SaveFileButton.Click += new EventHandler(this.ZoomIn);
-        this.SaveFileButton.MouseHover += new EventHandler(this.ShowInsertHint);
+        this.ZoomInButton.FlatStyle = FlatStyle.Flat;
+        this.ZoomInButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230336))));
+        this.ZoomInButton.Location = new Point(458, 463);
+        this.ZoomInButton.Name = StringTable.Get(1951230068);
+        this.ZoomInButton.Size = new Size(23, 23);
+        this.ZoomInButton.TabIndex = 35;
+        this.ZoomInButton.UseVisualStyleBackColor = true;
+        this.ZoomInButton.Click += new EventHandler(this.ZoomIn);
+        this.ZoomInButton.MouseHover += new EventHandler(this.ShowInsertHint);
         // 
-        // ResumeButton
+        // SpacingButton
         // 
-        this.ResumeButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230050))));
-        this.ResumeButton.ImageAlign = ContentAlignment.MiddleRight;
-        this.ResumeButton.Location = new Point(234, 169);
-        this.ResumeButton.Name = StringTable.Get(1951230024);
-        this.ResumeButton.Size = new Size(70, 23);
-        this.ResumeButton.TabIndex = 34;
-        this.ResumeButton.Text = StringTable.Get(1951230008);
-        this.ResumeButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.ResumeButton.UseVisualStyleBackColor = true;
-        this.ResumeButton.Click += new EventHandler(this.NormalizeSpacing);
-        this.ResumeButton.MouseHover += new EventHandler(this.ShowRetryHint);
+        this.SpacingButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230050))));
+        this.SpacingButton.ImageAlign = ContentAlignment.MiddleRight;
+        this.SpacingButton.Location = new Point(234, 169);
+        this.SpacingButton.Name = StringTable.Get(1951230024);
+        this.SpacingButton.Size = new Size(70, 23);
+        this.SpacingButton.TabIndex = 34;
+        this.SpacingButton.Text = StringTable.Get(1951230008);
+        this.SpacingButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.SpacingButton.UseVisualStyleBackColor = true;
+        this.SpacingButton.Click += new EventHandler(this.NormalizeSpacing);
+        this.SpacingButton.MouseHover += new EventHandler(this.ShowRetryHint);
         // 
-        // AutoActionMatchCombo
+        // TemplateCombo
         // 
-        this.AutoActionMatchCombo.BackColor = Color.Ivory;
-        this.AutoActionMatchCombo.Font = new Font(StringTable.Get(1951203478), 9F, FontStyle.Bold);
-        this.AutoActionMatchCombo.FormattingEnabled = true;
-        this.AutoActionMatchCombo.Items.AddRange(new Object[] {
+        this.TemplateCombo.BackColor = Color.Ivory;
+        this.TemplateCombo.Font = new Font(StringTable.Get(1951203478), 9F, FontStyle.Bold);
+        this.TemplateCombo.FormattingEnabled = true;
+        this.TemplateCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951213856),
     StringTable.Get(1951213616),
     StringTable.Get(1951213754),
@@ -725,58 +725,58 @@ public sealed partial class MainForm : Form {
     StringTable.Get(1951211909),
     StringTable.Get(1951211705),
     StringTable.Get(1951213395)});
-        this.AutoActionMatchCombo.Location = new Point(362, 171);
-        this.AutoActionMatchCombo.Name = StringTable.Get(1951230004);
-        this.AutoActionMatchCombo.Size = new Size(134, 22);
-        this.AutoActionMatchCombo.TabIndex = 33;
-        this.AutoActionMatchCombo.Text = StringTable.Get(1951230662);
-        this.AutoActionMatchCombo.Visible = false;
-        this.AutoActionMatchCombo.MouseHover += new EventHandler(this.ShowMatchTypeHint);
-        this.AutoActionMatchCombo.SelectedIndexChanged += new EventHandler(this.OnMessageTypeChanged);
+        this.TemplateCombo.Location = new Point(362, 171);
+        this.TemplateCombo.Name = StringTable.Get(1951230004);
+        this.TemplateCombo.Size = new Size(134, 22);
+        this.TemplateCombo.TabIndex = 33;
+        this.TemplateCombo.Text = StringTable.Get(1951230662);
+        this.TemplateCombo.Visible = false;
+        this.TemplateCombo.MouseHover += new EventHandler(this.ShowMatchTypeHint);
+        this.TemplateCombo.SelectedIndexChanged += new EventHandler(this.OnMessageTypeChanged);
         // 
-        // LogEnabledCheck
+        // UsePrevTridCheck
         // 
-        this.LogEnabledCheck.Checked = true;
-        this.LogEnabledCheck.CheckState = CheckState.Checked;
-        this.LogEnabledCheck.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.LogEnabledCheck.Location = new Point(368, 65);
-        this.LogEnabledCheck.Name = StringTable.Get(1951229990);
-        this.LogEnabledCheck.Size = new Size(137, 64);
-        this.LogEnabledCheck.TabIndex = 32;
-        this.LogEnabledCheck.Text = StringTable.Get(1951229960);
-        this.LogEnabledCheck.UseVisualStyleBackColor = true;
-        this.LogEnabledCheck.CheckedChanged += new EventHandler(this.ToggleUsePrevTrid);
-        this.LogEnabledCheck.MouseHover += new EventHandler(this.ShowResetHint);
+        this.UsePrevTridCheck.Checked = true;
+        this.UsePrevTridCheck.CheckState = CheckState.Checked;
+        this.UsePrevTridCheck.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.UsePrevTridCheck.Location = new Point(368, 65);
+        this.UsePrevTridCheck.Name = StringTable.Get(1951229990);
+        this.UsePrevTridCheck.Size = new Size(137, 64);
+        this.UsePrevTridCheck.TabIndex = 32;
+        this.UsePrevTridCheck.Text = StringTable.Get(1951229960);
+        this.UsePrevTridCheck.UseVisualStyleBackColor = true;
+        this.UsePrevTridCheck.CheckedChanged += new EventHandler(this.ToggleUsePrevTrid);
+        this.UsePrevTridCheck.MouseHover += new EventHandler(this.ShowResetHint);
         // 
-        // ExportButton
+        // InsertButton
         // 
-        this.ExportButton.BackColor = Color.Khaki;
-        this.ExportButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ExportButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230160))));
-        this.ExportButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.ExportButton.Location = new Point(204, 543);
-        this.ExportButton.Name = StringTable.Get(1951230148);
-        this.ExportButton.Size = new Size(71, 34);
-        this.ExportButton.TabIndex = 31;
-        this.ExportButton.Text = StringTable.Get(1951230130);
-        this.ExportButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.ExportButton.UseVisualStyleBackColor = false;
-        this.ExportButton.Click += new EventHandler(this.AddScriptRow);
+        this.InsertButton.BackColor = Color.Khaki;
+        this.InsertButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.InsertButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230160))));
+        this.InsertButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.InsertButton.Location = new Point(204, 543);
+        this.InsertButton.Name = StringTable.Get(1951230148);
+        this.InsertButton.Size = new Size(71, 34);
+        this.InsertButton.TabIndex = 31;
+        this.InsertButton.Text = StringTable.Get(1951230130);
+        this.InsertButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.InsertButton.UseVisualStyleBackColor = false;
+        this.InsertButton.Click += new EventHandler(this.AddScriptRow);
         // 
-        // FilterButton
+        // ReplaceButton
         // 
-        this.FilterButton.BackColor = Color.Khaki;
-        this.FilterButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.FilterButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230098))));
-        this.FilterButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.FilterButton.Location = new Point(286, 543);
-        this.FilterButton.Name = StringTable.Get(1951205497);
-        this.FilterButton.Size = new Size(77, 34);
-        this.FilterButton.TabIndex = 30;
-        this.FilterButton.Text = StringTable.Get(1951230086);
-        this.FilterButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.FilterButton.UseVisualStyleBackColor = false;
-        this.FilterButton.Click += new EventHandler(this.ReplaceSelectedScript);
+        this.ReplaceButton.BackColor = Color.Khaki;
+        this.ReplaceButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ReplaceButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951230098))));
+        this.ReplaceButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.ReplaceButton.Location = new Point(286, 543);
+        this.ReplaceButton.Name = StringTable.Get(1951205497);
+        this.ReplaceButton.Size = new Size(77, 34);
+        this.ReplaceButton.TabIndex = 30;
+        this.ReplaceButton.Text = StringTable.Get(1951230086);
+        this.ReplaceButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.ReplaceButton.UseVisualStyleBackColor = false;
+        this.ReplaceButton.Click += new EventHandler(this.ReplaceSelectedScript);
         // 
         // WaitBox
         // 
@@ -800,29 +800,29 @@ public sealed partial class MainForm : Form {
         this.WaitLabel.Text = StringTable.Get(1951231823);
         this.WaitLabel.Click += new EventHandler(this.ShowHelpText);
         // 
-        // OptionsGroup
+        // MessageTypeGroup
         // 
-        this.OptionsGroup.Controls.Add(this.BinaryModeRadio);
-        this.OptionsGroup.Controls.Add(this.ReceiveRadio);
-        this.OptionsGroup.Location = new Point(405, 8);
-        this.OptionsGroup.Name = StringTable.Get(1951231768);
-        this.OptionsGroup.Size = new Size(89, 57);
-        this.OptionsGroup.TabIndex = 22;
-        this.OptionsGroup.TabStop = false;
+        this.MessageTypeGroup.Controls.Add(this.SendRadio);
+        this.MessageTypeGroup.Controls.Add(this.ReceiveRadio);
+        this.MessageTypeGroup.Location = new Point(405, 8);
+        this.MessageTypeGroup.Name = StringTable.Get(1951231768);
+        this.MessageTypeGroup.Size = new Size(89, 57);
+        this.MessageTypeGroup.TabIndex = 22;
+        this.MessageTypeGroup.TabStop = false;
         // 
-        // BinaryModeRadio
+        // SendRadio
         // 
-        this.BinaryModeRadio.AutoSize = true;
-        this.BinaryModeRadio.Checked = true;
-        this.BinaryModeRadio.Location = new Point(6, 14);
-        this.BinaryModeRadio.Name = StringTable.Get(1951231752);
-        this.BinaryModeRadio.Size = new Size(54, 17);
-        this.BinaryModeRadio.TabIndex = 19;
-        this.BinaryModeRadio.TabStop = true;
-        this.BinaryModeRadio.Text = StringTable.Get(1951231749);
-        this.BinaryModeRadio.UseVisualStyleBackColor = true;
-        this.BinaryModeRadio.CheckedChanged += new EventHandler(this.OnSendModeSelected);
-        this.BinaryModeRadio.MouseHover += new EventHandler(this.ShowSendHint);
+        this.SendRadio.AutoSize = true;
+        this.SendRadio.Checked = true;
+        this.SendRadio.Location = new Point(6, 14);
+        this.SendRadio.Name = StringTable.Get(1951231752);
+        this.SendRadio.Size = new Size(54, 17);
+        this.SendRadio.TabIndex = 19;
+        this.SendRadio.TabStop = true;
+        this.SendRadio.Text = StringTable.Get(1951231749);
+        this.SendRadio.UseVisualStyleBackColor = true;
+        this.SendRadio.CheckedChanged += new EventHandler(this.OnSendModeSelected);
+        this.SendRadio.MouseHover += new EventHandler(this.ShowSendHint);
         // 
         // ReceiveRadio
         // 
@@ -836,35 +836,35 @@ public sealed partial class MainForm : Form {
         this.ReceiveRadio.CheckedChanged += new EventHandler(this.OnReceiveModeSelected);
         this.ReceiveRadio.MouseHover += new EventHandler(this.ShowReceiveHint);
         // 
+        // ClearEditorButton
+        // 
+        this.ClearEditorButton.BackColor = Color.Khaki;
+        this.ClearEditorButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ClearEditorButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951231966))));
+        this.ClearEditorButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.ClearEditorButton.Location = new Point(374, 543);
+        this.ClearEditorButton.Name = StringTable.Get(1951231937);
+        this.ClearEditorButton.Size = new Size(120, 34);
+        this.ClearEditorButton.TabIndex = 18;
+        this.ClearEditorButton.Text = StringTable.Get(1951231934);
+        this.ClearEditorButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.ClearEditorButton.UseVisualStyleBackColor = false;
+        this.ClearEditorButton.Click += new EventHandler(this.ClearLogOutput);
+        // 
         // AddButton
         // 
         this.AddButton.BackColor = Color.Khaki;
         this.AddButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AddButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951231966))));
+        this.AddButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951231880))));
         this.AddButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.AddButton.Location = new Point(374, 543);
-        this.AddButton.Name = StringTable.Get(1951231937);
-        this.AddButton.Size = new Size(120, 34);
-        this.AddButton.TabIndex = 18;
-        this.AddButton.Text = StringTable.Get(1951231934);
+        this.AddButton.Location = new Point(3, 543);
+        this.AddButton.Name = StringTable.Get(1951231610);
+        this.AddButton.Size = new Size(99, 34);
+        this.AddButton.TabIndex = 17;
+        this.AddButton.Text = StringTable.Get(1951231606);
         this.AddButton.TextAlign = ContentAlignment.MiddleLeft;
         this.AddButton.UseVisualStyleBackColor = false;
-        this.AddButton.Click += new EventHandler(this.ClearLogOutput);
-        // 
-        // ApplyButton
-        // 
-        this.ApplyButton.BackColor = Color.Khaki;
-        this.ApplyButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ApplyButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951231880))));
-        this.ApplyButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.ApplyButton.Location = new Point(3, 543);
-        this.ApplyButton.Name = StringTable.Get(1951231610);
-        this.ApplyButton.Size = new Size(99, 34);
-        this.ApplyButton.TabIndex = 17;
-        this.ApplyButton.Text = StringTable.Get(1951231606);
-        this.ApplyButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.ApplyButton.UseVisualStyleBackColor = false;
-        this.ApplyButton.Click += new EventHandler(this.OnAddActionClicked);
+        this.AddButton.Click += new EventHandler(this.OnAddActionClicked);
         // 
         // ActionTextBox
         // 
@@ -883,35 +883,35 @@ public sealed partial class MainForm : Form {
         this.ActionTextBox.MouseLeave += new EventHandler(this.OnParsingResumed);
         this.ActionTextBox.ForeColorChanged += new EventHandler(this.UseBlackText);
         // 
-        // CountLabel
+        // MessageLabel
         // 
-        this.CountLabel.AutoSize = true;
-        this.CountLabel.Font = new Font(StringTable.Get(1951205938), 12F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.CountLabel.Location = new Point(8, 172);
-        this.CountLabel.Name = StringTable.Get(1951231545);
-        this.CountLabel.Size = new Size(161, 20);
-        this.CountLabel.TabIndex = 15;
-        this.CountLabel.Text = StringTable.Get(1951209240);
+        this.MessageLabel.AutoSize = true;
+        this.MessageLabel.Font = new Font(StringTable.Get(1951205938), 12F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.MessageLabel.Location = new Point(8, 172);
+        this.MessageLabel.Name = StringTable.Get(1951231545);
+        this.MessageLabel.Size = new Size(161, 20);
+        this.MessageLabel.TabIndex = 15;
+        this.MessageLabel.Text = StringTable.Get(1951209240);
         // 
-        // ResponseTimeoutBox
+        // ActionTitleBox
         // 
-        this.ResponseTimeoutBox.BackColor = Color.Ivory;
-        this.ResponseTimeoutBox.Location = new Point(123, 136);
-        this.ResponseTimeoutBox.Name = StringTable.Get(1951231528);
-        this.ResponseTimeoutBox.Size = new Size(377, 20);
-        this.ResponseTimeoutBox.TabIndex = 12;
-        this.ResponseTimeoutBox.TextChanged += new EventHandler(this.OnTitleChanged);
-        this.ResponseTimeoutBox.MouseHover += new EventHandler(this.ShowTimeoutHint);
+        this.ActionTitleBox.BackColor = Color.Ivory;
+        this.ActionTitleBox.Location = new Point(123, 136);
+        this.ActionTitleBox.Name = StringTable.Get(1951231528);
+        this.ActionTitleBox.Size = new Size(377, 20);
+        this.ActionTitleBox.TabIndex = 12;
+        this.ActionTitleBox.TextChanged += new EventHandler(this.OnTitleChanged);
+        this.ActionTitleBox.MouseHover += new EventHandler(this.ShowTimeoutHint);
         // 
-        // StatusLabel
+        // TitleLabel
         // 
-        this.StatusLabel.AutoSize = true;
-        this.StatusLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.StatusLabel.Location = new Point(7, 140);
-        this.StatusLabel.Name = StringTable.Get(1951231516);
-        this.StatusLabel.Size = new Size(90, 16);
-        this.StatusLabel.TabIndex = 11;
-        this.StatusLabel.Text = StringTable.Get(1951231503);
+        this.TitleLabel.AutoSize = true;
+        this.TitleLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.TitleLabel.Location = new Point(7, 140);
+        this.TitleLabel.Name = StringTable.Get(1951231516);
+        this.TitleLabel.Size = new Size(90, 16);
+        this.TitleLabel.TabIndex = 11;
+        this.TitleLabel.Text = StringTable.Get(1951231503);
         // 
         // DestIpBox
         // 
@@ -1002,16 +1002,16 @@ public sealed partial class MainForm : Form {
         this.GatewayIpLabel.TabIndex = 0;
         this.GatewayIpLabel.Text = StringTable.Get(1951231271);
         // 
-        // LoggingGroup
+        // MessageStateGroup
         // 
-        this.LoggingGroup.Controls.Add(this.ModeTextRadio);
-        this.LoggingGroup.Controls.Add(this.ModeMessageRadio);
-        this.LoggingGroup.Location = new Point(202, 0);
-        this.LoggingGroup.Name = StringTable.Get(1951231243);
-        this.LoggingGroup.Size = new Size(105, 57);
-        this.LoggingGroup.TabIndex = 23;
-        this.LoggingGroup.TabStop = false;
-        this.LoggingGroup.Visible = false;
+        this.MessageStateGroup.Controls.Add(this.ModeTextRadio);
+        this.MessageStateGroup.Controls.Add(this.ModeMessageRadio);
+        this.MessageStateGroup.Location = new Point(202, 0);
+        this.MessageStateGroup.Name = StringTable.Get(1951231243);
+        this.MessageStateGroup.Size = new Size(105, 57);
+        this.MessageStateGroup.TabIndex = 23;
+        this.MessageStateGroup.TabStop = false;
+        this.MessageStateGroup.Visible = false;
         // 
         // ModeTextRadio
         // 
@@ -1041,31 +1041,31 @@ public sealed partial class MainForm : Form {
         this.ModeMessageRadio.CheckedChanged += new EventHandler(this.OnModeMessageChanged);
         this.ModeMessageRadio.MouseHover += new EventHandler(this.ShowTimeoutCountHint);
         // 
-        // SettingsTab
+        // LogTab
         // 
-        this.SettingsTab.BackColor = Color.Gainsboro;
-        this.SettingsTab.Controls.Add(this.ChecksumEnabledCheck);
-        this.SettingsTab.Controls.Add(this.LogBox);
-        this.SettingsTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.SettingsTab.ForeColor = Color.Brown;
-        this.SettingsTab.Location = new Point(4, 22);
-        this.SettingsTab.Name = StringTable.Get(1951231419);
-        this.SettingsTab.Padding = new Padding(3);
-        this.SettingsTab.Size = new Size(514, 595);
-        this.SettingsTab.TabIndex = 1;
-        this.SettingsTab.Text = StringTable.Get(1951231406);
+        this.LogTab.BackColor = Color.Gainsboro;
+        this.LogTab.Controls.Add(this.ClearLogCheck);
+        this.LogTab.Controls.Add(this.LogBox);
+        this.LogTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.LogTab.ForeColor = Color.Brown;
+        this.LogTab.Location = new Point(4, 22);
+        this.LogTab.Name = StringTable.Get(1951231419);
+        this.LogTab.Padding = new Padding(3);
+        this.LogTab.Size = new Size(514, 595);
+        this.LogTab.TabIndex = 1;
+        this.LogTab.Text = StringTable.Get(1951231406);
         // 
-        // ChecksumEnabledCheck
+        // ClearLogCheck
         // 
-        this.ChecksumEnabledCheck.AutoSize = true;
-        this.ChecksumEnabledCheck.Checked = true;
-        this.ChecksumEnabledCheck.CheckState = CheckState.Checked;
-        this.ChecksumEnabledCheck.Location = new Point(9, 572);
-        this.ChecksumEnabledCheck.Name = StringTable.Get(1951231382);
-        this.ChecksumEnabledCheck.Size = new Size(210, 17);
-        this.ChecksumEnabledCheck.TabIndex = 1;
-        this.ChecksumEnabledCheck.Text = StringTable.Get(1951231367);
-        this.ChecksumEnabledCheck.UseVisualStyleBackColor = true;
+        this.ClearLogCheck.AutoSize = true;
+        this.ClearLogCheck.Checked = true;
+        this.ClearLogCheck.CheckState = CheckState.Checked;
+        this.ClearLogCheck.Location = new Point(9, 572);
+        this.ClearLogCheck.Name = StringTable.Get(1951231382);
+        this.ClearLogCheck.Size = new Size(210, 17);
+        this.ClearLogCheck.TabIndex = 1;
+        this.ClearLogCheck.Text = StringTable.Get(1951231367);
+        this.ClearLogCheck.UseVisualStyleBackColor = true;
         // 
         // LogBox
         // 
@@ -1077,37 +1077,37 @@ public sealed partial class MainForm : Form {
         this.LogBox.Text = string.Empty;
         this.LogBox.WordWrap = false;
         // 
-        // VariablesTab
+        // SettingsTab
         // 
-        this.VariablesTab.BackColor = Color.Gainsboro;
-        this.VariablesTab.Controls.Add(this.ResetScriptCheck);
-        this.VariablesTab.Controls.Add(this.CombineScriptCheck);
-        this.VariablesTab.Controls.Add(this.RunAutoInPauseCheck);
-        this.VariablesTab.Controls.Add(this.ThrottleGroup);
-        this.VariablesTab.Controls.Add(this.ProxyGroup);
-        this.VariablesTab.Controls.Add(this.ConnectionOptionsGroup);
-        this.VariablesTab.Controls.Add(this.RetryOptionsGroup);
-        this.VariablesTab.Controls.Add(this.ChecksumApplyButton);
-        this.VariablesTab.Controls.Add(this.TrayShowButton);
-        this.VariablesTab.Controls.Add(this.TrayNoteLabel);
-        this.VariablesTab.Controls.Add(this.FileSizeLabel);
-        this.VariablesTab.Controls.Add(this.EncodingCombo);
-        this.VariablesTab.Controls.Add(this.TrayExitButton);
-        this.VariablesTab.Controls.Add(this.AutoActionCaseCheck);
-        this.VariablesTab.Controls.Add(this.AutoActionTypeCombo);
-        this.VariablesTab.Controls.Add(this.AutoActionRepeatCheck);
-        this.VariablesTab.Controls.Add(this.LogPathBox);
-        this.VariablesTab.Controls.Add(this.LogPathLabel);
-        this.VariablesTab.Controls.Add(this.StartReceivingButton);
-        this.VariablesTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.VariablesTab.ForeColor = Color.Brown;
-        this.VariablesTab.Location = new Point(4, 22);
-        this.VariablesTab.Name = StringTable.Get(1951231050);
-        this.VariablesTab.Padding = new Padding(3);
-        this.VariablesTab.Size = new Size(514, 595);
-        this.VariablesTab.TabIndex = 2;
-        this.VariablesTab.Text = StringTable.Get(1951231035);
-        this.VariablesTab.MouseHover += new EventHandler(this.ClearStatusIfIdle);
+        this.SettingsTab.BackColor = Color.Gainsboro;
+        this.SettingsTab.Controls.Add(this.ResetScriptCheck);
+        this.SettingsTab.Controls.Add(this.CombineScriptCheck);
+        this.SettingsTab.Controls.Add(this.RunAutoInPauseCheck);
+        this.SettingsTab.Controls.Add(this.CounterGroup);
+        this.SettingsTab.Controls.Add(this.RandomGroup);
+        this.SettingsTab.Controls.Add(this.EndpointsGroup);
+        this.SettingsTab.Controls.Add(this.ParsingGroup);
+        this.SettingsTab.Controls.Add(this.ApplyFlagsButton);
+        this.SettingsTab.Controls.Add(this.TrayShowButton);
+        this.SettingsTab.Controls.Add(this.DebugLevelLabel);
+        this.SettingsTab.Controls.Add(this.ProtocolLabel);
+        this.SettingsTab.Controls.Add(this.ProtocolCombo);
+        this.SettingsTab.Controls.Add(this.TrayButton);
+        this.SettingsTab.Controls.Add(this.AutoTrAdvCheck);
+        this.SettingsTab.Controls.Add(this.DebugLevelCombo);
+        this.SettingsTab.Controls.Add(this.AutoStartCheck);
+        this.SettingsTab.Controls.Add(this.ReceiveTimeoutBox);
+        this.SettingsTab.Controls.Add(this.ReceiveTimeoutLabel);
+        this.SettingsTab.Controls.Add(this.SaveSettingsButton);
+        this.SettingsTab.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.SettingsTab.ForeColor = Color.Brown;
+        this.SettingsTab.Location = new Point(4, 22);
+        this.SettingsTab.Name = StringTable.Get(1951231050);
+        this.SettingsTab.Padding = new Padding(3);
+        this.SettingsTab.Size = new Size(514, 595);
+        this.SettingsTab.TabIndex = 2;
+        this.SettingsTab.Text = StringTable.Get(1951231035);
+        this.SettingsTab.MouseHover += new EventHandler(this.ClearStatusIfIdle);
         // 
         // ResetScriptCheck
         // 
@@ -1150,19 +1150,19 @@ public sealed partial class MainForm : Form {
         this.RunAutoInPauseCheck.CheckedChanged += new EventHandler(this.OnRunAutoInPauseChanged);
         this.RunAutoInPauseCheck.MouseHover += new EventHandler(this.ShowRunAutoInPauseHint);
         // 
-        // ThrottleGroup
+        // CounterGroup
         // 
-        this.ThrottleGroup.BackColor = Color.Gainsboro;
-        this.ThrottleGroup.Controls.Add(this.PlusIncBox);
-        this.ThrottleGroup.Controls.Add(this.CacheStatusLabel);
-        this.ThrottleGroup.Controls.Add(this.PersistSettingsCheck);
-        this.ThrottleGroup.Controls.Add(this.SettingsPathLabel);
-        this.ThrottleGroup.Location = new Point(27, 361);
-        this.ThrottleGroup.Name = StringTable.Get(1951228751);
-        this.ThrottleGroup.Size = new Size(478, 45);
-        this.ThrottleGroup.TabIndex = 65;
-        this.ThrottleGroup.TabStop = false;
-        this.ThrottleGroup.Visible = false;
+        this.CounterGroup.BackColor = Color.Gainsboro;
+        this.CounterGroup.Controls.Add(this.PlusIncBox);
+        this.CounterGroup.Controls.Add(this.PlusIncLabel);
+        this.CounterGroup.Controls.Add(this.PlusResetCheck);
+        this.CounterGroup.Controls.Add(this.CounterLabel);
+        this.CounterGroup.Location = new Point(27, 361);
+        this.CounterGroup.Name = StringTable.Get(1951228751);
+        this.CounterGroup.Size = new Size(478, 45);
+        this.CounterGroup.TabIndex = 65;
+        this.CounterGroup.TabStop = false;
+        this.CounterGroup.Visible = false;
         // 
         // PlusIncBox
         // 
@@ -1177,93 +1177,93 @@ public sealed partial class MainForm : Form {
         this.PlusIncBox.TextChanged += new EventHandler(this.OnPlusIncChanged);
         this.PlusIncBox.MouseHover += new EventHandler(this.ShowPlusIncHint);
         // 
-        // CacheStatusLabel
+        // PlusIncLabel
         // 
-        this.CacheStatusLabel.AutoSize = true;
-        this.CacheStatusLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.CacheStatusLabel.Location = new Point(344, 15);
-        this.CacheStatusLabel.Name = StringTable.Get(1951228702);
-        this.CacheStatusLabel.Size = new Size(97, 16);
-        this.CacheStatusLabel.TabIndex = 64;
-        this.CacheStatusLabel.Text = StringTable.Get(1951228683);
-        this.CacheStatusLabel.Visible = false;
-        this.CacheStatusLabel.MouseHover += new EventHandler(this.ShowPlusIncHint);
+        this.PlusIncLabel.AutoSize = true;
+        this.PlusIncLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.PlusIncLabel.Location = new Point(344, 15);
+        this.PlusIncLabel.Name = StringTable.Get(1951228702);
+        this.PlusIncLabel.Size = new Size(97, 16);
+        this.PlusIncLabel.TabIndex = 64;
+        this.PlusIncLabel.Text = StringTable.Get(1951228683);
+        this.PlusIncLabel.Visible = false;
+        this.PlusIncLabel.MouseHover += new EventHandler(this.ShowPlusIncHint);
         // 
-        // PersistSettingsCheck
+        // PlusResetCheck
         // 
-        this.PersistSettingsCheck.AutoSize = true;
-        this.PersistSettingsCheck.Checked = true;
-        this.PersistSettingsCheck.CheckState = CheckState.Checked;
-        this.PersistSettingsCheck.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.PersistSettingsCheck.Location = new Point(208, 9);
-        this.PersistSettingsCheck.Name = StringTable.Get(1951228927);
-        this.PersistSettingsCheck.Size = new Size(144, 30);
-        this.PersistSettingsCheck.TabIndex = 64;
-        this.PersistSettingsCheck.Text = StringTable.Get(1951228888);
-        this.PersistSettingsCheck.UseVisualStyleBackColor = true;
-        this.PersistSettingsCheck.Visible = false;
-        this.PersistSettingsCheck.CheckedChanged += new EventHandler(this.OnPersistSettingsChanged);
-        this.PersistSettingsCheck.MouseHover += new EventHandler(this.ShowPersistSettingsHint);
+        this.PlusResetCheck.AutoSize = true;
+        this.PlusResetCheck.Checked = true;
+        this.PlusResetCheck.CheckState = CheckState.Checked;
+        this.PlusResetCheck.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.PlusResetCheck.Location = new Point(208, 9);
+        this.PlusResetCheck.Name = StringTable.Get(1951228927);
+        this.PlusResetCheck.Size = new Size(144, 30);
+        this.PlusResetCheck.TabIndex = 64;
+        this.PlusResetCheck.Text = StringTable.Get(1951228888);
+        this.PlusResetCheck.UseVisualStyleBackColor = true;
+        this.PlusResetCheck.Visible = false;
+        this.PlusResetCheck.CheckedChanged += new EventHandler(this.OnPersistSettingsChanged);
+        this.PlusResetCheck.MouseHover += new EventHandler(this.ShowPersistSettingsHint);
         // 
-        // SettingsPathLabel
+        // CounterLabel
         // 
-        this.SettingsPathLabel.AutoSize = true;
-        this.SettingsPathLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.SettingsPathLabel.Location = new Point(-2, 15);
-        this.SettingsPathLabel.Name = StringTable.Get(1951228849);
-        this.SettingsPathLabel.Size = new Size(202, 16);
-        this.SettingsPathLabel.TabIndex = 64;
-        this.SettingsPathLabel.Text = StringTable.Get(1951228838);
-        this.SettingsPathLabel.Visible = false;
-        this.SettingsPathLabel.MouseHover += new EventHandler(this.ShowSettingsPathHint);
+        this.CounterLabel.AutoSize = true;
+        this.CounterLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.CounterLabel.Location = new Point(-2, 15);
+        this.CounterLabel.Name = StringTable.Get(1951228849);
+        this.CounterLabel.Size = new Size(202, 16);
+        this.CounterLabel.TabIndex = 64;
+        this.CounterLabel.Text = StringTable.Get(1951228838);
+        this.CounterLabel.Visible = false;
+        this.CounterLabel.MouseHover += new EventHandler(this.ShowSettingsPathHint);
         // 
-        // ProxyGroup
+        // RandomGroup
         // 
-        this.ProxyGroup.BackColor = Color.LightGray;
-        this.ProxyGroup.Controls.Add(this.CacheFileBox);
-        this.ProxyGroup.Controls.Add(this.CacheLabel);
-        this.ProxyGroup.Controls.Add(this.ResolveStatusLabel);
-        this.ProxyGroup.Controls.Add(this.RandomNumbersCheck);
-        this.ProxyGroup.Controls.Add(this.RandomCharsCheck);
-        this.ProxyGroup.Location = new Point(25, 317);
-        this.ProxyGroup.Name = StringTable.Get(1951228805);
-        this.ProxyGroup.Size = new Size(406, 38);
-        this.ProxyGroup.TabIndex = 64;
-        this.ProxyGroup.TabStop = false;
+        this.RandomGroup.BackColor = Color.LightGray;
+        this.RandomGroup.Controls.Add(this.RandomLengthBox);
+        this.RandomGroup.Controls.Add(this.RandomLengthLabel);
+        this.RandomGroup.Controls.Add(this.RandomLabel);
+        this.RandomGroup.Controls.Add(this.RandomNumbersCheck);
+        this.RandomGroup.Controls.Add(this.RandomCharsCheck);
+        this.RandomGroup.Location = new Point(25, 317);
+        this.RandomGroup.Name = StringTable.Get(1951228805);
+        this.RandomGroup.Size = new Size(406, 38);
+        this.RandomGroup.TabIndex = 64;
+        this.RandomGroup.TabStop = false;
         // 
-        // CacheFileBox
+        // RandomLengthBox
         // 
-        this.CacheFileBox.BackColor = Color.Ivory;
-        this.CacheFileBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.CacheFileBox.Location = new Point(370, 11);
-        this.CacheFileBox.Name = StringTable.Get(1951228533);
-        this.CacheFileBox.Size = new Size(29, 20);
-        this.CacheFileBox.TabIndex = 63;
-        this.CacheFileBox.Text = StringTable.Get(1951228519);
-        this.CacheFileBox.TextChanged += new EventHandler(this.OnCacheFileChanged);
-        this.CacheFileBox.MouseHover += new EventHandler(this.ShowCacheHint);
+        this.RandomLengthBox.BackColor = Color.Ivory;
+        this.RandomLengthBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RandomLengthBox.Location = new Point(370, 11);
+        this.RandomLengthBox.Name = StringTable.Get(1951228533);
+        this.RandomLengthBox.Size = new Size(29, 20);
+        this.RandomLengthBox.TabIndex = 63;
+        this.RandomLengthBox.Text = StringTable.Get(1951228519);
+        this.RandomLengthBox.TextChanged += new EventHandler(this.OnCacheFileChanged);
+        this.RandomLengthBox.MouseHover += new EventHandler(this.ShowCacheHint);
         // 
-        // CacheLabel
+        // RandomLengthLabel
         // 
-        this.CacheLabel.AutoSize = true;
-        this.CacheLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.CacheLabel.Location = new Point(310, 13);
-        this.CacheLabel.Name = StringTable.Get(1951228511);
-        this.CacheLabel.Size = new Size(62, 16);
-        this.CacheLabel.TabIndex = 62;
-        this.CacheLabel.Text = StringTable.Get(1951228485);
-        this.CacheLabel.MouseHover += new EventHandler(this.ShowCacheHint);
+        this.RandomLengthLabel.AutoSize = true;
+        this.RandomLengthLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RandomLengthLabel.Location = new Point(310, 13);
+        this.RandomLengthLabel.Name = StringTable.Get(1951228511);
+        this.RandomLengthLabel.Size = new Size(62, 16);
+        this.RandomLengthLabel.TabIndex = 62;
+        this.RandomLengthLabel.Text = StringTable.Get(1951228485);
+        this.RandomLengthLabel.MouseHover += new EventHandler(this.ShowCacheHint);
         // 
-        // ResolveStatusLabel
+        // RandomLabel
         // 
-        this.ResolveStatusLabel.AutoSize = true;
-        this.ResolveStatusLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
-        this.ResolveStatusLabel.Location = new Point(-1, 12);
-        this.ResolveStatusLabel.Name = StringTable.Get(1951228467);
-        this.ResolveStatusLabel.Size = new Size(153, 16);
-        this.ResolveStatusLabel.TabIndex = 61;
-        this.ResolveStatusLabel.Text = StringTable.Get(1951228453);
-        this.ResolveStatusLabel.MouseHover += new EventHandler(this.ShowRandomHint);
+        this.RandomLabel.AutoSize = true;
+        this.RandomLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
+        this.RandomLabel.Location = new Point(-1, 12);
+        this.RandomLabel.Name = StringTable.Get(1951228467);
+        this.RandomLabel.Size = new Size(153, 16);
+        this.RandomLabel.TabIndex = 61;
+        this.RandomLabel.Text = StringTable.Get(1951228453);
+        this.RandomLabel.MouseHover += new EventHandler(this.ShowRandomHint);
         // 
         // RandomNumbersCheck
         // 
@@ -1295,84 +1295,84 @@ public sealed partial class MainForm : Form {
         this.RandomCharsCheck.CheckedChanged += new EventHandler(this.OnRandomCharsChanged);
         this.RandomCharsCheck.MouseHover += new EventHandler(this.ShowRandomCharsHint);
         // 
-        // ConnectionOptionsGroup
+        // EndpointsGroup
         // 
-        this.ConnectionOptionsGroup.BackColor = Color.LightGray;
-        this.ConnectionOptionsGroup.Controls.Add(this.AutoActionCancelButton);
-        this.ConnectionOptionsGroup.Controls.Add(this.AutoActionSaveButton);
-        this.ConnectionOptionsGroup.Controls.Add(this.AutoActionRemoveButton);
-        this.ConnectionOptionsGroup.Controls.Add(this.AutoActionsAddButton);
-        this.ConnectionOptionsGroup.Controls.Add(this.SswPortBox);
-        this.ConnectionOptionsGroup.Controls.Add(this.GwIpInput);
-        this.ConnectionOptionsGroup.Controls.Add(this.SswIpBox);
-        this.ConnectionOptionsGroup.Controls.Add(this.GwPortInput);
-        this.ConnectionOptionsGroup.Controls.Add(this.VariableNameLabel);
-        this.ConnectionOptionsGroup.Controls.Add(this.VariableValueLabel);
-        this.ConnectionOptionsGroup.Controls.Add(this.VariableFilterLabel);
-        this.ConnectionOptionsGroup.Controls.Add(this.VariableCountLabel);
-        this.ConnectionOptionsGroup.FlatStyle = FlatStyle.Popup;
-        this.ConnectionOptionsGroup.Location = new Point(23, 5);
-        this.ConnectionOptionsGroup.Margin = new Padding(4);
-        this.ConnectionOptionsGroup.Name = StringTable.Get(1951228623);
-        this.ConnectionOptionsGroup.Size = new Size(462, 125);
-        this.ConnectionOptionsGroup.TabIndex = 57;
-        this.ConnectionOptionsGroup.TabStop = false;
+        this.EndpointsGroup.BackColor = Color.LightGray;
+        this.EndpointsGroup.Controls.Add(this.GwPortToAllButton);
+        this.EndpointsGroup.Controls.Add(this.GwIpToAllButton);
+        this.EndpointsGroup.Controls.Add(this.SswPortToScriptsButton);
+        this.EndpointsGroup.Controls.Add(this.SswIpToScriptsButton);
+        this.EndpointsGroup.Controls.Add(this.SswPortBox);
+        this.EndpointsGroup.Controls.Add(this.GwIpBox);
+        this.EndpointsGroup.Controls.Add(this.SswIpBox);
+        this.EndpointsGroup.Controls.Add(this.GwPortBox);
+        this.EndpointsGroup.Controls.Add(this.GwPortLabel);
+        this.EndpointsGroup.Controls.Add(this.GwIpLabel);
+        this.EndpointsGroup.Controls.Add(this.SswPortLabel);
+        this.EndpointsGroup.Controls.Add(this.SswIpLabel);
+        this.EndpointsGroup.FlatStyle = FlatStyle.Popup;
+        this.EndpointsGroup.Location = new Point(23, 5);
+        this.EndpointsGroup.Margin = new Padding(4);
+        this.EndpointsGroup.Name = StringTable.Get(1951228623);
+        this.EndpointsGroup.Size = new Size(462, 125);
+        this.EndpointsGroup.TabIndex = 57;
+        this.EndpointsGroup.TabStop = false;
         // 
-        // AutoActionCancelButton
+        // GwPortToAllButton
         // 
-        this.AutoActionCancelButton.BackColor = Color.Khaki;
-        this.AutoActionCancelButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionCancelButton.Location = new Point(271, 89);
-        this.AutoActionCancelButton.Name = StringTable.Get(1951228607);
-        this.AutoActionCancelButton.Size = new Size(178, 23);
-        this.AutoActionCancelButton.TabIndex = 16;
-        this.AutoActionCancelButton.Text = StringTable.Get(1951228578);
-        this.AutoActionCancelButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.AutoActionCancelButton.UseVisualStyleBackColor = false;
-        this.AutoActionCancelButton.Click += new EventHandler(this.ApplyDestPortToAll);
-        this.AutoActionCancelButton.MouseHover += new EventHandler(this.ShowMergeHint);
+        this.GwPortToAllButton.BackColor = Color.Khaki;
+        this.GwPortToAllButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwPortToAllButton.Location = new Point(271, 89);
+        this.GwPortToAllButton.Name = StringTable.Get(1951228607);
+        this.GwPortToAllButton.Size = new Size(178, 23);
+        this.GwPortToAllButton.TabIndex = 16;
+        this.GwPortToAllButton.Text = StringTable.Get(1951228578);
+        this.GwPortToAllButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.GwPortToAllButton.UseVisualStyleBackColor = false;
+        this.GwPortToAllButton.Click += new EventHandler(this.ApplyDestPortToAll);
+        this.GwPortToAllButton.MouseHover += new EventHandler(this.ShowMergeHint);
         // 
-        // AutoActionSaveButton
+        // GwIpToAllButton
         // 
-        this.AutoActionSaveButton.BackColor = Color.Khaki;
-        this.AutoActionSaveButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionSaveButton.Location = new Point(271, 63);
-        this.AutoActionSaveButton.Name = StringTable.Get(1951228549);
-        this.AutoActionSaveButton.Size = new Size(178, 23);
-        this.AutoActionSaveButton.TabIndex = 15;
-        this.AutoActionSaveButton.Text = StringTable.Get(1951228578);
-        this.AutoActionSaveButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.AutoActionSaveButton.UseVisualStyleBackColor = false;
-        this.AutoActionSaveButton.Click += new EventHandler(this.ApplyDestIpToAll);
-        this.AutoActionSaveButton.MouseHover += new EventHandler(this.ShowBranchHint);
+        this.GwIpToAllButton.BackColor = Color.Khaki;
+        this.GwIpToAllButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwIpToAllButton.Location = new Point(271, 63);
+        this.GwIpToAllButton.Name = StringTable.Get(1951228549);
+        this.GwIpToAllButton.Size = new Size(178, 23);
+        this.GwIpToAllButton.TabIndex = 15;
+        this.GwIpToAllButton.Text = StringTable.Get(1951228578);
+        this.GwIpToAllButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.GwIpToAllButton.UseVisualStyleBackColor = false;
+        this.GwIpToAllButton.Click += new EventHandler(this.ApplyDestIpToAll);
+        this.GwIpToAllButton.MouseHover += new EventHandler(this.ShowBranchHint);
         // 
-        // AutoActionRemoveButton
+        // SswPortToScriptsButton
         // 
-        this.AutoActionRemoveButton.BackColor = Color.Khaki;
-        this.AutoActionRemoveButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionRemoveButton.Location = new Point(271, 37);
-        this.AutoActionRemoveButton.Name = StringTable.Get(1951228264);
-        this.AutoActionRemoveButton.Size = new Size(178, 23);
-        this.AutoActionRemoveButton.TabIndex = 13;
-        this.AutoActionRemoveButton.Text = StringTable.Get(1951228578);
-        this.AutoActionRemoveButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.AutoActionRemoveButton.UseVisualStyleBackColor = false;
-        this.AutoActionRemoveButton.Click += new EventHandler(this.ReplaceSswPortInScripts);
-        this.AutoActionRemoveButton.MouseHover += new EventHandler(this.ShowLoopHint);
+        this.SswPortToScriptsButton.BackColor = Color.Khaki;
+        this.SswPortToScriptsButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SswPortToScriptsButton.Location = new Point(271, 37);
+        this.SswPortToScriptsButton.Name = StringTable.Get(1951228264);
+        this.SswPortToScriptsButton.Size = new Size(178, 23);
+        this.SswPortToScriptsButton.TabIndex = 13;
+        this.SswPortToScriptsButton.Text = StringTable.Get(1951228578);
+        this.SswPortToScriptsButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.SswPortToScriptsButton.UseVisualStyleBackColor = false;
+        this.SswPortToScriptsButton.Click += new EventHandler(this.ReplaceSswPortInScripts);
+        this.SswPortToScriptsButton.MouseHover += new EventHandler(this.ShowLoopHint);
         // 
-        // AutoActionsAddButton
+        // SswIpToScriptsButton
         // 
-        this.AutoActionsAddButton.BackColor = Color.Khaki;
-        this.AutoActionsAddButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionsAddButton.Location = new Point(271, 11);
-        this.AutoActionsAddButton.Name = StringTable.Get(1951228251);
-        this.AutoActionsAddButton.Size = new Size(178, 23);
-        this.AutoActionsAddButton.TabIndex = 12;
-        this.AutoActionsAddButton.Text = StringTable.Get(1951228578);
-        this.AutoActionsAddButton.TextAlign = ContentAlignment.MiddleLeft;
-        this.AutoActionsAddButton.UseVisualStyleBackColor = false;
-        this.AutoActionsAddButton.Click += new EventHandler(this.ReplaceSswIpInScripts);
-        this.AutoActionsAddButton.MouseHover += new EventHandler(this.ShowRepeatHint);
+        this.SswIpToScriptsButton.BackColor = Color.Khaki;
+        this.SswIpToScriptsButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SswIpToScriptsButton.Location = new Point(271, 11);
+        this.SswIpToScriptsButton.Name = StringTable.Get(1951228251);
+        this.SswIpToScriptsButton.Size = new Size(178, 23);
+        this.SswIpToScriptsButton.TabIndex = 12;
+        this.SswIpToScriptsButton.Text = StringTable.Get(1951228578);
+        this.SswIpToScriptsButton.TextAlign = ContentAlignment.MiddleLeft;
+        this.SswIpToScriptsButton.UseVisualStyleBackColor = false;
+        this.SswIpToScriptsButton.Click += new EventHandler(this.ReplaceSswIpInScripts);
+        this.SswIpToScriptsButton.MouseHover += new EventHandler(this.ShowRepeatHint);
         // 
         // SswPortBox
         // 
@@ -1385,16 +1385,16 @@ public sealed partial class MainForm : Form {
         this.SswPortBox.TextChanged += new EventHandler(this.ApplySswPort);
         this.SswPortBox.MouseHover += new EventHandler(this.ShowResumeHint);
         // 
-        // GwIpInput
+        // GwIpBox
         // 
-        this.GwIpInput.BackColor = Color.Ivory;
-        this.GwIpInput.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.GwIpInput.Location = new Point(126, 66);
-        this.GwIpInput.Name = StringTable.Get(1951228222);
-        this.GwIpInput.Size = new Size(127, 20);
-        this.GwIpInput.TabIndex = 7;
-        this.GwIpInput.TextChanged += new EventHandler(this.ApplyGwIp);
-        this.GwIpInput.MouseHover += new EventHandler(this.ShowStepHint);
+        this.GwIpBox.BackColor = Color.Ivory;
+        this.GwIpBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwIpBox.Location = new Point(126, 66);
+        this.GwIpBox.Name = StringTable.Get(1951228222);
+        this.GwIpBox.Size = new Size(127, 20);
+        this.GwIpBox.TabIndex = 7;
+        this.GwIpBox.TextChanged += new EventHandler(this.ApplyGwIp);
+        this.GwIpBox.MouseHover += new EventHandler(this.ShowStepHint);
         // 
         // SswIpBox
         // 
@@ -1407,370 +1407,370 @@ public sealed partial class MainForm : Form {
         this.SswIpBox.TextChanged += new EventHandler(this.OnSswIpChanged);
         this.SswIpBox.MouseHover += new EventHandler(this.ShowPauseHint);
         // 
-        // GwPortInput
+        // GwPortBox
         // 
-        this.GwPortInput.BackColor = Color.Ivory;
-        this.GwPortInput.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.GwPortInput.Location = new Point(126, 92);
-        this.GwPortInput.Name = StringTable.Get(1951228198);
-        this.GwPortInput.Size = new Size(68, 20);
-        this.GwPortInput.TabIndex = 5;
-        this.GwPortInput.TextChanged += new EventHandler(this.ApplyGwPort);
-        this.GwPortInput.MouseHover += new EventHandler(this.ShowSkipHint);
+        this.GwPortBox.BackColor = Color.Ivory;
+        this.GwPortBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwPortBox.Location = new Point(126, 92);
+        this.GwPortBox.Name = StringTable.Get(1951228198);
+        this.GwPortBox.Size = new Size(68, 20);
+        this.GwPortBox.TabIndex = 5;
+        this.GwPortBox.TextChanged += new EventHandler(this.ApplyGwPort);
+        this.GwPortBox.MouseHover += new EventHandler(this.ShowSkipHint);
         // 
-        // VariableNameLabel
+        // GwPortLabel
         // 
-        this.VariableNameLabel.AutoSize = true;
-        this.VariableNameLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.VariableNameLabel.Location = new Point(1, 96);
-        this.VariableNameLabel.Name = StringTable.Get(1951228180);
-        this.VariableNameLabel.Size = new Size(100, 16);
-        this.VariableNameLabel.TabIndex = 3;
-        this.VariableNameLabel.Text = StringTable.Get(1951228162);
+        this.GwPortLabel.AutoSize = true;
+        this.GwPortLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwPortLabel.Location = new Point(1, 96);
+        this.GwPortLabel.Name = StringTable.Get(1951228180);
+        this.GwPortLabel.Size = new Size(100, 16);
+        this.GwPortLabel.TabIndex = 3;
+        this.GwPortLabel.Text = StringTable.Get(1951228162);
         // 
-        // VariableValueLabel
+        // GwIpLabel
         // 
-        this.VariableValueLabel.AutoSize = true;
-        this.VariableValueLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.VariableValueLabel.Location = new Point(1, 70);
-        this.VariableValueLabel.Name = StringTable.Get(1951228405);
-        this.VariableValueLabel.Size = new Size(86, 16);
-        this.VariableValueLabel.TabIndex = 2;
-        this.VariableValueLabel.Text = StringTable.Get(1951228387);
+        this.GwIpLabel.AutoSize = true;
+        this.GwIpLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.GwIpLabel.Location = new Point(1, 70);
+        this.GwIpLabel.Name = StringTable.Get(1951228405);
+        this.GwIpLabel.Size = new Size(86, 16);
+        this.GwIpLabel.TabIndex = 2;
+        this.GwIpLabel.Text = StringTable.Get(1951228387);
         // 
-        // VariableFilterLabel
+        // SswPortLabel
         // 
-        this.VariableFilterLabel.AutoSize = true;
-        this.VariableFilterLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.VariableFilterLabel.Location = new Point(1, 44);
-        this.VariableFilterLabel.Name = StringTable.Get(1951228372);
-        this.VariableFilterLabel.Size = new Size(74, 16);
-        this.VariableFilterLabel.TabIndex = 1;
-        this.VariableFilterLabel.Text = StringTable.Get(1951228354);
+        this.SswPortLabel.AutoSize = true;
+        this.SswPortLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SswPortLabel.Location = new Point(1, 44);
+        this.SswPortLabel.Name = StringTable.Get(1951228372);
+        this.SswPortLabel.Size = new Size(74, 16);
+        this.SswPortLabel.TabIndex = 1;
+        this.SswPortLabel.Text = StringTable.Get(1951228354);
         // 
-        // VariableCountLabel
+        // SswIpLabel
         // 
-        this.VariableCountLabel.AutoSize = true;
-        this.VariableCountLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.VariableCountLabel.Location = new Point(1, 18);
-        this.VariableCountLabel.Name = StringTable.Get(1951228337);
-        this.VariableCountLabel.Size = new Size(60, 16);
-        this.VariableCountLabel.TabIndex = 0;
-        this.VariableCountLabel.Text = StringTable.Get(1951228334);
+        this.SswIpLabel.AutoSize = true;
+        this.SswIpLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SswIpLabel.Location = new Point(1, 18);
+        this.SswIpLabel.Name = StringTable.Get(1951228337);
+        this.SswIpLabel.Size = new Size(60, 16);
+        this.SswIpLabel.TabIndex = 0;
+        this.SswIpLabel.Text = StringTable.Get(1951228334);
         // 
-        // RetryOptionsGroup
+        // ParsingGroup
         // 
-        this.RetryOptionsGroup.BackColor = Color.LightGray;
-        this.RetryOptionsGroup.Controls.Add(this.ChecksumLabel);
-        this.RetryOptionsGroup.Controls.Add(this.WordWrapCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowSentCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowReceivedCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowErrorsCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowStatusCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowTimingCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowRawCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowHexCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ShowAsciiCheck);
-        this.RetryOptionsGroup.Controls.Add(this.AutoScrollCheck);
-        this.RetryOptionsGroup.Controls.Add(this.DebugCheck);
-        this.RetryOptionsGroup.Controls.Add(this.WarningCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ErrorCheck);
-        this.RetryOptionsGroup.Controls.Add(this.InfoCheck);
-        this.RetryOptionsGroup.Controls.Add(this.VerboseCheck);
-        this.RetryOptionsGroup.Controls.Add(this.TimestampCheck);
-        this.RetryOptionsGroup.Controls.Add(this.ThreadIdCheck);
-        this.RetryOptionsGroup.Controls.Add(this.SourceCheck);
-        this.RetryOptionsGroup.Controls.Add(this.LineNumberCheck);
-        this.RetryOptionsGroup.Controls.Add(this.TraceCheck);
-        this.RetryOptionsGroup.Location = new Point(25, 194);
-        this.RetryOptionsGroup.Name = StringTable.Get(1951228315);
-        this.RetryOptionsGroup.Size = new Size(233, 117);
-        this.RetryOptionsGroup.TabIndex = 56;
-        this.RetryOptionsGroup.TabStop = false;
+        this.ParsingGroup.BackColor = Color.LightGray;
+        this.ParsingGroup.Controls.Add(this.ParsingLabel);
+        this.ParsingGroup.Controls.Add(this.RootCheck);
+        this.ParsingGroup.Controls.Add(this.TopologyDescriptorCheck);
+        this.ParsingGroup.Controls.Add(this.ReplyCheck);
+        this.ParsingGroup.Controls.Add(this.TagCheck);
+        this.ParsingGroup.Controls.Add(this.ServiceChangeParmCheck);
+        this.ParsingGroup.Controls.Add(this.TidCheck);
+        this.ParsingGroup.Controls.Add(this.ComponentCheck);
+        this.ParsingGroup.Controls.Add(this.StreamCheck);
+        this.ParsingGroup.Controls.Add(this.TransactionAckCheck);
+        this.ParsingGroup.Controls.Add(this.MediaDescriptorCheck);
+        this.ParsingGroup.Controls.Add(this.TransactionCheck);
+        this.ParsingGroup.Controls.Add(this.TerminationCheck);
+        this.ParsingGroup.Controls.Add(this.ActionParamCheck);
+        this.ParsingGroup.Controls.Add(this.AllWordCheck);
+        this.ParsingGroup.Controls.Add(this.MidCheck);
+        this.ParsingGroup.Controls.Add(this.ContextCheck);
+        this.ParsingGroup.Controls.Add(this.MegacoTokenCheck);
+        this.ParsingGroup.Controls.Add(this.EventCheck);
+        this.ParsingGroup.Controls.Add(this.CommentCheck);
+        this.ParsingGroup.Controls.Add(this.TransactionReplyCheck);
+        this.ParsingGroup.Location = new Point(25, 194);
+        this.ParsingGroup.Name = StringTable.Get(1951228315);
+        this.ParsingGroup.Size = new Size(233, 117);
+        this.ParsingGroup.TabIndex = 56;
+        this.ParsingGroup.TabStop = false;
         // 
-        // ChecksumLabel
+        // ParsingLabel
         // 
-        this.ChecksumLabel.AutoSize = true;
-        this.ChecksumLabel.Location = new Point(-1, 12);
-        this.ChecksumLabel.Name = StringTable.Get(1951228299);
-        this.ChecksumLabel.Size = new Size(204, 13);
-        this.ChecksumLabel.TabIndex = 54;
-        this.ChecksumLabel.Text = StringTable.Get(1951228024);
-        this.ChecksumLabel.MouseHover += new EventHandler(this.ShowFlagsHint);
+        this.ParsingLabel.AutoSize = true;
+        this.ParsingLabel.Location = new Point(-1, 12);
+        this.ParsingLabel.Name = StringTable.Get(1951228299);
+        this.ParsingLabel.Size = new Size(204, 13);
+        this.ParsingLabel.TabIndex = 54;
+        this.ParsingLabel.Text = StringTable.Get(1951228024);
+        this.ParsingLabel.MouseHover += new EventHandler(this.ShowFlagsHint);
         // 
-        // WordWrapCheck
+        // RootCheck
         // 
-        this.WordWrapCheck.AutoSize = true;
-        this.WordWrapCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.WordWrapCheck.Location = new Point(159, 71);
-        this.WordWrapCheck.Name = StringTable.Get(1951227993);
-        this.WordWrapCheck.Size = new Size(31, 22);
-        this.WordWrapCheck.TabIndex = 53;
-        this.WordWrapCheck.Text = StringTable.Get(1951208668);
-        this.WordWrapCheck.UseVisualStyleBackColor = true;
-        this.WordWrapCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox19Changed);
-        this.WordWrapCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.RootCheck.AutoSize = true;
+        this.RootCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.RootCheck.Location = new Point(159, 71);
+        this.RootCheck.Name = StringTable.Get(1951227993);
+        this.RootCheck.Size = new Size(31, 22);
+        this.RootCheck.TabIndex = 53;
+        this.RootCheck.Text = StringTable.Get(1951208668);
+        this.RootCheck.UseVisualStyleBackColor = true;
+        this.RootCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox19Changed);
+        this.RootCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowSentCheck
+        // TopologyDescriptorCheck
         // 
-        this.ShowSentCheck.AutoSize = true;
-        this.ShowSentCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowSentCheck.Location = new Point(159, 50);
-        this.ShowSentCheck.Name = StringTable.Get(1951227980);
-        this.ShowSentCheck.Size = new Size(31, 22);
-        this.ShowSentCheck.TabIndex = 52;
-        this.ShowSentCheck.Text = StringTable.Get(1951210516);
-        this.ShowSentCheck.UseVisualStyleBackColor = true;
-        this.ShowSentCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox18Changed);
-        this.ShowSentCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TopologyDescriptorCheck.AutoSize = true;
+        this.TopologyDescriptorCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TopologyDescriptorCheck.Location = new Point(159, 50);
+        this.TopologyDescriptorCheck.Name = StringTable.Get(1951227980);
+        this.TopologyDescriptorCheck.Size = new Size(31, 22);
+        this.TopologyDescriptorCheck.TabIndex = 52;
+        this.TopologyDescriptorCheck.Text = StringTable.Get(1951210516);
+        this.TopologyDescriptorCheck.UseVisualStyleBackColor = true;
+        this.TopologyDescriptorCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox18Changed);
+        this.TopologyDescriptorCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowReceivedCheck
+        // ReplyCheck
         // 
-        this.ShowReceivedCheck.AutoSize = true;
-        this.ShowReceivedCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowReceivedCheck.Location = new Point(81, 71);
-        this.ShowReceivedCheck.Name = StringTable.Get(1951227967);
-        this.ShowReceivedCheck.Size = new Size(31, 22);
-        this.ShowReceivedCheck.TabIndex = 51;
-        this.ShowReceivedCheck.Text = StringTable.Get(1951227938);
-        this.ShowReceivedCheck.UseVisualStyleBackColor = true;
-        this.ShowReceivedCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox11Changed);
-        this.ShowReceivedCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.ReplyCheck.AutoSize = true;
+        this.ReplyCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.ReplyCheck.Location = new Point(81, 71);
+        this.ReplyCheck.Name = StringTable.Get(1951227967);
+        this.ReplyCheck.Size = new Size(31, 22);
+        this.ReplyCheck.TabIndex = 51;
+        this.ReplyCheck.Text = StringTable.Get(1951227938);
+        this.ReplyCheck.UseVisualStyleBackColor = true;
+        this.ReplyCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox11Changed);
+        this.ReplyCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowErrorsCheck
+        // TagCheck
         // 
-        this.ShowErrorsCheck.AutoSize = true;
-        this.ShowErrorsCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowErrorsCheck.Location = new Point(122, 92);
-        this.ShowErrorsCheck.Name = StringTable.Get(1951227930);
-        this.ShowErrorsCheck.Size = new Size(36, 22);
-        this.ShowErrorsCheck.TabIndex = 50;
-        this.ShowErrorsCheck.Text = StringTable.Get(1951210637);
-        this.ShowErrorsCheck.UseVisualStyleBackColor = true;
-        this.ShowErrorsCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox16Changed);
-        this.ShowErrorsCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TagCheck.AutoSize = true;
+        this.TagCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TagCheck.Location = new Point(122, 92);
+        this.TagCheck.Name = StringTable.Get(1951227930);
+        this.TagCheck.Size = new Size(36, 22);
+        this.TagCheck.TabIndex = 50;
+        this.TagCheck.Text = StringTable.Get(1951210637);
+        this.TagCheck.UseVisualStyleBackColor = true;
+        this.TagCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox16Changed);
+        this.TagCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowStatusCheck
+        // ServiceChangeParmCheck
         // 
-        this.ShowStatusCheck.AutoSize = true;
-        this.ShowStatusCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowStatusCheck.Location = new Point(122, 71);
-        this.ShowStatusCheck.Name = StringTable.Get(1951227917);
-        this.ShowStatusCheck.Size = new Size(31, 22);
-        this.ShowStatusCheck.TabIndex = 47;
-        this.ShowStatusCheck.Text = StringTable.Get(1951208676);
-        this.ShowStatusCheck.UseVisualStyleBackColor = true;
-        this.ShowStatusCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox15Changed);
-        this.ShowStatusCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.ServiceChangeParmCheck.AutoSize = true;
+        this.ServiceChangeParmCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.ServiceChangeParmCheck.Location = new Point(122, 71);
+        this.ServiceChangeParmCheck.Name = StringTable.Get(1951227917);
+        this.ServiceChangeParmCheck.Size = new Size(31, 22);
+        this.ServiceChangeParmCheck.TabIndex = 47;
+        this.ServiceChangeParmCheck.Text = StringTable.Get(1951208676);
+        this.ServiceChangeParmCheck.UseVisualStyleBackColor = true;
+        this.ServiceChangeParmCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox15Changed);
+        this.ServiceChangeParmCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowTimingCheck
+        // TidCheck
         // 
-        this.ShowTimingCheck.AutoSize = true;
-        this.ShowTimingCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowTimingCheck.Location = new Point(122, 28);
-        this.ShowTimingCheck.Name = StringTable.Get(1951228144);
-        this.ShowTimingCheck.Size = new Size(31, 22);
-        this.ShowTimingCheck.TabIndex = 46;
-        this.ShowTimingCheck.Text = StringTable.Get(1951204663);
-        this.ShowTimingCheck.UseVisualStyleBackColor = true;
-        this.ShowTimingCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox13Changed);
-        this.ShowTimingCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TidCheck.AutoSize = true;
+        this.TidCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TidCheck.Location = new Point(122, 28);
+        this.TidCheck.Name = StringTable.Get(1951228144);
+        this.TidCheck.Size = new Size(31, 22);
+        this.TidCheck.TabIndex = 46;
+        this.TidCheck.Text = StringTable.Get(1951204663);
+        this.TidCheck.UseVisualStyleBackColor = true;
+        this.TidCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox13Changed);
+        this.TidCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowRawCheck
+        // ComponentCheck
         // 
-        this.ShowRawCheck.AutoSize = true;
-        this.ShowRawCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowRawCheck.Location = new Point(6, 92);
-        this.ShowRawCheck.Name = StringTable.Get(1951228131);
-        this.ShowRawCheck.Size = new Size(36, 22);
-        this.ShowRawCheck.TabIndex = 45;
-        this.ShowRawCheck.Text = StringTable.Get(1951228118);
-        this.ShowRawCheck.UseVisualStyleBackColor = true;
-        this.ShowRawCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox04Changed);
-        this.ShowRawCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.ComponentCheck.AutoSize = true;
+        this.ComponentCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.ComponentCheck.Location = new Point(6, 92);
+        this.ComponentCheck.Name = StringTable.Get(1951228131);
+        this.ComponentCheck.Size = new Size(36, 22);
+        this.ComponentCheck.TabIndex = 45;
+        this.ComponentCheck.Text = StringTable.Get(1951228118);
+        this.ComponentCheck.UseVisualStyleBackColor = true;
+        this.ComponentCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox04Changed);
+        this.ComponentCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowHexCheck
+        // StreamCheck
         // 
-        this.ShowHexCheck.AutoSize = true;
-        this.ShowHexCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowHexCheck.Location = new Point(81, 92);
-        this.ShowHexCheck.Name = StringTable.Get(1951228110);
-        this.ShowHexCheck.Size = new Size(35, 22);
-        this.ShowHexCheck.TabIndex = 44;
-        this.ShowHexCheck.Text = StringTable.Get(1951228081);
-        this.ShowHexCheck.UseVisualStyleBackColor = true;
-        this.ShowHexCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox12Changed);
-        this.ShowHexCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.StreamCheck.AutoSize = true;
+        this.StreamCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.StreamCheck.Location = new Point(81, 92);
+        this.StreamCheck.Name = StringTable.Get(1951228110);
+        this.StreamCheck.Size = new Size(35, 22);
+        this.StreamCheck.TabIndex = 44;
+        this.StreamCheck.Text = StringTable.Get(1951228081);
+        this.StreamCheck.UseVisualStyleBackColor = true;
+        this.StreamCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox12Changed);
+        this.StreamCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ShowAsciiCheck
+        // TransactionAckCheck
         // 
-        this.ShowAsciiCheck.AutoSize = true;
-        this.ShowAsciiCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ShowAsciiCheck.Location = new Point(159, 29);
-        this.ShowAsciiCheck.Name = StringTable.Get(1951228073);
-        this.ShowAsciiCheck.Size = new Size(42, 22);
-        this.ShowAsciiCheck.TabIndex = 43;
-        this.ShowAsciiCheck.Tag = string.Empty;
-        this.ShowAsciiCheck.Text = StringTable.Get(1951228060);
-        this.ShowAsciiCheck.UseVisualStyleBackColor = true;
-        this.ShowAsciiCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox17Changed);
-        this.ShowAsciiCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TransactionAckCheck.AutoSize = true;
+        this.TransactionAckCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TransactionAckCheck.Location = new Point(159, 29);
+        this.TransactionAckCheck.Name = StringTable.Get(1951228073);
+        this.TransactionAckCheck.Size = new Size(42, 22);
+        this.TransactionAckCheck.TabIndex = 43;
+        this.TransactionAckCheck.Tag = string.Empty;
+        this.TransactionAckCheck.Text = StringTable.Get(1951228060);
+        this.TransactionAckCheck.UseVisualStyleBackColor = true;
+        this.TransactionAckCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox17Changed);
+        this.TransactionAckCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // AutoScrollCheck
+        // MediaDescriptorCheck
         // 
-        this.AutoScrollCheck.AutoSize = true;
-        this.AutoScrollCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoScrollCheck.Location = new Point(81, 50);
-        this.AutoScrollCheck.Name = StringTable.Get(1951228052);
-        this.AutoScrollCheck.Size = new Size(31, 22);
-        this.AutoScrollCheck.TabIndex = 42;
-        this.AutoScrollCheck.Text = StringTable.Get(1951228039);
-        this.AutoScrollCheck.UseVisualStyleBackColor = true;
-        this.AutoScrollCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox10Changed);
-        this.AutoScrollCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.MediaDescriptorCheck.AutoSize = true;
+        this.MediaDescriptorCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.MediaDescriptorCheck.Location = new Point(81, 50);
+        this.MediaDescriptorCheck.Name = StringTable.Get(1951228052);
+        this.MediaDescriptorCheck.Size = new Size(31, 22);
+        this.MediaDescriptorCheck.TabIndex = 42;
+        this.MediaDescriptorCheck.Text = StringTable.Get(1951228039);
+        this.MediaDescriptorCheck.UseVisualStyleBackColor = true;
+        this.MediaDescriptorCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox10Changed);
+        this.MediaDescriptorCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // DebugCheck
+        // TransactionCheck
         // 
-        this.DebugCheck.AutoSize = true;
-        this.DebugCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.DebugCheck.Location = new Point(81, 28);
-        this.DebugCheck.Name = StringTable.Get(1951229823);
-        this.DebugCheck.Size = new Size(33, 22);
-        this.DebugCheck.TabIndex = 41;
-        this.DebugCheck.Text = StringTable.Get(1951229794);
-        this.DebugCheck.UseVisualStyleBackColor = true;
-        this.DebugCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox09Changed);
-        this.DebugCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TransactionCheck.AutoSize = true;
+        this.TransactionCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TransactionCheck.Location = new Point(81, 28);
+        this.TransactionCheck.Name = StringTable.Get(1951229823);
+        this.TransactionCheck.Size = new Size(33, 22);
+        this.TransactionCheck.TabIndex = 41;
+        this.TransactionCheck.Text = StringTable.Get(1951229794);
+        this.TransactionCheck.UseVisualStyleBackColor = true;
+        this.TransactionCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox09Changed);
+        this.TransactionCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // WarningCheck
+        // TerminationCheck
         // 
-        this.WarningCheck.AutoSize = true;
-        this.WarningCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.WarningCheck.Location = new Point(44, 92);
-        this.WarningCheck.Name = StringTable.Get(1951229786);
-        this.WarningCheck.Size = new Size(34, 22);
-        this.WarningCheck.TabIndex = 40;
-        this.WarningCheck.Text = StringTable.Get(1951229773);
-        this.WarningCheck.UseVisualStyleBackColor = true;
-        this.WarningCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox08Changed);
-        this.WarningCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TerminationCheck.AutoSize = true;
+        this.TerminationCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TerminationCheck.Location = new Point(44, 92);
+        this.TerminationCheck.Name = StringTable.Get(1951229786);
+        this.TerminationCheck.Size = new Size(34, 22);
+        this.TerminationCheck.TabIndex = 40;
+        this.TerminationCheck.Text = StringTable.Get(1951229773);
+        this.TerminationCheck.UseVisualStyleBackColor = true;
+        this.TerminationCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox08Changed);
+        this.TerminationCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ErrorCheck
+        // ActionParamCheck
         // 
-        this.ErrorCheck.AutoSize = true;
-        this.ErrorCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ErrorCheck.Location = new Point(6, 29);
-        this.ErrorCheck.Name = StringTable.Get(1951229765);
-        this.ErrorCheck.Size = new Size(30, 22);
-        this.ErrorCheck.TabIndex = 39;
-        this.ErrorCheck.Text = StringTable.Get(1951205001);
-        this.ErrorCheck.UseVisualStyleBackColor = true;
-        this.ErrorCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox01Changed);
-        this.ErrorCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.ActionParamCheck.AutoSize = true;
+        this.ActionParamCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.ActionParamCheck.Location = new Point(6, 29);
+        this.ActionParamCheck.Name = StringTable.Get(1951229765);
+        this.ActionParamCheck.Size = new Size(30, 22);
+        this.ActionParamCheck.TabIndex = 39;
+        this.ActionParamCheck.Text = StringTable.Get(1951205001);
+        this.ActionParamCheck.UseVisualStyleBackColor = true;
+        this.ActionParamCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox01Changed);
+        this.ActionParamCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // InfoCheck
+        // AllWordCheck
         // 
-        this.InfoCheck.AutoSize = true;
-        this.InfoCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.InfoCheck.Location = new Point(44, 71);
-        this.InfoCheck.Name = StringTable.Get(1951229736);
-        this.InfoCheck.Size = new Size(36, 22);
-        this.InfoCheck.TabIndex = 38;
-        this.InfoCheck.Text = StringTable.Get(1951207459);
-        this.InfoCheck.UseVisualStyleBackColor = true;
-        this.InfoCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox07Changed);
-        this.InfoCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.AllWordCheck.AutoSize = true;
+        this.AllWordCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.AllWordCheck.Location = new Point(44, 71);
+        this.AllWordCheck.Name = StringTable.Get(1951229736);
+        this.AllWordCheck.Size = new Size(36, 22);
+        this.AllWordCheck.TabIndex = 38;
+        this.AllWordCheck.Text = StringTable.Get(1951207459);
+        this.AllWordCheck.UseVisualStyleBackColor = true;
+        this.AllWordCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox07Changed);
+        this.AllWordCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // VerboseCheck
+        // MidCheck
         // 
-        this.VerboseCheck.AutoSize = true;
-        this.VerboseCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.VerboseCheck.Location = new Point(44, 50);
-        this.VerboseCheck.Name = StringTable.Get(1951229723);
-        this.VerboseCheck.Size = new Size(31, 22);
-        this.VerboseCheck.TabIndex = 36;
-        this.VerboseCheck.Tag = string.Empty;
-        this.VerboseCheck.Text = StringTable.Get(1951203341);
-        this.VerboseCheck.UseVisualStyleBackColor = true;
-        this.VerboseCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox06Changed);
-        this.VerboseCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.MidCheck.AutoSize = true;
+        this.MidCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.MidCheck.Location = new Point(44, 50);
+        this.MidCheck.Name = StringTable.Get(1951229723);
+        this.MidCheck.Size = new Size(31, 22);
+        this.MidCheck.TabIndex = 36;
+        this.MidCheck.Tag = string.Empty;
+        this.MidCheck.Text = StringTable.Get(1951203341);
+        this.MidCheck.UseVisualStyleBackColor = true;
+        this.MidCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox06Changed);
+        this.MidCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // TimestampCheck
+        // ContextCheck
         // 
-        this.TimestampCheck.AutoSize = true;
-        this.TimestampCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.TimestampCheck.Location = new Point(43, 29);
-        this.TimestampCheck.Name = StringTable.Get(1951229710);
-        this.TimestampCheck.Size = new Size(32, 22);
-        this.TimestampCheck.TabIndex = 35;
-        this.TimestampCheck.Text = StringTable.Get(1951229937);
-        this.TimestampCheck.UseVisualStyleBackColor = true;
-        this.TimestampCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox05Changed);
-        this.TimestampCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.ContextCheck.AutoSize = true;
+        this.ContextCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.ContextCheck.Location = new Point(43, 29);
+        this.ContextCheck.Name = StringTable.Get(1951229710);
+        this.ContextCheck.Size = new Size(32, 22);
+        this.ContextCheck.TabIndex = 35;
+        this.ContextCheck.Text = StringTable.Get(1951229937);
+        this.ContextCheck.UseVisualStyleBackColor = true;
+        this.ContextCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox05Changed);
+        this.ContextCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ThreadIdCheck
+        // MegacoTokenCheck
         // 
-        this.ThreadIdCheck.AutoSize = true;
-        this.ThreadIdCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.ThreadIdCheck.Location = new Point(122, 50);
-        this.ThreadIdCheck.Name = StringTable.Get(1951229929);
-        this.ThreadIdCheck.Size = new Size(31, 22);
-        this.ThreadIdCheck.TabIndex = 34;
-        this.ThreadIdCheck.Text = StringTable.Get(1951203486);
-        this.ThreadIdCheck.UseVisualStyleBackColor = true;
-        this.ThreadIdCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox14Changed);
-        this.ThreadIdCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.MegacoTokenCheck.AutoSize = true;
+        this.MegacoTokenCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.MegacoTokenCheck.Location = new Point(122, 50);
+        this.MegacoTokenCheck.Name = StringTable.Get(1951229929);
+        this.MegacoTokenCheck.Size = new Size(31, 22);
+        this.MegacoTokenCheck.TabIndex = 34;
+        this.MegacoTokenCheck.Text = StringTable.Get(1951203486);
+        this.MegacoTokenCheck.UseVisualStyleBackColor = true;
+        this.MegacoTokenCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox14Changed);
+        this.MegacoTokenCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // SourceCheck
+        // EventCheck
         // 
-        this.SourceCheck.AutoSize = true;
-        this.SourceCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.SourceCheck.Location = new Point(6, 71);
-        this.SourceCheck.Name = StringTable.Get(1951229916);
-        this.SourceCheck.Size = new Size(36, 22);
-        this.SourceCheck.TabIndex = 33;
-        this.SourceCheck.Text = StringTable.Get(1951229903);
-        this.SourceCheck.UseVisualStyleBackColor = true;
-        this.SourceCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox03Changed);
-        this.SourceCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.EventCheck.AutoSize = true;
+        this.EventCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.EventCheck.Location = new Point(6, 71);
+        this.EventCheck.Name = StringTable.Get(1951229916);
+        this.EventCheck.Size = new Size(36, 22);
+        this.EventCheck.TabIndex = 33;
+        this.EventCheck.Text = StringTable.Get(1951229903);
+        this.EventCheck.UseVisualStyleBackColor = true;
+        this.EventCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox03Changed);
+        this.EventCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // LineNumberCheck
+        // CommentCheck
         // 
-        this.LineNumberCheck.AutoSize = true;
-        this.LineNumberCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.LineNumberCheck.Location = new Point(6, 50);
-        this.LineNumberCheck.Name = StringTable.Get(1951229895);
-        this.LineNumberCheck.Size = new Size(32, 22);
-        this.LineNumberCheck.TabIndex = 32;
-        this.LineNumberCheck.Text = StringTable.Get(1951229866);
-        this.LineNumberCheck.UseVisualStyleBackColor = true;
-        this.LineNumberCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox02Changed);
-        this.LineNumberCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.CommentCheck.AutoSize = true;
+        this.CommentCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.CommentCheck.Location = new Point(6, 50);
+        this.CommentCheck.Name = StringTable.Get(1951229895);
+        this.CommentCheck.Size = new Size(32, 22);
+        this.CommentCheck.TabIndex = 32;
+        this.CommentCheck.Text = StringTable.Get(1951229866);
+        this.CommentCheck.UseVisualStyleBackColor = true;
+        this.CommentCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox02Changed);
+        this.CommentCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // TraceCheck
+        // TransactionReplyCheck
         // 
-        this.TraceCheck.AutoSize = true;
-        this.TraceCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-        this.TraceCheck.Location = new Point(159, 92);
-        this.TraceCheck.Name = StringTable.Get(1951229858);
-        this.TraceCheck.Size = new Size(69, 22);
-        this.TraceCheck.TabIndex = 31;
-        this.TraceCheck.Text = StringTable.Get(1951229845);
-        this.TraceCheck.UseVisualStyleBackColor = true;
-        this.TraceCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox20Changed);
-        this.TraceCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
+        this.TransactionReplyCheck.AutoSize = true;
+        this.TransactionReplyCheck.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+        this.TransactionReplyCheck.Location = new Point(159, 92);
+        this.TransactionReplyCheck.Name = StringTable.Get(1951229858);
+        this.TransactionReplyCheck.Size = new Size(69, 22);
+        this.TransactionReplyCheck.TabIndex = 31;
+        this.TransactionReplyCheck.Text = StringTable.Get(1951229845);
+        this.TransactionReplyCheck.UseVisualStyleBackColor = true;
+        this.TransactionReplyCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox20Changed);
+        this.TransactionReplyCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
-        // ChecksumApplyButton
+        // ApplyFlagsButton
         // 
-        this.ChecksumApplyButton.BackColor = Color.LightSkyBlue;
-        this.ChecksumApplyButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ChecksumApplyButton.Location = new Point(168, 564);
-        this.ChecksumApplyButton.Name = StringTable.Get(1951229825);
-        this.ChecksumApplyButton.Size = new Size(128, 23);
-        this.ChecksumApplyButton.TabIndex = 55;
-        this.ChecksumApplyButton.Text = StringTable.Get(1951229567);
-        this.ChecksumApplyButton.UseVisualStyleBackColor = false;
-        this.ChecksumApplyButton.Click += new EventHandler(this.OnApplyFlagsClicked);
+        this.ApplyFlagsButton.BackColor = Color.LightSkyBlue;
+        this.ApplyFlagsButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ApplyFlagsButton.Location = new Point(168, 564);
+        this.ApplyFlagsButton.Name = StringTable.Get(1951229825);
+        this.ApplyFlagsButton.Size = new Size(128, 23);
+        this.ApplyFlagsButton.TabIndex = 55;
+        this.ApplyFlagsButton.Text = StringTable.Get(1951229567);
+        this.ApplyFlagsButton.UseVisualStyleBackColor = false;
+        this.ApplyFlagsButton.Click += new EventHandler(this.OnApplyFlagsClicked);
         // 
         // TrayShowButton
         // 
@@ -1783,149 +1783,149 @@ public sealed partial class MainForm : Form {
         this.TrayShowButton.UseVisualStyleBackColor = true;
         this.TrayShowButton.Visible = false;
         // 
-        // TrayNoteLabel
+        // DebugLevelLabel
         // 
-        this.TrayNoteLabel.AutoSize = true;
-        this.TrayNoteLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
-        this.TrayNoteLabel.Location = new Point(22, 175);
-        this.TrayNoteLabel.Name = StringTable.Get(1951206039);
-        this.TrayNoteLabel.Size = new Size(256, 16);
-        this.TrayNoteLabel.TabIndex = 28;
-        this.TrayNoteLabel.Text = StringTable.Get(1951229480);
-        this.TrayNoteLabel.MouseHover += new EventHandler(this.ShowDebugLevelHint);
+        this.DebugLevelLabel.AutoSize = true;
+        this.DebugLevelLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
+        this.DebugLevelLabel.Location = new Point(22, 175);
+        this.DebugLevelLabel.Name = StringTable.Get(1951206039);
+        this.DebugLevelLabel.Size = new Size(256, 16);
+        this.DebugLevelLabel.TabIndex = 28;
+        this.DebugLevelLabel.Text = StringTable.Get(1951229480);
+        this.DebugLevelLabel.MouseHover += new EventHandler(this.ShowDebugLevelHint);
         // 
-        // FileSizeLabel
+        // ProtocolLabel
         // 
-        this.FileSizeLabel.AutoSize = true;
-        this.FileSizeLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.FileSizeLabel.Location = new Point(22, 143);
-        this.FileSizeLabel.Name = StringTable.Get(1951229444);
-        this.FileSizeLabel.Size = new Size(103, 16);
-        this.FileSizeLabel.TabIndex = 20;
-        this.FileSizeLabel.Text = StringTable.Get(1951229672);
-        this.FileSizeLabel.MouseHover += new EventHandler(this.ShowProtocolHint);
+        this.ProtocolLabel.AutoSize = true;
+        this.ProtocolLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ProtocolLabel.Location = new Point(22, 143);
+        this.ProtocolLabel.Name = StringTable.Get(1951229444);
+        this.ProtocolLabel.Size = new Size(103, 16);
+        this.ProtocolLabel.TabIndex = 20;
+        this.ProtocolLabel.Text = StringTable.Get(1951229672);
+        this.ProtocolLabel.MouseHover += new EventHandler(this.ShowProtocolHint);
         // 
-        // EncodingCombo
+        // ProtocolCombo
         // 
-        this.EncodingCombo.BackColor = Color.Ivory;
-        this.EncodingCombo.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.EncodingCombo.FormattingEnabled = true;
-        this.EncodingCombo.Items.AddRange(new Object[] {
+        this.ProtocolCombo.BackColor = Color.Ivory;
+        this.ProtocolCombo.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ProtocolCombo.FormattingEnabled = true;
+        this.ProtocolCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951203460)});
-        this.EncodingCombo.Location = new Point(149, 135);
-        this.EncodingCombo.Name = StringTable.Get(1951229660);
-        this.EncodingCombo.Size = new Size(95, 24);
-        this.EncodingCombo.TabIndex = 19;
-        this.EncodingCombo.MouseHover += new EventHandler(this.ShowProtocolHint);
-        this.EncodingCombo.SelectedIndexChanged += new EventHandler(this.OnProtocolChanged);
-        this.EncodingCombo.Leave += new EventHandler(this.OnProtocolComboLeave);
-        this.EncodingCombo.Enter += new EventHandler(this.OnProtocolComboEnter);
+        this.ProtocolCombo.Location = new Point(149, 135);
+        this.ProtocolCombo.Name = StringTable.Get(1951229660);
+        this.ProtocolCombo.Size = new Size(95, 24);
+        this.ProtocolCombo.TabIndex = 19;
+        this.ProtocolCombo.MouseHover += new EventHandler(this.ShowProtocolHint);
+        this.ProtocolCombo.SelectedIndexChanged += new EventHandler(this.OnProtocolChanged);
+        this.ProtocolCombo.Leave += new EventHandler(this.OnProtocolComboLeave);
+        this.ProtocolCombo.Enter += new EventHandler(this.OnProtocolComboEnter);
         // 
-        // TrayExitButton
+        // TrayButton
         // 
-        this.TrayExitButton.BackColor = Color.Green;
-        this.TrayExitButton.Font = new Font(StringTable.Get(1951205938), 10F, FontStyle.Bold);
-        this.TrayExitButton.ForeColor = Color.Black;
-        this.TrayExitButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951229632))));
-        this.TrayExitButton.Location = new Point(429, 550);
-        this.TrayExitButton.Name = StringTable.Get(1951229622);
-        this.TrayExitButton.Size = new Size(79, 42);
-        this.TrayExitButton.TabIndex = 27;
-        this.TrayExitButton.UseVisualStyleBackColor = false;
-        this.TrayExitButton.Click += new EventHandler(this.MinimizeToTray);
+        this.TrayButton.BackColor = Color.Green;
+        this.TrayButton.Font = new Font(StringTable.Get(1951205938), 10F, FontStyle.Bold);
+        this.TrayButton.ForeColor = Color.Black;
+        this.TrayButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951229632))));
+        this.TrayButton.Location = new Point(429, 550);
+        this.TrayButton.Name = StringTable.Get(1951229622);
+        this.TrayButton.Size = new Size(79, 42);
+        this.TrayButton.TabIndex = 27;
+        this.TrayButton.UseVisualStyleBackColor = false;
+        this.TrayButton.Click += new EventHandler(this.MinimizeToTray);
         // 
-        // AutoActionCaseCheck
+        // AutoTrAdvCheck
         // 
-        this.AutoActionCaseCheck.AutoSize = true;
-        this.AutoActionCaseCheck.Checked = true;
-        this.AutoActionCaseCheck.CheckState = CheckState.Checked;
-        this.AutoActionCaseCheck.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
-        this.AutoActionCaseCheck.Location = new Point(25, 484);
-        this.AutoActionCaseCheck.Name = StringTable.Get(1951229606);
-        this.AutoActionCaseCheck.Size = new Size(308, 20);
-        this.AutoActionCaseCheck.TabIndex = 18;
-        this.AutoActionCaseCheck.Text = StringTable.Get(1951229577);
-        this.AutoActionCaseCheck.UseVisualStyleBackColor = true;
-        this.AutoActionCaseCheck.CheckedChanged += new EventHandler(this.ToggleAutoTrAdv);
-        this.AutoActionCaseCheck.MouseHover += new EventHandler(this.ShowAutoTrAdvHint);
+        this.AutoTrAdvCheck.AutoSize = true;
+        this.AutoTrAdvCheck.Checked = true;
+        this.AutoTrAdvCheck.CheckState = CheckState.Checked;
+        this.AutoTrAdvCheck.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
+        this.AutoTrAdvCheck.Location = new Point(25, 484);
+        this.AutoTrAdvCheck.Name = StringTable.Get(1951229606);
+        this.AutoTrAdvCheck.Size = new Size(308, 20);
+        this.AutoTrAdvCheck.TabIndex = 18;
+        this.AutoTrAdvCheck.Text = StringTable.Get(1951229577);
+        this.AutoTrAdvCheck.UseVisualStyleBackColor = true;
+        this.AutoTrAdvCheck.CheckedChanged += new EventHandler(this.ToggleAutoTrAdv);
+        this.AutoTrAdvCheck.MouseHover += new EventHandler(this.ShowAutoTrAdvHint);
         // 
-        // AutoActionTypeCombo
+        // DebugLevelCombo
         // 
-        this.AutoActionTypeCombo.BackColor = Color.Ivory;
-        this.AutoActionTypeCombo.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionTypeCombo.FormattingEnabled = true;
-        this.AutoActionTypeCombo.Items.AddRange(new Object[] {
+        this.DebugLevelCombo.BackColor = Color.Ivory;
+        this.DebugLevelCombo.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.DebugLevelCombo.FormattingEnabled = true;
+        this.DebugLevelCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951208955),
     StringTable.Get(1951208933)});
-        this.AutoActionTypeCombo.Location = new Point(279, 170);
-        this.AutoActionTypeCombo.Name = StringTable.Get(1951229282);
-        this.AutoActionTypeCombo.Size = new Size(226, 21);
-        this.AutoActionTypeCombo.TabIndex = 17;
-        this.AutoActionTypeCombo.Text = StringTable.Get(1951229267);
-        this.AutoActionTypeCombo.MouseHover += new EventHandler(this.ShowDebugLevelHint);
-        this.AutoActionTypeCombo.SelectedIndexChanged += new EventHandler(this.ApplyDebugLevel);
+        this.DebugLevelCombo.Location = new Point(279, 170);
+        this.DebugLevelCombo.Name = StringTable.Get(1951229282);
+        this.DebugLevelCombo.Size = new Size(226, 21);
+        this.DebugLevelCombo.TabIndex = 17;
+        this.DebugLevelCombo.Text = StringTable.Get(1951229267);
+        this.DebugLevelCombo.MouseHover += new EventHandler(this.ShowDebugLevelHint);
+        this.DebugLevelCombo.SelectedIndexChanged += new EventHandler(this.ApplyDebugLevel);
         // 
-        // AutoActionRepeatCheck
+        // AutoStartCheck
         // 
-        this.AutoActionRepeatCheck.AutoSize = true;
-        this.AutoActionRepeatCheck.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
-        this.AutoActionRepeatCheck.Location = new Point(25, 460);
-        this.AutoActionRepeatCheck.Name = StringTable.Get(1951229241);
-        this.AutoActionRepeatCheck.Size = new Size(325, 20);
-        this.AutoActionRepeatCheck.TabIndex = 14;
-        this.AutoActionRepeatCheck.Text = StringTable.Get(1951229217);
-        this.AutoActionRepeatCheck.UseVisualStyleBackColor = true;
-        this.AutoActionRepeatCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromSecond);
-        this.AutoActionRepeatCheck.MouseHover += new EventHandler(this.ShowAutoStartHint);
+        this.AutoStartCheck.AutoSize = true;
+        this.AutoStartCheck.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold);
+        this.AutoStartCheck.Location = new Point(25, 460);
+        this.AutoStartCheck.Name = StringTable.Get(1951229241);
+        this.AutoStartCheck.Size = new Size(325, 20);
+        this.AutoStartCheck.TabIndex = 14;
+        this.AutoStartCheck.Text = StringTable.Get(1951229217);
+        this.AutoStartCheck.UseVisualStyleBackColor = true;
+        this.AutoStartCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromSecond);
+        this.AutoStartCheck.MouseHover += new EventHandler(this.ShowAutoStartHint);
         // 
-        // LogPathBox
+        // ReceiveTimeoutBox
         // 
-        this.LogPathBox.BackColor = Color.Ivory;
-        this.LogPathBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.LogPathBox.Location = new Point(425, 139);
-        this.LogPathBox.Name = StringTable.Get(1951229438);
-        this.LogPathBox.Size = new Size(78, 20);
-        this.LogPathBox.TabIndex = 11;
-        this.LogPathBox.TextChanged += new EventHandler(this.ApplyReceiveTimeout);
-        this.LogPathBox.MouseHover += new EventHandler(this.ShowFileHint);
+        this.ReceiveTimeoutBox.BackColor = Color.Ivory;
+        this.ReceiveTimeoutBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ReceiveTimeoutBox.Location = new Point(425, 139);
+        this.ReceiveTimeoutBox.Name = StringTable.Get(1951229438);
+        this.ReceiveTimeoutBox.Size = new Size(78, 20);
+        this.ReceiveTimeoutBox.TabIndex = 11;
+        this.ReceiveTimeoutBox.TextChanged += new EventHandler(this.ApplyReceiveTimeout);
+        this.ReceiveTimeoutBox.MouseHover += new EventHandler(this.ShowFileHint);
         // 
-        // LogPathLabel
+        // ReceiveTimeoutLabel
         // 
-        this.LogPathLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.LogPathLabel.Location = new Point(297, 130);
-        this.LogPathLabel.Name = StringTable.Get(1951206545);
-        this.LogPathLabel.Size = new Size(122, 37);
-        this.LogPathLabel.TabIndex = 10;
-        this.LogPathLabel.Text = StringTable.Get(1951229419);
+        this.ReceiveTimeoutLabel.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.ReceiveTimeoutLabel.Location = new Point(297, 130);
+        this.ReceiveTimeoutLabel.Name = StringTable.Get(1951206545);
+        this.ReceiveTimeoutLabel.Size = new Size(122, 37);
+        this.ReceiveTimeoutLabel.TabIndex = 10;
+        this.ReceiveTimeoutLabel.Text = StringTable.Get(1951229419);
         // 
-        // StartReceivingButton
+        // SaveSettingsButton
         // 
-        this.StartReceivingButton.BackColor = Color.Khaki;
-        this.StartReceivingButton.Font = new Font(StringTable.Get(1951205938), 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.StartReceivingButton.Location = new Point(19, 555);
-        this.StartReceivingButton.Name = StringTable.Get(1951229390);
-        this.StartReceivingButton.Size = new Size(127, 34);
-        this.StartReceivingButton.TabIndex = 9;
-        this.StartReceivingButton.Text = StringTable.Get(1951229372);
-        this.StartReceivingButton.UseVisualStyleBackColor = false;
-        this.StartReceivingButton.Click += new EventHandler(this.SaveConfigFile);
-        this.StartReceivingButton.MouseHover += new EventHandler(this.ShowSaveConfigHint);
+        this.SaveSettingsButton.BackColor = Color.Khaki;
+        this.SaveSettingsButton.Font = new Font(StringTable.Get(1951205938), 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.SaveSettingsButton.Location = new Point(19, 555);
+        this.SaveSettingsButton.Name = StringTable.Get(1951229390);
+        this.SaveSettingsButton.Size = new Size(127, 34);
+        this.SaveSettingsButton.TabIndex = 9;
+        this.SaveSettingsButton.Text = StringTable.Get(1951229372);
+        this.SaveSettingsButton.UseVisualStyleBackColor = false;
+        this.SaveSettingsButton.Click += new EventHandler(this.SaveConfigFile);
+        this.SaveSettingsButton.MouseHover += new EventHandler(this.ShowSaveConfigHint);
         // 
         // AutoActionsTab
         // 
         this.AutoActionsTab.BackColor = Color.Gainsboro;
-        this.AutoActionsTab.Controls.Add(this.AlternateModeCombo);
-        this.AutoActionsTab.Controls.Add(this.ChecksumTypeCombo);
-        this.AutoActionsTab.Controls.Add(this.AutoActionTestButton);
+        this.AutoActionsTab.Controls.Add(this.SccpRuleTemplateCombo);
+        this.AutoActionsTab.Controls.Add(this.RuleTemplateCombo);
+        this.AutoActionsTab.Controls.Add(this.AutoActionReplaceButton);
         this.AutoActionsTab.Controls.Add(this.AutoActionHintLabel);
-        this.AutoActionsTab.Controls.Add(this.ActionTitleBox);
-        this.AutoActionsTab.Controls.Add(this.AutoActionEditButton);
-        this.AutoActionsTab.Controls.Add(this.AutoActionMoveUpButton);
-        this.AutoActionsTab.Controls.Add(this.AutoActionMoveDownButton);
+        this.AutoActionsTab.Controls.Add(this.AutoActionTitleBox);
+        this.AutoActionsTab.Controls.Add(this.AutoActionClearButton);
+        this.AutoActionsTab.Controls.Add(this.AutoActionDeleteButton);
+        this.AutoActionsTab.Controls.Add(this.AutoActionAddButton);
         this.AutoActionsTab.Controls.Add(this.AutoActionTitleLabel);
         this.AutoActionsTab.Controls.Add(this.AutoActionPatternLabel);
-        this.AutoActionsTab.Controls.Add(this.AutoActionLog);
-        this.AutoActionsTab.Controls.Add(this.AutoActionNotes);
+        this.AutoActionsTab.Controls.Add(this.AutoActionPatternBox);
+        this.AutoActionsTab.Controls.Add(this.AutoActionReplyBox);
         this.AutoActionsTab.Controls.Add(this.AutoActionEnabledCheck);
         this.AutoActionsTab.Controls.Add(this.AutoActionsLabel);
         this.AutoActionsTab.Controls.Add(this.AutoActionGrid);
@@ -1935,52 +1935,52 @@ public sealed partial class MainForm : Form {
         this.AutoActionsTab.TabIndex = 3;
         this.AutoActionsTab.Text = StringTable.Get(1951229335);
         // 
-        // AlternateModeCombo
+        // SccpRuleTemplateCombo
         // 
-        this.AlternateModeCombo.BackColor = Color.Ivory;
-        this.AlternateModeCombo.Font = new Font(StringTable.Get(1951205938), 9.5F, FontStyle.Bold);
-        this.AlternateModeCombo.FormattingEnabled = true;
-        this.AlternateModeCombo.Items.AddRange(new Object[] {
+        this.SccpRuleTemplateCombo.BackColor = Color.Ivory;
+        this.SccpRuleTemplateCombo.Font = new Font(StringTable.Get(1951205938), 9.5F, FontStyle.Bold);
+        this.SccpRuleTemplateCombo.FormattingEnabled = true;
+        this.SccpRuleTemplateCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951222357)});
-        this.AlternateModeCombo.Location = new Point(331, 213);
-        this.AlternateModeCombo.Name = StringTable.Get(1951229040);
-        this.AlternateModeCombo.Size = new Size(176, 24);
-        this.AlternateModeCombo.TabIndex = 23;
-        this.AlternateModeCombo.Text = StringTable.Get(1951230662);
-        this.AlternateModeCombo.Visible = false;
-        this.AlternateModeCombo.MouseHover += new EventHandler(this.ShowAlternateModeHint);
-        this.AlternateModeCombo.SelectedIndexChanged += new EventHandler(this.OnAlternateModeChanged);
+        this.SccpRuleTemplateCombo.Location = new Point(331, 213);
+        this.SccpRuleTemplateCombo.Name = StringTable.Get(1951229040);
+        this.SccpRuleTemplateCombo.Size = new Size(176, 24);
+        this.SccpRuleTemplateCombo.TabIndex = 23;
+        this.SccpRuleTemplateCombo.Text = StringTable.Get(1951230662);
+        this.SccpRuleTemplateCombo.Visible = false;
+        this.SccpRuleTemplateCombo.MouseHover += new EventHandler(this.ShowAlternateModeHint);
+        this.SccpRuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnAlternateModeChanged);
         // 
-        // ChecksumTypeCombo
+        // RuleTemplateCombo
         // 
-        this.ChecksumTypeCombo.BackColor = Color.Ivory;
-        this.ChecksumTypeCombo.Font = new Font(StringTable.Get(1951205938), 9.5F, FontStyle.Bold);
-        this.ChecksumTypeCombo.FormattingEnabled = true;
-        this.ChecksumTypeCombo.Items.AddRange(new Object[] {
+        this.RuleTemplateCombo.BackColor = Color.Ivory;
+        this.RuleTemplateCombo.Font = new Font(StringTable.Get(1951205938), 9.5F, FontStyle.Bold);
+        this.RuleTemplateCombo.FormattingEnabled = true;
+        this.RuleTemplateCombo.Items.AddRange(new Object[] {
     StringTable.Get(1951216718),
     StringTable.Get(1951219588),
     StringTable.Get(1951222547)});
-        this.ChecksumTypeCombo.Location = new Point(310, 212);
-        this.ChecksumTypeCombo.Name = StringTable.Get(1951229018);
-        this.ChecksumTypeCombo.Size = new Size(197, 24);
-        this.ChecksumTypeCombo.TabIndex = 22;
-        this.ChecksumTypeCombo.Text = StringTable.Get(1951230662);
-        this.ChecksumTypeCombo.Visible = false;
-        this.ChecksumTypeCombo.MouseHover += new EventHandler(this.ShowChecksumTypeHint);
-        this.ChecksumTypeCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumTypeChanged);
+        this.RuleTemplateCombo.Location = new Point(310, 212);
+        this.RuleTemplateCombo.Name = StringTable.Get(1951229018);
+        this.RuleTemplateCombo.Size = new Size(197, 24);
+        this.RuleTemplateCombo.TabIndex = 22;
+        this.RuleTemplateCombo.Text = StringTable.Get(1951230662);
+        this.RuleTemplateCombo.Visible = false;
+        this.RuleTemplateCombo.MouseHover += new EventHandler(this.ShowChecksumTypeHint);
+        this.RuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumTypeChanged);
         // 
-        // AutoActionTestButton
+        // AutoActionReplaceButton
         // 
-        this.AutoActionTestButton.BackColor = Color.Khaki;
-        this.AutoActionTestButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionTestButton.ForeColor = Color.Brown;
-        this.AutoActionTestButton.Location = new Point(3, 132);
-        this.AutoActionTestButton.Name = StringTable.Get(1951228999);
-        this.AutoActionTestButton.Size = new Size(113, 23);
-        this.AutoActionTestButton.TabIndex = 21;
-        this.AutoActionTestButton.Text = StringTable.Get(1951228969);
-        this.AutoActionTestButton.UseVisualStyleBackColor = false;
-        this.AutoActionTestButton.Click += new EventHandler(this.ReplaceSelectedAutoAction);
+        this.AutoActionReplaceButton.BackColor = Color.Khaki;
+        this.AutoActionReplaceButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionReplaceButton.ForeColor = Color.Brown;
+        this.AutoActionReplaceButton.Location = new Point(3, 132);
+        this.AutoActionReplaceButton.Name = StringTable.Get(1951228999);
+        this.AutoActionReplaceButton.Size = new Size(113, 23);
+        this.AutoActionReplaceButton.TabIndex = 21;
+        this.AutoActionReplaceButton.Text = StringTable.Get(1951228969);
+        this.AutoActionReplaceButton.UseVisualStyleBackColor = false;
+        this.AutoActionReplaceButton.Click += new EventHandler(this.ReplaceSelectedAutoAction);
         // 
         // AutoActionHintLabel
         // 
@@ -1993,57 +1993,57 @@ public sealed partial class MainForm : Form {
         this.AutoActionHintLabel.TabIndex = 20;
         this.AutoActionHintLabel.Text = StringTable.Get(1951228940);
         // 
-        // ActionTitleBox
+        // AutoActionTitleBox
         // 
-        this.ActionTitleBox.BackColor = Color.Ivory;
-        this.ActionTitleBox.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.ActionTitleBox.ImeMode = ImeMode.NoControl;
-        this.ActionTitleBox.Location = new Point(8, 236);
-        this.ActionTitleBox.Multiline = false;
-        this.ActionTitleBox.Name = StringTable.Get(1951229178);
-        this.ActionTitleBox.Size = new Size(500, 29);
-        this.ActionTitleBox.TabIndex = 19;
-        this.ActionTitleBox.Text = string.Empty;
-        this.ActionTitleBox.TextChanged += new EventHandler(this.ApplyActionTitle);
+        this.AutoActionTitleBox.BackColor = Color.Ivory;
+        this.AutoActionTitleBox.Font = new Font(StringTable.Get(1951205938), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionTitleBox.ImeMode = ImeMode.NoControl;
+        this.AutoActionTitleBox.Location = new Point(8, 236);
+        this.AutoActionTitleBox.Multiline = false;
+        this.AutoActionTitleBox.Name = StringTable.Get(1951229178);
+        this.AutoActionTitleBox.Size = new Size(500, 29);
+        this.AutoActionTitleBox.TabIndex = 19;
+        this.AutoActionTitleBox.Text = string.Empty;
+        this.AutoActionTitleBox.TextChanged += new EventHandler(this.ApplyActionTitle);
         // 
-        // AutoActionEditButton
+        // AutoActionClearButton
         // 
-        this.AutoActionEditButton.BackColor = Color.Khaki;
-        this.AutoActionEditButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionEditButton.ForeColor = Color.Brown;
-        this.AutoActionEditButton.Location = new Point(3, 45);
-        this.AutoActionEditButton.Name = StringTable.Get(1951229166);
-        this.AutoActionEditButton.Size = new Size(113, 23);
-        this.AutoActionEditButton.TabIndex = 18;
-        this.AutoActionEditButton.Text = StringTable.Get(1951229151);
-        this.AutoActionEditButton.UseVisualStyleBackColor = false;
-        this.AutoActionEditButton.Click += new EventHandler(this.ClearAutoActions);
+        this.AutoActionClearButton.BackColor = Color.Khaki;
+        this.AutoActionClearButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionClearButton.ForeColor = Color.Brown;
+        this.AutoActionClearButton.Location = new Point(3, 45);
+        this.AutoActionClearButton.Name = StringTable.Get(1951229166);
+        this.AutoActionClearButton.Size = new Size(113, 23);
+        this.AutoActionClearButton.TabIndex = 18;
+        this.AutoActionClearButton.Text = StringTable.Get(1951229151);
+        this.AutoActionClearButton.UseVisualStyleBackColor = false;
+        this.AutoActionClearButton.Click += new EventHandler(this.ClearAutoActions);
         // 
-        // AutoActionMoveUpButton
+        // AutoActionDeleteButton
         // 
-        this.AutoActionMoveUpButton.BackColor = Color.Khaki;
-        this.AutoActionMoveUpButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionMoveUpButton.ForeColor = Color.Brown;
-        this.AutoActionMoveUpButton.Location = new Point(3, 74);
-        this.AutoActionMoveUpButton.Name = StringTable.Get(1951229125);
-        this.AutoActionMoveUpButton.Size = new Size(113, 23);
-        this.AutoActionMoveUpButton.TabIndex = 17;
-        this.AutoActionMoveUpButton.Text = StringTable.Get(1951229111);
-        this.AutoActionMoveUpButton.UseVisualStyleBackColor = false;
-        this.AutoActionMoveUpButton.Click += new EventHandler(this.DeleteSelectedAutoAction);
+        this.AutoActionDeleteButton.BackColor = Color.Khaki;
+        this.AutoActionDeleteButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionDeleteButton.ForeColor = Color.Brown;
+        this.AutoActionDeleteButton.Location = new Point(3, 74);
+        this.AutoActionDeleteButton.Name = StringTable.Get(1951229125);
+        this.AutoActionDeleteButton.Size = new Size(113, 23);
+        this.AutoActionDeleteButton.TabIndex = 17;
+        this.AutoActionDeleteButton.Text = StringTable.Get(1951229111);
+        this.AutoActionDeleteButton.UseVisualStyleBackColor = false;
+        this.AutoActionDeleteButton.Click += new EventHandler(this.DeleteSelectedAutoAction);
         // 
-        // AutoActionMoveDownButton
+        // AutoActionAddButton
         // 
-        this.AutoActionMoveDownButton.BackColor = Color.Khaki;
-        this.AutoActionMoveDownButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionMoveDownButton.ForeColor = Color.Brown;
-        this.AutoActionMoveDownButton.Location = new Point(3, 103);
-        this.AutoActionMoveDownButton.Name = StringTable.Get(1951229081);
-        this.AutoActionMoveDownButton.Size = new Size(113, 23);
-        this.AutoActionMoveDownButton.TabIndex = 16;
-        this.AutoActionMoveDownButton.Text = StringTable.Get(1951229065);
-        this.AutoActionMoveDownButton.UseVisualStyleBackColor = false;
-        this.AutoActionMoveDownButton.Click += new EventHandler(this.AddAutoAction);
+        this.AutoActionAddButton.BackColor = Color.Khaki;
+        this.AutoActionAddButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionAddButton.ForeColor = Color.Brown;
+        this.AutoActionAddButton.Location = new Point(3, 103);
+        this.AutoActionAddButton.Name = StringTable.Get(1951229081);
+        this.AutoActionAddButton.Size = new Size(113, 23);
+        this.AutoActionAddButton.TabIndex = 16;
+        this.AutoActionAddButton.Text = StringTable.Get(1951229065);
+        this.AutoActionAddButton.UseVisualStyleBackColor = false;
+        this.AutoActionAddButton.Click += new EventHandler(this.AddAutoAction);
         // 
         // AutoActionTitleLabel
         // 
@@ -2067,37 +2067,37 @@ public sealed partial class MainForm : Form {
         this.AutoActionPatternLabel.TabIndex = 14;
         this.AutoActionPatternLabel.Text = StringTable.Get(1951234880);
         // 
-        // AutoActionLog
+        // AutoActionPatternBox
         // 
-        this.AutoActionLog.BackColor = Color.Ivory;
-        this.AutoActionLog.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionLog.ForeColor = SystemColors.WindowText;
-        this.AutoActionLog.Location = new Point(7, 291);
-        this.AutoActionLog.Name = StringTable.Get(1951234868);
-        this.AutoActionLog.Size = new Size(500, 85);
-        this.AutoActionLog.TabIndex = 13;
-        this.AutoActionLog.Text = string.Empty;
-        this.AutoActionLog.WordWrap = false;
-        this.AutoActionLog.MouseEnter += new EventHandler(this.OnPatternMouseEnter);
-        this.AutoActionLog.TextChanged += new EventHandler(this.ApplyRegularExpression);
-        this.AutoActionLog.MouseLeave += new EventHandler(this.OnPatternMouseLeave);
+        this.AutoActionPatternBox.BackColor = Color.Ivory;
+        this.AutoActionPatternBox.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionPatternBox.ForeColor = SystemColors.WindowText;
+        this.AutoActionPatternBox.Location = new Point(7, 291);
+        this.AutoActionPatternBox.Name = StringTable.Get(1951234868);
+        this.AutoActionPatternBox.Size = new Size(500, 85);
+        this.AutoActionPatternBox.TabIndex = 13;
+        this.AutoActionPatternBox.Text = string.Empty;
+        this.AutoActionPatternBox.WordWrap = false;
+        this.AutoActionPatternBox.MouseEnter += new EventHandler(this.OnPatternMouseEnter);
+        this.AutoActionPatternBox.TextChanged += new EventHandler(this.ApplyRegularExpression);
+        this.AutoActionPatternBox.MouseLeave += new EventHandler(this.OnPatternMouseLeave);
         // 
-        // AutoActionNotes
+        // AutoActionReplyBox
         // 
-        this.AutoActionNotes.BackColor = Color.Ivory;
-        this.AutoActionNotes.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.AutoActionNotes.ForeColor = SystemColors.WindowText;
-        this.AutoActionNotes.Location = new Point(8, 402);
-        this.AutoActionNotes.Name = StringTable.Get(1951234854);
-        this.AutoActionNotes.Size = new Size(500, 183);
-        this.AutoActionNotes.TabIndex = 12;
-        this.AutoActionNotes.Text = string.Empty;
-        this.AutoActionNotes.WordWrap = false;
-        this.AutoActionNotes.FontChanged += new EventHandler(this.SetPreviewBold);
-        this.AutoActionNotes.MouseEnter += new EventHandler(this.OnReplyMouseEnter);
-        this.AutoActionNotes.TextChanged += new EventHandler(this.ApplyReplyText);
-        this.AutoActionNotes.MouseLeave += new EventHandler(this.OnReplyMouseLeave);
-        this.AutoActionNotes.ForeColorChanged += new EventHandler(this.SetPreviewBlack);
+        this.AutoActionReplyBox.BackColor = Color.Ivory;
+        this.AutoActionReplyBox.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.AutoActionReplyBox.ForeColor = SystemColors.WindowText;
+        this.AutoActionReplyBox.Location = new Point(8, 402);
+        this.AutoActionReplyBox.Name = StringTable.Get(1951234854);
+        this.AutoActionReplyBox.Size = new Size(500, 183);
+        this.AutoActionReplyBox.TabIndex = 12;
+        this.AutoActionReplyBox.Text = string.Empty;
+        this.AutoActionReplyBox.WordWrap = false;
+        this.AutoActionReplyBox.FontChanged += new EventHandler(this.SetPreviewBold);
+        this.AutoActionReplyBox.MouseEnter += new EventHandler(this.OnReplyMouseEnter);
+        this.AutoActionReplyBox.TextChanged += new EventHandler(this.ApplyReplyText);
+        this.AutoActionReplyBox.MouseLeave += new EventHandler(this.OnReplyMouseLeave);
+        this.AutoActionReplyBox.ForeColorChanged += new EventHandler(this.SetPreviewBlack);
         // 
         // AutoActionEnabledCheck
         // 
@@ -2124,145 +2124,145 @@ public sealed partial class MainForm : Form {
         this.AutoActionsLabel.TabIndex = 5;
         this.AutoActionsLabel.Text = StringTable.Get(1951235035);
         // 
-        // AdvancedTab
+        // ToolsTab
         // 
-        this.AdvancedTab.BackColor = Color.Gainsboro;
-        this.AdvancedTab.Controls.Add(this.ThrottleApplyButton);
-        this.AdvancedTab.Controls.Add(this.ConnectButton);
-        this.AdvancedTab.Controls.Add(this.DefaultsButton);
-        this.AdvancedTab.Controls.Add(this.TimeoutInfoLabel);
-        this.AdvancedTab.Controls.Add(this.RetryInfoLabel);
-        this.AdvancedTab.Controls.Add(this.HostNameBox);
-        this.AdvancedTab.Controls.Add(this.PortNameBox);
-        this.AdvancedTab.Controls.Add(this.ResolveButton);
-        this.AdvancedTab.Location = new Point(4, 22);
-        this.AdvancedTab.Name = StringTable.Get(1951235002);
-        this.AdvancedTab.Size = new Size(514, 595);
-        this.AdvancedTab.TabIndex = 4;
-        this.AdvancedTab.Text = StringTable.Get(1951234986);
+        this.ToolsTab.BackColor = Color.Gainsboro;
+        this.ToolsTab.Controls.Add(this.SessionButton);
+        this.ToolsTab.Controls.Add(this.MessageEditorButton);
+        this.ToolsTab.Controls.Add(this.RedirectApplyButton);
+        this.ToolsTab.Controls.Add(this.RedirectAddressLabel);
+        this.ToolsTab.Controls.Add(this.RedirectPatternLabel);
+        this.ToolsTab.Controls.Add(this.RedirectAddressBox);
+        this.ToolsTab.Controls.Add(this.RedirectPatternBox);
+        this.ToolsTab.Controls.Add(this.RedirectButton);
+        this.ToolsTab.Location = new Point(4, 22);
+        this.ToolsTab.Name = StringTable.Get(1951235002);
+        this.ToolsTab.Size = new Size(514, 595);
+        this.ToolsTab.TabIndex = 4;
+        this.ToolsTab.Text = StringTable.Get(1951234986);
         // 
-        // ThrottleApplyButton
+        // SessionButton
         // 
-        this.ThrottleApplyButton.BackColor = Color.Khaki;
-        this.ThrottleApplyButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234968))));
-        this.ThrottleApplyButton.BackgroundImageLayout = ImageLayout.None;
-        this.ThrottleApplyButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
-        this.ThrottleApplyButton.Location = new Point(268, 28);
-        this.ThrottleApplyButton.Name = StringTable.Get(1951234687);
-        this.ThrottleApplyButton.Size = new Size(231, 53);
-        this.ThrottleApplyButton.TabIndex = 37;
-        this.ThrottleApplyButton.Text = StringTable.Get(1951234662);
-        this.ThrottleApplyButton.UseVisualStyleBackColor = false;
-        this.ThrottleApplyButton.Click += new EventHandler(this.OnThrottleApplyClicked);
+        this.SessionButton.BackColor = Color.Khaki;
+        this.SessionButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234968))));
+        this.SessionButton.BackgroundImageLayout = ImageLayout.None;
+        this.SessionButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
+        this.SessionButton.Location = new Point(268, 28);
+        this.SessionButton.Name = StringTable.Get(1951234687);
+        this.SessionButton.Size = new Size(231, 53);
+        this.SessionButton.TabIndex = 37;
+        this.SessionButton.Text = StringTable.Get(1951234662);
+        this.SessionButton.UseVisualStyleBackColor = false;
+        this.SessionButton.Click += new EventHandler(this.OnThrottleApplyClicked);
         // 
-        // ConnectButton
+        // MessageEditorButton
         // 
-        this.ConnectButton.BackColor = Color.Khaki;
-        this.ConnectButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234623))));
-        this.ConnectButton.BackgroundImageLayout = ImageLayout.None;
-        this.ConnectButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
-        this.ConnectButton.ImageAlign = ContentAlignment.MiddleRight;
-        this.ConnectButton.Location = new Point(15, 28);
-        this.ConnectButton.Name = StringTable.Get(1951234576);
-        this.ConnectButton.Size = new Size(231, 53);
-        this.ConnectButton.TabIndex = 36;
-        this.ConnectButton.Text = StringTable.Get(1951234561);
-        this.ConnectButton.UseVisualStyleBackColor = false;
-        this.ConnectButton.Click += new EventHandler(this.OnClearClick);
-        this.ConnectButton.MouseHover += new EventHandler(this.ShowClearButtonHint);
+        this.MessageEditorButton.BackColor = Color.Khaki;
+        this.MessageEditorButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234623))));
+        this.MessageEditorButton.BackgroundImageLayout = ImageLayout.None;
+        this.MessageEditorButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
+        this.MessageEditorButton.ImageAlign = ContentAlignment.MiddleRight;
+        this.MessageEditorButton.Location = new Point(15, 28);
+        this.MessageEditorButton.Name = StringTable.Get(1951234576);
+        this.MessageEditorButton.Size = new Size(231, 53);
+        this.MessageEditorButton.TabIndex = 36;
+        this.MessageEditorButton.Text = StringTable.Get(1951234561);
+        this.MessageEditorButton.UseVisualStyleBackColor = false;
+        this.MessageEditorButton.Click += new EventHandler(this.OnClearClick);
+        this.MessageEditorButton.MouseHover += new EventHandler(this.ShowClearButtonHint);
         // 
-        // DefaultsButton
+        // RedirectApplyButton
         // 
-        this.DefaultsButton.BackColor = Color.LightSkyBlue;
-        this.DefaultsButton.FlatAppearance.BorderColor = Color.Black;
-        this.DefaultsButton.FlatAppearance.BorderSize = 3;
-        this.DefaultsButton.FlatAppearance.MouseDownBackColor = Color.Black;
-        this.DefaultsButton.FlatAppearance.MouseOverBackColor = Color.Black;
-        this.DefaultsButton.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.DefaultsButton.ForeColor = Color.Black;
-        this.DefaultsButton.Location = new Point(15, 235);
-        this.DefaultsButton.Name = StringTable.Get(1951234732);
-        this.DefaultsButton.Size = new Size(95, 31);
-        this.DefaultsButton.TabIndex = 35;
-        this.DefaultsButton.Text = StringTable.Get(1951234725);
-        this.DefaultsButton.UseVisualStyleBackColor = false;
-        this.DefaultsButton.Visible = false;
-        this.DefaultsButton.Click += new EventHandler(this.ApplyDestinationAddress);
+        this.RedirectApplyButton.BackColor = Color.LightSkyBlue;
+        this.RedirectApplyButton.FlatAppearance.BorderColor = Color.Black;
+        this.RedirectApplyButton.FlatAppearance.BorderSize = 3;
+        this.RedirectApplyButton.FlatAppearance.MouseDownBackColor = Color.Black;
+        this.RedirectApplyButton.FlatAppearance.MouseOverBackColor = Color.Black;
+        this.RedirectApplyButton.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RedirectApplyButton.ForeColor = Color.Black;
+        this.RedirectApplyButton.Location = new Point(15, 235);
+        this.RedirectApplyButton.Name = StringTable.Get(1951234732);
+        this.RedirectApplyButton.Size = new Size(95, 31);
+        this.RedirectApplyButton.TabIndex = 35;
+        this.RedirectApplyButton.Text = StringTable.Get(1951234725);
+        this.RedirectApplyButton.UseVisualStyleBackColor = false;
+        this.RedirectApplyButton.Visible = false;
+        this.RedirectApplyButton.Click += new EventHandler(this.ApplyDestinationAddress);
         // 
-        // TimeoutInfoLabel
+        // RedirectAddressLabel
         // 
-        this.TimeoutInfoLabel.AutoSize = true;
-        this.TimeoutInfoLabel.ForeColor = Color.Black;
-        this.TimeoutInfoLabel.Location = new Point(15, 193);
-        this.TimeoutInfoLabel.Name = StringTable.Get(1951234707);
-        this.TimeoutInfoLabel.Size = new Size(169, 13);
-        this.TimeoutInfoLabel.TabIndex = 34;
-        this.TimeoutInfoLabel.Text = StringTable.Get(1951234700);
-        this.TimeoutInfoLabel.Visible = false;
+        this.RedirectAddressLabel.AutoSize = true;
+        this.RedirectAddressLabel.ForeColor = Color.Black;
+        this.RedirectAddressLabel.Location = new Point(15, 193);
+        this.RedirectAddressLabel.Name = StringTable.Get(1951234707);
+        this.RedirectAddressLabel.Size = new Size(169, 13);
+        this.RedirectAddressLabel.TabIndex = 34;
+        this.RedirectAddressLabel.Text = StringTable.Get(1951234700);
+        this.RedirectAddressLabel.Visible = false;
         // 
-        // RetryInfoLabel
+        // RedirectPatternLabel
         // 
-        this.RetryInfoLabel.AutoSize = true;
-        this.RetryInfoLabel.ForeColor = Color.Black;
-        this.RetryInfoLabel.Location = new Point(15, 137);
-        this.RetryInfoLabel.Name = StringTable.Get(1951234415);
-        this.RetryInfoLabel.Size = new Size(155, 26);
-        this.RetryInfoLabel.TabIndex = 33;
-        this.RetryInfoLabel.Text = StringTable.Get(1951234392);
-        this.RetryInfoLabel.Visible = false;
+        this.RedirectPatternLabel.AutoSize = true;
+        this.RedirectPatternLabel.ForeColor = Color.Black;
+        this.RedirectPatternLabel.Location = new Point(15, 137);
+        this.RedirectPatternLabel.Name = StringTable.Get(1951234415);
+        this.RedirectPatternLabel.Size = new Size(155, 26);
+        this.RedirectPatternLabel.TabIndex = 33;
+        this.RedirectPatternLabel.Text = StringTable.Get(1951234392);
+        this.RedirectPatternLabel.Visible = false;
         // 
-        // HostNameBox
+        // RedirectAddressBox
         // 
-        this.HostNameBox.BackColor = Color.Ivory;
-        this.HostNameBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.HostNameBox.Location = new Point(15, 209);
-        this.HostNameBox.Name = StringTable.Get(1951234341);
-        this.HostNameBox.Size = new Size(174, 20);
-        this.HostNameBox.TabIndex = 32;
-        this.HostNameBox.Visible = false;
-        this.HostNameBox.MouseHover += new EventHandler(this.ShowHostNameHint);
+        this.RedirectAddressBox.BackColor = Color.Ivory;
+        this.RedirectAddressBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RedirectAddressBox.Location = new Point(15, 209);
+        this.RedirectAddressBox.Name = StringTable.Get(1951234341);
+        this.RedirectAddressBox.Size = new Size(174, 20);
+        this.RedirectAddressBox.TabIndex = 32;
+        this.RedirectAddressBox.Visible = false;
+        this.RedirectAddressBox.MouseHover += new EventHandler(this.ShowHostNameHint);
         // 
-        // PortNameBox
+        // RedirectPatternBox
         // 
-        this.PortNameBox.BackColor = Color.Ivory;
-        this.PortNameBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.PortNameBox.Location = new Point(15, 167);
-        this.PortNameBox.Name = StringTable.Get(1951234334);
-        this.PortNameBox.Size = new Size(174, 20);
-        this.PortNameBox.TabIndex = 31;
-        this.PortNameBox.Visible = false;
-        this.PortNameBox.MouseHover += new EventHandler(this.ShowPortNameHint);
+        this.RedirectPatternBox.BackColor = Color.Ivory;
+        this.RedirectPatternBox.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.RedirectPatternBox.Location = new Point(15, 167);
+        this.RedirectPatternBox.Name = StringTable.Get(1951234334);
+        this.RedirectPatternBox.Size = new Size(174, 20);
+        this.RedirectPatternBox.TabIndex = 31;
+        this.RedirectPatternBox.Visible = false;
+        this.RedirectPatternBox.MouseHover += new EventHandler(this.ShowPortNameHint);
         // 
-        // ResolveButton
+        // RedirectButton
         // 
-        this.ResolveButton.BackColor = Color.Khaki;
-        this.ResolveButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234327))));
-        this.ResolveButton.BackgroundImageLayout = ImageLayout.None;
-        this.ResolveButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
-        this.ResolveButton.Location = new Point(15, 87);
-        this.ResolveButton.Name = StringTable.Get(1951234541);
-        this.ResolveButton.Size = new Size(231, 47);
-        this.ResolveButton.TabIndex = 30;
-        this.ResolveButton.Text = StringTable.Get(1951234515);
-        this.ResolveButton.UseVisualStyleBackColor = false;
-        this.ResolveButton.Click += new EventHandler(this.ShowDestinationFields);
-        this.ResolveButton.MouseHover += new EventHandler(this.ShowResolveHint);
+        this.RedirectButton.BackColor = Color.Khaki;
+        this.RedirectButton.BackgroundImage = ((Image)(resources.GetObject(StringTable.Get(1951234327))));
+        this.RedirectButton.BackgroundImageLayout = ImageLayout.None;
+        this.RedirectButton.Font = new Font(StringTable.Get(1951205938), 9F, FontStyle.Bold);
+        this.RedirectButton.Location = new Point(15, 87);
+        this.RedirectButton.Name = StringTable.Get(1951234541);
+        this.RedirectButton.Size = new Size(231, 47);
+        this.RedirectButton.TabIndex = 30;
+        this.RedirectButton.Text = StringTable.Get(1951234515);
+        this.RedirectButton.UseVisualStyleBackColor = false;
+        this.RedirectButton.Click += new EventHandler(this.ShowDestinationFields);
+        this.RedirectButton.MouseHover += new EventHandler(this.ShowResolveHint);
         // 
-        // TrayRestoreButton
+        // InfoButton
         // 
-        this.TrayRestoreButton.BackColor = Color.Khaki;
-        this.TrayRestoreButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.TrayRestoreButton.ForeColor = Color.Brown;
-        this.TrayRestoreButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951234458))));
-        this.TrayRestoreButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.TrayRestoreButton.Location = new Point(931, 0);
-        this.TrayRestoreButton.Name = StringTable.Get(1951234446);
-        this.TrayRestoreButton.Size = new Size(79, 23);
-        this.TrayRestoreButton.TabIndex = 7;
-        this.TrayRestoreButton.Text = StringTable.Get(1951234172);
-        this.TrayRestoreButton.TextAlign = ContentAlignment.MiddleRight;
-        this.TrayRestoreButton.UseVisualStyleBackColor = false;
-        this.TrayRestoreButton.Click += new EventHandler(this.OpenSettingsDialog);
+        this.InfoButton.BackColor = Color.Khaki;
+        this.InfoButton.Font = new Font(StringTable.Get(1951205938), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.InfoButton.ForeColor = Color.Brown;
+        this.InfoButton.Image = ((Image)(resources.GetObject(StringTable.Get(1951234458))));
+        this.InfoButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.InfoButton.Location = new Point(931, 0);
+        this.InfoButton.Name = StringTable.Get(1951234446);
+        this.InfoButton.Size = new Size(79, 23);
+        this.InfoButton.TabIndex = 7;
+        this.InfoButton.Text = StringTable.Get(1951234172);
+        this.InfoButton.TextAlign = ContentAlignment.MiddleRight;
+        this.InfoButton.UseVisualStyleBackColor = false;
+        this.InfoButton.Click += new EventHandler(this.OpenSettingsDialog);
         // 
         // ScriptContextMenu
         // 
@@ -2286,18 +2286,18 @@ public sealed partial class MainForm : Form {
         this.VariablesContextMenu.Name = StringTable.Get(1951234081);
         this.VariablesContextMenu.Size = new Size(61, 4);
         // 
-        // FilterLabel
+        // StatusImageLabel
         // 
-        this.FilterLabel.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
-        this.FilterLabel.ForeColor = Color.Maroon;
-        this.FilterLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951234057))));
-        this.FilterLabel.ImageAlign = ContentAlignment.TopCenter;
-        this.FilterLabel.Location = new Point(504, 636);
-        this.FilterLabel.Name = StringTable.Get(1951204218);
-        this.FilterLabel.Size = new Size(41, 60);
-        this.FilterLabel.TabIndex = 9;
-        this.FilterLabel.Text = StringTable.Get(1951234300);
-        this.FilterLabel.TextAlign = ContentAlignment.TopCenter;
+        this.StatusImageLabel.Font = new Font(StringTable.Get(1951205938), 11F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
+        this.StatusImageLabel.ForeColor = Color.Maroon;
+        this.StatusImageLabel.Image = ((Image)(resources.GetObject(StringTable.Get(1951234057))));
+        this.StatusImageLabel.ImageAlign = ContentAlignment.TopCenter;
+        this.StatusImageLabel.Location = new Point(504, 636);
+        this.StatusImageLabel.Name = StringTable.Get(1951204218);
+        this.StatusImageLabel.Size = new Size(41, 60);
+        this.StatusImageLabel.TabIndex = 9;
+        this.StatusImageLabel.Text = StringTable.Get(1951234300);
+        this.StatusImageLabel.TextAlign = ContentAlignment.TopCenter;
         // 
         // StatusBox
         // 
@@ -2329,12 +2329,12 @@ public sealed partial class MainForm : Form {
         this.BackColor = Color.Gainsboro;
         this.BackgroundImageLayout = ImageLayout.None;
         this.ClientSize = new Size(1016, 699);
+        this.Controls.Add(this.DescriptionGroup);
         this.Controls.Add(this.ScriptGroup);
-        this.Controls.Add(this.ConnectionGroup);
-        this.Controls.Add(this.TrayRestoreButton);
+        this.Controls.Add(this.InfoButton);
         this.Controls.Add(this.MainTabs);
         this.Controls.Add(this.StatusBox);
-        this.Controls.Add(this.FilterLabel);
+        this.Controls.Add(this.StatusImageLabel);
         this.DoubleBuffered = true;
         this.ForeColor = Color.Brown;
         this.Icon = ((Icon)(resources.GetObject(StringTable.Get(1951234246))));
@@ -2348,34 +2348,34 @@ public sealed partial class MainForm : Form {
         this.KeyPress += new KeyPressEventHandler(this.OnFormKeyPress);
         this.FormClosing += new FormClosingEventHandler(this.SaveScriptToFile);
         ((ISupportInitialize)(this.AutoActionGrid)).EndInit();
-        this.ConnectionGroup.ResumeLayout(false);
-        this.ConnectionGroup.PerformLayout();
-        ((ISupportInitialize)(this.ScriptGrid)).EndInit();
         this.ScriptGroup.ResumeLayout(false);
+        this.ScriptGroup.PerformLayout();
+        ((ISupportInitialize)(this.ScriptGrid)).EndInit();
+        this.DescriptionGroup.ResumeLayout(false);
         this.MainTabs.ResumeLayout(false);
-        this.ScriptTab.ResumeLayout(false);
-        this.ProtocolGroup.ResumeLayout(false);
-        this.ProtocolGroup.PerformLayout();
-        this.OptionsGroup.ResumeLayout(false);
-        this.OptionsGroup.PerformLayout();
-        this.LoggingGroup.ResumeLayout(false);
-        this.LoggingGroup.PerformLayout();
+        this.EditorTab.ResumeLayout(false);
+        this.ActionGroup.ResumeLayout(false);
+        this.ActionGroup.PerformLayout();
+        this.MessageTypeGroup.ResumeLayout(false);
+        this.MessageTypeGroup.PerformLayout();
+        this.MessageStateGroup.ResumeLayout(false);
+        this.MessageStateGroup.PerformLayout();
+        this.LogTab.ResumeLayout(false);
+        this.LogTab.PerformLayout();
         this.SettingsTab.ResumeLayout(false);
         this.SettingsTab.PerformLayout();
-        this.VariablesTab.ResumeLayout(false);
-        this.VariablesTab.PerformLayout();
-        this.ThrottleGroup.ResumeLayout(false);
-        this.ThrottleGroup.PerformLayout();
-        this.ProxyGroup.ResumeLayout(false);
-        this.ProxyGroup.PerformLayout();
-        this.ConnectionOptionsGroup.ResumeLayout(false);
-        this.ConnectionOptionsGroup.PerformLayout();
-        this.RetryOptionsGroup.ResumeLayout(false);
-        this.RetryOptionsGroup.PerformLayout();
+        this.CounterGroup.ResumeLayout(false);
+        this.CounterGroup.PerformLayout();
+        this.RandomGroup.ResumeLayout(false);
+        this.RandomGroup.PerformLayout();
+        this.EndpointsGroup.ResumeLayout(false);
+        this.EndpointsGroup.PerformLayout();
+        this.ParsingGroup.ResumeLayout(false);
+        this.ParsingGroup.PerformLayout();
         this.AutoActionsTab.ResumeLayout(false);
         this.AutoActionsTab.PerformLayout();
-        this.AdvancedTab.ResumeLayout(false);
-        this.AdvancedTab.PerformLayout();
+        this.ToolsTab.ResumeLayout(false);
+        this.ToolsTab.PerformLayout();
         this.ActionsContextMenu.ResumeLayout(false);
         this.ResumeLayout(false);
     }

@@ -17,12 +17,12 @@ public sealed partial class MainForm : Form {
     private void SetPreviewBold(object sender, EventArgs e) {
         // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
         Font boldFont = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
-        if (!boldFont.Equals(this.AutoActionNotes.Font))
-            this.AutoActionNotes.Font = boldFont;
+        if (!boldFont.Equals(this.AutoActionReplyBox.Font))
+            this.AutoActionReplyBox.Font = boldFont;
     }
 
     private void SetPreviewBlack(object sender, EventArgs e) {
-        this.AutoActionNotes.ForeColor = Color.Black;
+        this.AutoActionReplyBox.ForeColor = Color.Black;
     }
 
     private void ShowHelpText2(object sender, EventArgs e) {
@@ -740,8 +740,8 @@ public sealed partial class MainForm : Form {
 
     /// <summary>
     /// Rebuilds Config.parsingSTR from the check boxes. Each checked box adds "|name" in a fixed
-    /// order, so the string starts with "|" unless ErrorCheck is checked. For example, ErrorCheck
-    /// and DebugCheck give "_actionParam|actionTitle|transaction", and LineNumberCheck alone gives
+    /// order, so the string starts with "|" unless ActionParamCheck is checked. For example, ActionParamCheck
+    /// and TransactionCheck give "_actionParam|actionTitle|transaction", and CommentCheck alone gives
     /// "|comment". Delimiter is cleared first, so the result depends only on the current box
     /// states.
     /// </summary>
@@ -754,64 +754,64 @@ public sealed partial class MainForm : Form {
                 return;
             }
             this.Delimiter = string.Empty;
-            if (this.ErrorCheck.Checked) {
+            if (this.ActionParamCheck.Checked) {
                 this.Delimiter = (this.Delimiter + "_actionParam") + "|" + "actionTitle";
             }
-            if (this.LineNumberCheck.Checked) {
+            if (this.CommentCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|comment";
             }
-            if (this.SourceCheck.Checked) {
+            if (this.EventCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|event";
             }
-            if (this.ShowRawCheck.Checked) {
+            if (this.ComponentCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|component";
             }
-            if (this.TimestampCheck.Checked) {
+            if (this.ContextCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|context";
             }
-            if (this.VerboseCheck.Checked) {
+            if (this.MidCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|mid";
             }
-            if (this.InfoCheck.Checked) {
+            if (this.AllWordCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|_all-word";
             }
-            if (this.WarningCheck.Checked) {
+            if (this.TerminationCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|termination";
             }
-            if (this.DebugCheck.Checked) {
+            if (this.TransactionCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|transaction";
             }
-            if (this.AutoScrollCheck.Checked) {
+            if (this.MediaDescriptorCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|mediaDescriptor";
             }
-            if (this.ShowReceivedCheck.Checked) {
+            if (this.ReplyCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|reply";
             }
-            if (this.ShowHexCheck.Checked) {
+            if (this.StreamCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|stream";
             }
-            if (this.ShowTimingCheck.Checked) {
+            if (this.TidCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|TID";
             }
-            if (this.ThreadIdCheck.Checked) {
+            if (this.MegacoTokenCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|megacoToken";
             }
-            if (this.ShowStatusCheck.Checked) {
+            if (this.ServiceChangeParmCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|serviceChangeParm";
             }
-            if (this.ShowErrorsCheck.Checked) {
+            if (this.TagCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|tag";
             }
-            if (this.ShowAsciiCheck.Checked) {
+            if (this.TransactionAckCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|transactionAck";
             }
-            if (this.ShowSentCheck.Checked) {
+            if (this.TopologyDescriptorCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|topologyDescriptor";
             }
-            if (this.WordWrapCheck.Checked) {
+            if (this.RootCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|root";
             }
-            if (this.TraceCheck.Checked) {
+            if (this.TransactionReplyCheck.Checked) {
                 this.Delimiter = this.Delimiter + "|transactionReply";
             }
             this.Config.parsingSTR = this.Delimiter;
@@ -830,104 +830,104 @@ public sealed partial class MainForm : Form {
             // case-sensitive substring test; "transaction" also sits inside "transactionAck" and
             // "transactionReply", so it is looked up as a whole '|'-separated name.
             if (this.Delimiter.Contains("actionParam")) {
-                this.ErrorCheck.Checked = true;
+                this.ActionParamCheck.Checked = true;
             } else {
-                this.ErrorCheck.Checked = false;
+                this.ActionParamCheck.Checked = false;
             }
             if (this.Delimiter.Contains("context")) {
-                this.TimestampCheck.Checked = true;
+                this.ContextCheck.Checked = true;
             } else {
-                this.TimestampCheck.Checked = false;
+                this.ContextCheck.Checked = false;
             }
             if (Array.IndexOf(this.Delimiter.Split('|'), "transaction") != -1) {
-                this.DebugCheck.Checked = true;
+                this.TransactionCheck.Checked = true;
             } else {
-                this.DebugCheck.Checked = false;
+                this.TransactionCheck.Checked = false;
             }
             if (this.Delimiter.Contains("component")) {
-                this.ShowRawCheck.Checked = true;
+                this.ComponentCheck.Checked = true;
             } else {
-                this.ShowRawCheck.Checked = false;
+                this.ComponentCheck.Checked = false;
             }
             if (this.Delimiter.Contains("reply")) {
-                this.ShowReceivedCheck.Checked = true;
+                this.ReplyCheck.Checked = true;
             } else {
-                this.ShowReceivedCheck.Checked = false;
+                this.ReplyCheck.Checked = false;
             }
             if (this.Delimiter.Contains("comment")) {
-                this.LineNumberCheck.Checked = true;
+                this.CommentCheck.Checked = true;
             } else {
-                this.LineNumberCheck.Checked = false;
+                this.CommentCheck.Checked = false;
             }
             if (this.Delimiter.Contains("mid")) {
-                this.VerboseCheck.Checked = true;
+                this.MidCheck.Checked = true;
             } else {
-                this.VerboseCheck.Checked = false;
+                this.MidCheck.Checked = false;
             }
             if (this.Delimiter.Contains("mediaDescriptor")) {
-                this.AutoScrollCheck.Checked = true;
+                this.MediaDescriptorCheck.Checked = true;
             } else {
-                this.AutoScrollCheck.Checked = false;
+                this.MediaDescriptorCheck.Checked = false;
             }
             if (this.Delimiter.Contains("TID")) {
-                this.ShowTimingCheck.Checked = true;
+                this.TidCheck.Checked = true;
             } else {
-                this.ShowTimingCheck.Checked = false;
+                this.TidCheck.Checked = false;
             }
             if (this.Delimiter.Contains("topologyDescriptor")) {
-                this.ShowSentCheck.Checked = true;
+                this.TopologyDescriptorCheck.Checked = true;
             } else {
-                this.ShowSentCheck.Checked = false;
+                this.TopologyDescriptorCheck.Checked = false;
             }
             if (this.Delimiter.Contains("event")) {
-                this.SourceCheck.Checked = true;
+                this.EventCheck.Checked = true;
             } else {
-                this.SourceCheck.Checked = false;
+                this.EventCheck.Checked = false;
             }
             if (this.Delimiter.Contains("_all-word")) {
-                this.InfoCheck.Checked = true;
+                this.AllWordCheck.Checked = true;
             } else {
-                this.InfoCheck.Checked = false;
+                this.AllWordCheck.Checked = false;
             }
             if (this.Delimiter.Contains("transactionAck")) {
-                this.ShowAsciiCheck.Checked = true;
+                this.TransactionAckCheck.Checked = true;
             } else {
-                this.ShowAsciiCheck.Checked = false;
+                this.TransactionAckCheck.Checked = false;
             }
             if (this.Delimiter.Contains("serviceChangeParm")) {
-                this.ShowStatusCheck.Checked = true;
+                this.ServiceChangeParmCheck.Checked = true;
             } else {
-                this.ShowStatusCheck.Checked = false;
+                this.ServiceChangeParmCheck.Checked = false;
             }
             if (this.Delimiter.Contains("megacoToken")) {
-                this.ThreadIdCheck.Checked = true;
+                this.MegacoTokenCheck.Checked = true;
             } else {
-                this.ThreadIdCheck.Checked = false;
+                this.MegacoTokenCheck.Checked = false;
             }
             if (this.Delimiter.Contains("root")) {
-                this.WordWrapCheck.Checked = true;
+                this.RootCheck.Checked = true;
             } else {
-                this.WordWrapCheck.Checked = false;
+                this.RootCheck.Checked = false;
             }
             if (this.Delimiter.Contains("termination")) {
-                this.WarningCheck.Checked = true;
+                this.TerminationCheck.Checked = true;
             } else {
-                this.WarningCheck.Checked = false;
+                this.TerminationCheck.Checked = false;
             }
             if (this.Delimiter.Contains("stream")) {
-                this.ShowHexCheck.Checked = true;
+                this.StreamCheck.Checked = true;
             } else {
-                this.ShowHexCheck.Checked = false;
+                this.StreamCheck.Checked = false;
             }
             if (this.Delimiter.Contains("tag")) {
-                this.ShowErrorsCheck.Checked = true;
+                this.TagCheck.Checked = true;
             } else {
-                this.ShowErrorsCheck.Checked = false;
+                this.TagCheck.Checked = false;
             }
             if (this.Delimiter.Contains("transactionReply")) {
-                this.TraceCheck.Checked = true;
+                this.TransactionReplyCheck.Checked = true;
             } else {
-                this.TraceCheck.Checked = false;
+                this.TransactionReplyCheck.Checked = false;
             }
             this.IsTraceEnabled = false;
             // This single save runs after IsTraceEnabled is cleared, so Config.parsingSTR is
@@ -1077,16 +1077,16 @@ public sealed partial class MainForm : Form {
                     // The rest of the line holding the second stamp is dropped. If no '\n'
                     // follows, IndexOf gives -1 and the whole remainder is kept.
                     this.ActionTextBox.Text = this.ActionTextBox.Text.Substring(this.ActionTextBox.Text.IndexOf('\n') + 1);
-                    this.ChecksumButton.Hide();
-                    this.FileStatusLabel.Show();
-                    this.OpenFileButton.Show();
-                    this.SaveFileButton.Show();
+                    this.SplitButton.Hide();
+                    this.SeparatorLabel.Show();
+                    this.ZoomOutButton.Show();
+                    this.ZoomInButton.Show();
                 }
             } else {
-                this.ChecksumButton.Hide();
-                this.FileStatusLabel.Show();
-                this.OpenFileButton.Show();
-                this.SaveFileButton.Show();
+                this.SplitButton.Hide();
+                this.SeparatorLabel.Show();
+                this.ZoomOutButton.Show();
+                this.ZoomInButton.Show();
             }
         } catch {
         }

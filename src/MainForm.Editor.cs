@@ -1,197 +1,197 @@
 public sealed partial class MainForm : System.Windows.Forms.Form {
     private void OnMessageTypeChanged(object sender, System.EventArgs e) {
         try {
-            if (AutoActionMatchCombo.Text == StringTable.Get(1951214125))
+            if (TemplateCombo.Text == StringTable.Get(1951214125))
             {
                 ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951214332);
                 ReceiveRadio.Checked = false;
-                BinaryModeRadio.Checked = true;
-                ResponseTimeoutBox.Text = StringTable.Get(1951214125);
+                SendRadio.Checked = true;
+                ActionTitleBox.Text = StringTable.Get(1951214125);
             }
             else
             {
-                if (AutoActionMatchCombo.Text == StringTable.Get(1951213856))
+                if (TemplateCombo.Text == StringTable.Get(1951213856))
                 {
                     ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951213840);
-                    ResponseTimeoutBox.Text = StringTable.Get(1951213856);
+                    ActionTitleBox.Text = StringTable.Get(1951213856);
                     ReceiveRadio.Checked = false;
-                    BinaryModeRadio.Checked = true;
+                    SendRadio.Checked = true;
                 }
                 else
                 {
-                    if (AutoActionMatchCombo.Text == StringTable.Get(1951213616))
+                    if (TemplateCombo.Text == StringTable.Get(1951213616))
                     {
                         ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951213612);
-                        ResponseTimeoutBox.Text = StringTable.Get(1951213616);
+                        ActionTitleBox.Text = StringTable.Get(1951213616);
                         ReceiveRadio.Checked = false;
-                        BinaryModeRadio.Checked = true;
+                        SendRadio.Checked = true;
                     }
                     else
                     {
-                        if (AutoActionMatchCombo.Text == StringTable.Get(1951213754))
+                        if (TemplateCombo.Text == StringTable.Get(1951213754))
                         {
                             ActionTextBox.Text = StringTable.Get(1951213741) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951213726);
-                            ResponseTimeoutBox.Text = StringTable.Get(1951215387);
+                            ActionTitleBox.Text = StringTable.Get(1951215387);
                             ReceiveRadio.Checked = false;
-                            BinaryModeRadio.Checked = true;
+                            SendRadio.Checked = true;
                         }
                         else
                         {
-                            if (AutoActionMatchCombo.Text == StringTable.Get(1951215372))
+                            if (TemplateCombo.Text == StringTable.Get(1951215372))
                             {
                                 ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215609);
-                                ResponseTimeoutBox.Text = StringTable.Get(1951215372);
+                                ActionTitleBox.Text = StringTable.Get(1951215372);
                                 ReceiveRadio.Checked = false;
-                                BinaryModeRadio.Checked = true;
+                                SendRadio.Checked = true;
                             }
                             else
                             {
-                                if (AutoActionMatchCombo.Text == StringTable.Get(1951215187))
+                                if (TemplateCombo.Text == StringTable.Get(1951215187))
                                 {
                                     ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951215174);
-                                    ResponseTimeoutBox.Text = StringTable.Get(1951215187);
+                                    ActionTitleBox.Text = StringTable.Get(1951215187);
                                     ReceiveRadio.Checked = false;
-                                    BinaryModeRadio.Checked = true;
+                                    SendRadio.Checked = true;
                                 }
                                 else
                                 {
-                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951215117))
+                                    if (TemplateCombo.Text == StringTable.Get(1951215117))
                                     {
                                         ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215345);
-                                        ResponseTimeoutBox.Text = StringTable.Get(1951215117);
+                                        ActionTitleBox.Text = StringTable.Get(1951215117);
                                         ReceiveRadio.Checked = false;
-                                        BinaryModeRadio.Checked = true;
+                                        SendRadio.Checked = true;
                                     }
                                     else
                                     {
-                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951214883))
+                                        if (TemplateCombo.Text == StringTable.Get(1951214883))
                                         {
                                             ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214860);
-                                            ResponseTimeoutBox.Text = StringTable.Get(1951214883);
+                                            ActionTitleBox.Text = StringTable.Get(1951214883);
                                             ReceiveRadio.Checked = false;
-                                            BinaryModeRadio.Checked = true;
+                                            SendRadio.Checked = true;
                                         }
                                         else
                                         {
-                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951215060))
+                                            if (TemplateCombo.Text == StringTable.Get(1951215060))
                                             {
                                                 ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951215047);
-                                                ResponseTimeoutBox.Text = StringTable.Get(1951215060);
+                                                ActionTitleBox.Text = StringTable.Get(1951215060);
                                                 ReceiveRadio.Checked = false;
-                                                BinaryModeRadio.Checked = true;
+                                                SendRadio.Checked = true;
                                             }
                                             else
                                             {
-                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951214674))
+                                                if (TemplateCombo.Text == StringTable.Get(1951214674))
                                                 {
                                                     ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951214650);
-                                                    ResponseTimeoutBox.Text = StringTable.Get(1951214674);
+                                                    ActionTitleBox.Text = StringTable.Get(1951214674);
                                                     ReceiveRadio.Checked = false;
-                                                    BinaryModeRadio.Checked = true;
+                                                    SendRadio.Checked = true;
                                                 }
                                                 else
                                                 {
-                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951214594))
+                                                    if (TemplateCombo.Text == StringTable.Get(1951214594))
                                                     {
                                                         ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951214838);
-                                                        ResponseTimeoutBox.Text = StringTable.Get(1951214594);
+                                                        ActionTitleBox.Text = StringTable.Get(1951214594);
                                                         ReceiveRadio.Checked = false;
-                                                        BinaryModeRadio.Checked = true;
+                                                        SendRadio.Checked = true;
                                                     }
                                                     else
                                                     {
-                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951212414))
+                                                        if (TemplateCombo.Text == StringTable.Get(1951212414))
                                                         {
                                                             ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212385);
-                                                            ResponseTimeoutBox.Text = StringTable.Get(1951212414);
+                                                            ActionTitleBox.Text = StringTable.Get(1951212414);
                                                             ReceiveRadio.Checked = false;
-                                                            BinaryModeRadio.Checked = true;
+                                                            SendRadio.Checked = true;
                                                         }
                                                         else
                                                         {
-                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951212311))
+                                                            if (TemplateCombo.Text == StringTable.Get(1951212311))
                                                             {
                                                                 ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212537);
-                                                                ResponseTimeoutBox.Text = StringTable.Get(1951212311);
+                                                                ActionTitleBox.Text = StringTable.Get(1951212311);
                                                                 ReceiveRadio.Checked = false;
-                                                                BinaryModeRadio.Checked = true;
+                                                                SendRadio.Checked = true;
                                                             }
                                                             else
                                                             {
-                                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951212452))
+                                                                if (TemplateCombo.Text == StringTable.Get(1951212452))
                                                                 {
                                                                     ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212437) + CurrentAction.TransactionId + StringTable.Get(1951212419);
-                                                                    ResponseTimeoutBox.Text = StringTable.Get(1951212452);
+                                                                    ActionTitleBox.Text = StringTable.Get(1951212452);
                                                                     ReceiveRadio.Checked = false;
-                                                                    BinaryModeRadio.Checked = true;
+                                                                    SendRadio.Checked = true;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951212126))
+                                                                    if (TemplateCombo.Text == StringTable.Get(1951212126))
                                                                     {
                                                                         ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951212099);
-                                                                        ResponseTimeoutBox.Text = StringTable.Get(1951212126);
+                                                                        ActionTitleBox.Text = StringTable.Get(1951212126);
                                                                         ReceiveRadio.Checked = false;
-                                                                        BinaryModeRadio.Checked = true;
+                                                                        SendRadio.Checked = true;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951212235))
+                                                                        if (TemplateCombo.Text == StringTable.Get(1951212235))
                                                                         {
                                                                             ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212213);
-                                                                            ResponseTimeoutBox.Text = StringTable.Get(1951212235);
+                                                                            ActionTitleBox.Text = StringTable.Get(1951212235);
                                                                             ReceiveRadio.Checked = false;
-                                                                            BinaryModeRadio.Checked = true;
+                                                                            SendRadio.Checked = true;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951211836))
+                                                                            if (TemplateCombo.Text == StringTable.Get(1951211836))
                                                                             {
                                                                                 ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951211819);
-                                                                                ResponseTimeoutBox.Text = StringTable.Get(1951211836);
+                                                                                ActionTitleBox.Text = StringTable.Get(1951211836);
                                                                                 ReceiveRadio.Checked = false;
-                                                                                BinaryModeRadio.Checked = true;
+                                                                                SendRadio.Checked = true;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (AutoActionMatchCombo.Text == StringTable.Get(1951211961))
+                                                                                if (TemplateCombo.Text == StringTable.Get(1951211961))
                                                                                 {
                                                                                     ActionTextBox.Text = StringTable.Get(1951214119) + Config.SSW_IP + StringTable.Get(1951209160) + Config.SSW_Port + StringTable.Get(1951214088) + CurrentAction.TransactionId + StringTable.Get(1951211944);
-                                                                                    ResponseTimeoutBox.Text = StringTable.Get(1951211961);
+                                                                                    ActionTitleBox.Text = StringTable.Get(1951211961);
                                                                                     ReceiveRadio.Checked = false;
-                                                                                    BinaryModeRadio.Checked = true;
+                                                                                    SendRadio.Checked = true;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (AutoActionMatchCombo.Text == StringTable.Get(1951211909))
+                                                                                    if (TemplateCombo.Text == StringTable.Get(1951211909))
                                                                                     {
                                                                                         ActionTextBox.Text = StringTable.Get(1951214119) + Config.GW_IP + StringTable.Get(1951209160) + Config.GW_Port + StringTable.Get(1951212437) + CurrentAction.TransactionId + StringTable.Get(1951211638);
-                                                                                        ResponseTimeoutBox.Text = StringTable.Get(1951211909);
+                                                                                        ActionTitleBox.Text = StringTable.Get(1951211909);
                                                                                         ReceiveRadio.Checked = false;
-                                                                                        BinaryModeRadio.Checked = true;
+                                                                                        SendRadio.Checked = true;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (AutoActionMatchCombo.Text == StringTable.Get(1951211705))
+                                                                                        if (TemplateCombo.Text == StringTable.Get(1951211705))
                                                                                         {
                                                                                             ActionTextBox.Text = StringTable.Get(1951211690);
-                                                                                            ResponseTimeoutBox.Text = StringTable.Get(1951213430);
+                                                                                            ActionTitleBox.Text = StringTable.Get(1951213430);
                                                                                             ReceiveRadio.Checked = true;
-                                                                                            BinaryModeRadio.Checked = false;
+                                                                                            SendRadio.Checked = false;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (AutoActionMatchCombo.Text == StringTable.Get(1951213395))
+                                                                                            if (TemplateCombo.Text == StringTable.Get(1951213395))
                                                                                             {
                                                                                                 ActionTextBox.Text = StringTable.Get(1951213381);
-                                                                                                ResponseTimeoutBox.Text = StringTable.Get(1951213545);
+                                                                                                ActionTitleBox.Text = StringTable.Get(1951213545);
                                                                                                 ReceiveRadio.Checked = true;
-                                                                                                BinaryModeRadio.Checked = false;
+                                                                                                SendRadio.Checked = false;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 ActionTextBox.Text = string.Empty;
-                                                                                                AutoActionMatchCombo.Text = string.Empty;
+                                                                                                TemplateCombo.Text = string.Empty;
                                                                                             }
                                                                                         }
                                                                                     }
@@ -219,21 +219,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void OnChecksumTypeChanged(object sender, System.EventArgs e) {
         try {
-            ActionTitleBox.Text = ChecksumTypeCombo.Text;
+            AutoActionTitleBox.Text = RuleTemplateCombo.Text;
         } catch {
         }
     }
 
     private void OnAlternateModeChanged(object sender, System.EventArgs e) {
         try {
-            ActionTitleBox.Text = AlternateModeCombo.Text;
+            AutoActionTitleBox.Text = SccpRuleTemplateCombo.Text;
         } catch {
         }
     }
 
     private void OnChecksumLengthChanged(object sender, System.EventArgs e) {
         try {
-            ResponseTimeoutBox.Text = ChecksumLengthCombo.Text;
+            ActionTitleBox.Text = SccpTemplateCombo.Text;
         } catch {
         }
     }
@@ -352,8 +352,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 return;
             }
             Config.Protocol_Type = 0;
-            EncodingCombo.Text = StringTable.Get(1951203460);
-            if (EncodingCombo.Text == StringTable.Get(1951203460))
+            ProtocolCombo.Text = StringTable.Get(1951203460);
+            if (ProtocolCombo.Text == StringTable.Get(1951203460))
             {
                 this.AppendLog(StringTable.Get(1951203460), 0);
                 Config.Protocol_Type = 0;
@@ -361,41 +361,41 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 LoadParsingFlags();
                 Config.GW_Port = 2944;
                 Config.SSW_Port = 2944;
-                GwPortInput.Text = Config.GW_Port.ToString();
+                GwPortBox.Text = Config.GW_Port.ToString();
                 SswPortBox.Text = Config.SSW_Port.ToString();
-                ConnectButton.Show();
-                AutoActionCaseCheck.Show();
+                MessageEditorButton.Show();
+                AutoTrAdvCheck.Show();
                 AutoActionEnabledCheck.Show();
-                LogEnabledCheck.Show();
+                UsePrevTridCheck.Show();
                 Config.AutoTrAdv = true;
-                LogEnabledCheck.Checked = true;
-                AlternateModeCombo.Hide();
-                ChecksumTypeCombo.Show();
-                ChecksumLengthCombo.Hide();
-                AutoActionMatchCombo.Show();
+                UsePrevTridCheck.Checked = true;
+                SccpRuleTemplateCombo.Hide();
+                RuleTemplateCombo.Show();
+                SccpTemplateCombo.Hide();
+                TemplateCombo.Show();
             }
             else
             {
-                if (EncodingCombo.Text == StringTable.Get(1951207811))
+                if (ProtocolCombo.Text == StringTable.Get(1951207811))
                 {
                     this.AppendLog(StringTable.Get(1951207811), 0);
                     Config.Protocol_Type = 1;
                     Delimiter = StringTable.Get(1951213105);
                     LoadParsingFlags();
-                    ConnectButton.Hide();
+                    MessageEditorButton.Hide();
                     Config.GW_Port = 5060;
                     Config.SSW_Port = 5060;
-                    GwPortInput.Text = Config.GW_Port.ToString();
+                    GwPortBox.Text = Config.GW_Port.ToString();
                     SswPortBox.Text = Config.SSW_Port.ToString();
-                    AlternateModeCombo.Show();
-                    ChecksumTypeCombo.Hide();
-                    AutoActionCaseCheck.Hide();
+                    SccpRuleTemplateCombo.Show();
+                    RuleTemplateCombo.Hide();
+                    AutoTrAdvCheck.Hide();
                     AutoActionEnabledCheck.Hide();
-                    LogEnabledCheck.Hide();
+                    UsePrevTridCheck.Hide();
                     Config.AutoTrAdv = false;
-                    LogEnabledCheck.Checked = false;
-                    AutoActionMatchCombo.Hide();
-                    ChecksumLengthCombo.Show();
+                    UsePrevTridCheck.Checked = false;
+                    TemplateCombo.Hide();
+                    SccpTemplateCombo.Show();
                 }
             }
             WasStartupComplete = IsStartupComplete;
@@ -452,21 +452,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         Config.Protocol_Type = 0;
         if (Config != null && Config.Protocol_Type == 0)
         {
-            EncodingCombo.Text = StringTable.Get(1951203460);
+            ProtocolCombo.Text = StringTable.Get(1951203460);
             this.AppendLog(StringTable.Get(1951203460), 0);
         }
         else
         {
             if (Config != null && Config.Protocol_Type == 1)
             {
-                EncodingCombo.Text = StringTable.Get(1951207811);
+                ProtocolCombo.Text = StringTable.Get(1951207811);
                 this.AppendLog(StringTable.Get(1951207811), 0);
             }
             else
             {
                 if (Config != null && Config.Protocol_Type == 2)
                 {
-                    EncodingCombo.Text = StringTable.Get(1951207862);
+                    ProtocolCombo.Text = StringTable.Get(1951207862);
                     this.AppendLog(StringTable.Get(1951207862), 0);
                 }
             }
@@ -483,21 +483,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             Config.Protocol_Type = 0;
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.Get(1951203460);
+                ProtocolCombo.Text = StringTable.Get(1951203460);
                 this.AppendLog(StringTable.Get(1951203460), 0);
             }
             else
             {
                 if (Config.Protocol_Type == 1)
                 {
-                    EncodingCombo.Text = StringTable.Get(1951207811);
+                    ProtocolCombo.Text = StringTable.Get(1951207811);
                     this.AppendLog(StringTable.Get(1951207811), 0);
                 }
                 else
                 {
                     if (Config.Protocol_Type == 2)
                     {
-                        EncodingCombo.Text = StringTable.Get(1951207862);
+                        ProtocolCombo.Text = StringTable.Get(1951207862);
                         this.AppendLog(StringTable.Get(1951207862), 0);
                     }
                 }
@@ -516,21 +516,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.Get(1951203460);
+                ProtocolCombo.Text = StringTable.Get(1951203460);
                 this.AppendLog(StringTable.Get(1951203460), 0);
             }
             else
             {
                 if (Config.Protocol_Type == 1)
                 {
-                    EncodingCombo.Text = StringTable.Get(1951207811);
+                    ProtocolCombo.Text = StringTable.Get(1951207811);
                     this.AppendLog(StringTable.Get(1951207811), 0);
                 }
                 else
                 {
                     if (Config.Protocol_Type == 2)
                     {
-                        EncodingCombo.Text = StringTable.Get(1951207862);
+                        ProtocolCombo.Text = StringTable.Get(1951207862);
                         this.AppendLog(StringTable.Get(1951207862), 0);
                     }
                 }
@@ -547,28 +547,28 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             System.Windows.Forms.MessageBox.Show(StringTable.Get(1951212865));
             return;
         }
-        RetryInfoLabel.Visible = true;
-        TimeoutInfoLabel.Visible = true;
-        DefaultsButton.Visible = true;
-        PortNameBox.Visible = true;
-        HostNameBox.Visible = true;
+        RedirectPatternLabel.Visible = true;
+        RedirectAddressLabel.Visible = true;
+        RedirectApplyButton.Visible = true;
+        RedirectPatternBox.Visible = true;
+        RedirectAddressBox.Visible = true;
     }
 
     private void ApplyDestinationAddress(object sender, System.EventArgs e) {
-        RetryInfoLabel.Visible = false;
-        TimeoutInfoLabel.Visible = false;
-        DefaultsButton.Visible = false;
-        PortNameBox.Visible = false;
-        HostNameBox.Visible = false;
+        RedirectPatternLabel.Visible = false;
+        RedirectAddressLabel.Visible = false;
+        RedirectApplyButton.Visible = false;
+        RedirectPatternBox.Visible = false;
+        RedirectAddressBox.Visible = false;
         try {
-            if (ScriptDocument.arrScript != null && PortNameBox.Text.Length > 0 && HostNameBox.Text.Length > 0)
+            if (ScriptDocument.arrScript != null && RedirectPatternBox.Text.Length > 0 && RedirectAddressBox.Text.Length > 0)
             {
-                if (!this.IsValidIpAddress(HostNameBox.Text))
+                if (!this.IsValidIpAddress(RedirectAddressBox.Text))
                 {
                     System.Windows.Forms.MessageBox.Show(StringTable.Get(1951212817));
                     return;
                 }
-                string[] patterns = PortNameBox.Text.Split(new char[] { ';' });
+                string[] patterns = RedirectPatternBox.Text.Split(new char[] { ';' });
                 foreach (MegacoGui.Action action in ScriptDocument.arrScript)
                 {
                     if (action.MessageType == 0)
@@ -577,12 +577,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                         {
                             if (pattern != string.Empty && action.Text.IndexOf(pattern, 0) != -1)
                             {
-                                action.DestIPaddr = HostNameBox.Text;
+                                action.DestIPaddr = RedirectAddressBox.Text;
                             }
                         }
                     }
                 }
-                StatusBox.Text = StringTable.Get(1951213052) + HostNameBox.Text;
+                StatusBox.Text = StringTable.Get(1951213052) + RedirectAddressBox.Text;
             }
         } catch {
         }
@@ -760,7 +760,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ShowProtocolHint(object sender, System.EventArgs e) {
-        StatusBox.Text = "Protocol: " + EncodingCombo.Text;
+        StatusBox.Text = "Protocol: " + ProtocolCombo.Text;
     }
 
     private void ShowRandomCharsHint(object sender, System.EventArgs e) {
@@ -1050,21 +1050,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             {
                 foreach (string value in CapturedValues)
                 {
-                    logPosition = AutoActionLog.Text.IndexOf(value);
+                    logPosition = AutoActionPatternBox.Text.IndexOf(value);
                     while (logPosition != -1)
                     {
-                        AutoActionLog.SelectionStart = logPosition;
-                        AutoActionLog.SelectionLength = value.Length;
-                        AutoActionLog.SelectionBackColor = System.Drawing.Color.YellowGreen;
-                        logPosition = AutoActionLog.Text.IndexOf(value, logPosition + 1);
+                        AutoActionPatternBox.SelectionStart = logPosition;
+                        AutoActionPatternBox.SelectionLength = value.Length;
+                        AutoActionPatternBox.SelectionBackColor = System.Drawing.Color.YellowGreen;
+                        logPosition = AutoActionPatternBox.Text.IndexOf(value, logPosition + 1);
                     }
-                    notesPosition = AutoActionNotes.Text.IndexOf(value);
+                    notesPosition = AutoActionReplyBox.Text.IndexOf(value);
                     while (notesPosition != -1)
                     {
-                        AutoActionNotes.SelectionStart = notesPosition;
-                        AutoActionNotes.SelectionLength = value.Length;
-                        AutoActionNotes.SelectionBackColor = System.Drawing.Color.YellowGreen;
-                        notesPosition = AutoActionNotes.Text.IndexOf(value, notesPosition + 1);
+                        AutoActionReplyBox.SelectionStart = notesPosition;
+                        AutoActionReplyBox.SelectionLength = value.Length;
+                        AutoActionReplyBox.SelectionBackColor = System.Drawing.Color.YellowGreen;
+                        notesPosition = AutoActionReplyBox.Text.IndexOf(value, notesPosition + 1);
                     }
                 }
             }
@@ -1074,39 +1074,39 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             {
                 foreach (string name in conflictingNames)
                 {
-                    logPosition = AutoActionLog.Text.IndexOf(name);
+                    logPosition = AutoActionPatternBox.Text.IndexOf(name);
                     while (logPosition != -1)
                     {
-                        AutoActionLog.SelectionStart = logPosition;
-                        AutoActionLog.SelectionLength = name.Length;
-                        AutoActionLog.SelectionBackColor = System.Drawing.Color.Red;
-                        logPosition = AutoActionLog.Text.IndexOf(name, logPosition + 1);
+                        AutoActionPatternBox.SelectionStart = logPosition;
+                        AutoActionPatternBox.SelectionLength = name.Length;
+                        AutoActionPatternBox.SelectionBackColor = System.Drawing.Color.Red;
+                        logPosition = AutoActionPatternBox.Text.IndexOf(name, logPosition + 1);
                     }
-                    notesPosition = AutoActionNotes.Text.IndexOf(name);
+                    notesPosition = AutoActionReplyBox.Text.IndexOf(name);
                     while (notesPosition != -1)
                     {
-                        AutoActionNotes.SelectionStart = notesPosition;
-                        AutoActionNotes.SelectionLength = name.Length;
-                        AutoActionNotes.SelectionBackColor = System.Drawing.Color.Red;
-                        notesPosition = AutoActionNotes.Text.IndexOf(name, notesPosition + 1);
+                        AutoActionReplyBox.SelectionStart = notesPosition;
+                        AutoActionReplyBox.SelectionLength = name.Length;
+                        AutoActionReplyBox.SelectionBackColor = System.Drawing.Color.Red;
+                        notesPosition = AutoActionReplyBox.Text.IndexOf(name, notesPosition + 1);
                     }
                 }
             }
-            logPosition = AutoActionLog.Text.IndexOf(StringTable.Get(1951210729));
+            logPosition = AutoActionPatternBox.Text.IndexOf(StringTable.Get(1951210729));
             while (logPosition != -1)
             {
-                AutoActionLog.SelectionStart = logPosition;
-                AutoActionLog.SelectionLength = StringTable.Get(1951210729).Length;
-                AutoActionLog.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
-                logPosition = AutoActionLog.Text.IndexOf(StringTable.Get(1951210729), logPosition + 1);
+                AutoActionPatternBox.SelectionStart = logPosition;
+                AutoActionPatternBox.SelectionLength = StringTable.Get(1951210729).Length;
+                AutoActionPatternBox.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
+                logPosition = AutoActionPatternBox.Text.IndexOf(StringTable.Get(1951210729), logPosition + 1);
             }
-            notesPosition = AutoActionNotes.Text.IndexOf(StringTable.Get(1951210729));
+            notesPosition = AutoActionReplyBox.Text.IndexOf(StringTable.Get(1951210729));
             while (notesPosition != -1)
             {
-                AutoActionNotes.SelectionStart = notesPosition;
-                AutoActionNotes.SelectionLength = StringTable.Get(1951210729).Length;
-                AutoActionNotes.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
-                notesPosition = AutoActionNotes.Text.IndexOf(StringTable.Get(1951210729), notesPosition + 1);
+                AutoActionReplyBox.SelectionStart = notesPosition;
+                AutoActionReplyBox.SelectionLength = StringTable.Get(1951210729).Length;
+                AutoActionReplyBox.SelectionBackColor = System.Drawing.Color.DeepSkyBlue;
+                notesPosition = AutoActionReplyBox.Text.IndexOf(StringTable.Get(1951210729), notesPosition + 1);
             }
         } catch {
             this.AppendLog(StringTable.Get(1951217850), 3);

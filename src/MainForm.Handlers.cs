@@ -435,7 +435,7 @@ public sealed partial class MainForm : Form
         int waitTime = 0;
         try
         {
-            if (ChecksumAutoCheck.Checked)
+            if (WaitForKeyCheck.Checked)
             {
                 WaitBox.BackColor = Color.Gray;
                 // While the checkbox is on, -1 marks the action as having no fixed wait, and the
@@ -443,7 +443,7 @@ public sealed partial class MainForm : Form
                 CurrentAction.TimetoWait = -1;
                 WaitBox.Text = StringTable.Get(1951209433);
 
-                ChecksumStatusLabel.Show();
+                KeyWaitLabel.Show();
             }
             else
             {
@@ -456,7 +456,7 @@ public sealed partial class MainForm : Form
                     WaitBox.Text = StringTable.Get(1951208707);
                 }
 
-                ChecksumStatusLabel.Hide();
+                KeyWaitLabel.Hide();
 
                 waitTime = Convert.ToInt32(WaitBox.Text);
                 CurrentAction.TimetoWait = waitTime;
@@ -506,7 +506,7 @@ public sealed partial class MainForm : Form
         int port = 2944;
         try
         {
-            port = Convert.ToInt32(GwPortInput.Text);
+            port = Convert.ToInt32(GwPortBox.Text);
             if (port > 0 && port <= 0xffff)
             {
                 Config.GW_Port = port;
@@ -518,7 +518,7 @@ public sealed partial class MainForm : Form
             }
 
             // The typed text is copied to the destination box only when it parsed as a number.
-            DestPortBox.Text = GwPortInput.Text;
+            DestPortBox.Text = GwPortBox.Text;
         }
         catch
         {
@@ -531,7 +531,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            Config.RandomLength = Convert.ToInt32(CacheFileBox.Text);
+            Config.RandomLength = Convert.ToInt32(RandomLengthBox.Text);
         }
         catch
         {
@@ -575,7 +575,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            Config.PlusResetB4NewRun = PersistSettingsCheck.Checked;
+            Config.PlusResetB4NewRun = PlusResetCheck.Checked;
         }
         catch
         {}
@@ -624,54 +624,54 @@ public sealed partial class MainForm : Form
 
             if (Config.Protocol_Type == 0)
             {
-                EncodingCombo.Text = StringTable.Get(1951203460);
+                ProtocolCombo.Text = StringTable.Get(1951203460);
 
                 AppendLog(StringTable.Get(1951203460), 0);
 
                 LoadParsingFlags();
-                ConnectButton.Show();
-                AutoActionCaseCheck.Show();
+                MessageEditorButton.Show();
+                AutoTrAdvCheck.Show();
                 AutoActionEnabledCheck.Show();
-                LogEnabledCheck.Show();
-                // These defaults are overwritten further down. AutoActionCaseCheck ends up
+                UsePrevTridCheck.Show();
+                // These defaults are overwritten further down. AutoTrAdvCheck ends up
                 // following Config.AutoTrAdv whatever is set here.
-                AutoActionCaseCheck.Checked = true;
-                LogEnabledCheck.Checked = true;
-                AlternateModeCombo.Hide();
-                ChecksumTypeCombo.Show();
-                ChecksumLengthCombo.Hide();
-                AutoActionMatchCombo.Show();
+                AutoTrAdvCheck.Checked = true;
+                UsePrevTridCheck.Checked = true;
+                SccpRuleTemplateCombo.Hide();
+                RuleTemplateCombo.Show();
+                SccpTemplateCombo.Hide();
+                TemplateCombo.Show();
             }
             else if (Config.Protocol_Type == 1)
             {
-                EncodingCombo.Text = StringTable.Get(1951207811);
+                ProtocolCombo.Text = StringTable.Get(1951207811);
 
                 AppendLog(StringTable.Get(1951207811), 0);
                 LoadParsingFlags();
-                ConnectButton.Hide();
-                AlternateModeCombo.Show();
-                ChecksumTypeCombo.Hide();
-                AutoActionCaseCheck.Hide();
+                MessageEditorButton.Hide();
+                SccpRuleTemplateCombo.Show();
+                RuleTemplateCombo.Hide();
+                AutoTrAdvCheck.Hide();
                 AutoActionEnabledCheck.Hide();
-                LogEnabledCheck.Hide();
-                AutoActionCaseCheck.Checked = false;
-                LogEnabledCheck.Checked = false;
-                AutoActionMatchCombo.Hide();
-                ChecksumLengthCombo.Show();
+                UsePrevTridCheck.Hide();
+                AutoTrAdvCheck.Checked = false;
+                UsePrevTridCheck.Checked = false;
+                TemplateCombo.Hide();
+                SccpTemplateCombo.Show();
             }
             else if (Config.Protocol_Type == 2)
             {
-                EncodingCombo.Text = StringTable.Get(1951207862);
+                ProtocolCombo.Text = StringTable.Get(1951207862);
 
                 AppendLog(StringTable.Get(1951207862), 0);
             }
-            GwIpInput.Text = Config.GW_IP;
+            GwIpBox.Text = Config.GW_IP;
             DestIpBox.Text = Config.GW_IP;
-            GwPortInput.Text = Config.GW_Port.ToString();
+            GwPortBox.Text = Config.GW_Port.ToString();
             DestPortBox.Text = Config.GW_Port.ToString();
-            // LogPathBox holds Config.ReceiveTimeoutTimer, and ApplyReceiveTimeout reads it back
+            // ReceiveTimeoutBox holds Config.ReceiveTimeoutTimer, and ApplyReceiveTimeout reads it back
             // from the same box.
-            LogPathBox.Text = Config.ReceiveTimeoutTimer.ToString();
+            ReceiveTimeoutBox.Text = Config.ReceiveTimeoutTimer.ToString();
             SswIpBox.Text = Config.SSW_IP;
             SswPortBox.Text = Config.SSW_Port.ToString();
 
@@ -690,26 +690,26 @@ public sealed partial class MainForm : Form
 
             if (Config.AutoTrAdv)
             {
-                AutoActionCaseCheck.Checked = true;
+                AutoTrAdvCheck.Checked = true;
             }
             else
             {
-                AutoActionCaseCheck.Checked = false;
+                AutoTrAdvCheck.Checked = false;
             }
 
             // A DebugLevel outside 0 to 2 leaves the combo text as it was. The three strings are
             // the same ones ApplyDebugLevel compares against, so each level round-trips.
             if (Config.DebugLevel == 0)
             {
-                AutoActionTypeCombo.Text = StringTable.Get(1951208955);
+                DebugLevelCombo.Text = StringTable.Get(1951208955);
             }
             else if (Config.DebugLevel == 1)
             {
-                AutoActionTypeCombo.Text = StringTable.Get(1951208933);
+                DebugLevelCombo.Text = StringTable.Get(1951208933);
             }
             else if (Config.DebugLevel == 2)
             {
-                AutoActionTypeCombo.Text = StringTable.Get(1951208894);
+                DebugLevelCombo.Text = StringTable.Get(1951208894);
             }
 
             if (Config.RandomUseNumbers)
@@ -730,15 +730,15 @@ public sealed partial class MainForm : Form
                 RandomCharsCheck.Checked = false;
             }
 
-            CacheFileBox.Text = Config.RandomLength.ToString();
+            RandomLengthBox.Text = Config.RandomLength.ToString();
 
             if (Config.PlusResetB4NewRun)
             {
-                PersistSettingsCheck.Checked = true;
+                PlusResetCheck.Checked = true;
             }
             else
             {
-                PersistSettingsCheck.Checked = false;
+                PlusResetCheck.Checked = false;
             }
 
             PlusIncBox.Text = Config.PlusIncValue.ToString();
@@ -781,9 +781,9 @@ public sealed partial class MainForm : Form
         {
             // Invalid text leaves Config.GW_IP unchanged. The destination box is filled from the
             // config, so it never shows rejected text.
-            if (IsValidIpAddress(GwIpInput.Text))
+            if (IsValidIpAddress(GwIpBox.Text))
             {
-                Config.GW_IP = GwIpInput.Text;
+                Config.GW_IP = GwIpBox.Text;
             }
 
             DestIpBox.Text = Config.GW_IP;
@@ -823,7 +823,7 @@ public sealed partial class MainForm : Form
         {
             ActionTextBox.Text = String.Empty;
 
-            ResponseTimeoutBox.Text = String.Empty;
+            ActionTitleBox.Text = String.Empty;
         }
         catch
         {}
@@ -846,7 +846,7 @@ public sealed partial class MainForm : Form
 
             StatusBox.Text = StringTable.Get(1951208864);
 
-            StopButton2.Hide();
+            StopButton.Hide();
             StartButton.Show();
 
             RebuildKnownNames();
@@ -1027,7 +1027,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (LogEnabledCheck.Checked)
+            if (UsePrevTridCheck.Checked)
             {
                 CurrentAction.UsePrevTRID = true;
             }
@@ -1046,7 +1046,7 @@ public sealed partial class MainForm : Form
 
         try
         {
-            timeout = Convert.ToInt32(LogPathBox.Text);
+            timeout = Convert.ToInt32(ReceiveTimeoutBox.Text);
 
             Config.ReceiveTimeoutTimer = timeout;
         }
@@ -1298,7 +1298,7 @@ public sealed partial class MainForm : Form
         {
             // Keeps Config.AutoStartWithDefaultVar and both checkboxes equal. Only unchecking
             // touches RunAutoInPauseCheck; checking does not show it again.
-            if (AutoActionRepeatCheck.Checked)
+            if (AutoStartCheck.Checked)
             {
                 Config.AutoStartWithDefaultVar = true;
                 AutoActionEnabledCheck.Checked = true;   
@@ -1322,12 +1322,12 @@ public sealed partial class MainForm : Form
             if (AutoActionEnabledCheck.Checked)
             {
                 Config.AutoStartWithDefaultVar = true;
-                AutoActionRepeatCheck.Checked = true;   
+                AutoStartCheck.Checked = true;   
             }
             else
             {
                 Config.AutoStartWithDefaultVar = false;
-                AutoActionRepeatCheck.Checked = false;
+                AutoStartCheck.Checked = false;
                 RunAutoInPauseCheck.Hide();
             }
         }
@@ -1339,9 +1339,9 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (AutoActionLog.Text != null)
+            if (AutoActionPatternBox.Text != null)
             {
-                CurrentRule.RgularEXPText = AutoActionLog.Text;
+                CurrentRule.RgularEXPText = AutoActionPatternBox.Text;
             }
         }
         catch
@@ -1450,9 +1450,9 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (ActionTitleBox.Text != null)
+            if (AutoActionTitleBox.Text != null)
             {
-                CurrentRule.ActionTitle = ActionTitleBox.Text;
+                CurrentRule.ActionTitle = AutoActionTitleBox.Text;
             }
         }
         catch
@@ -1465,10 +1465,10 @@ public sealed partial class MainForm : Form
         int closeCount = 0;
         try
         {
-            if (AutoActionNotes.Text != null)
+            if (AutoActionReplyBox.Text != null)
             {
-                CurrentRule.ReplyText = AutoActionNotes.Text;
-                if (AutoActionNotes.Text.Length > 0)
+                CurrentRule.ReplyText = AutoActionReplyBox.Text;
+                if (AutoActionReplyBox.Text.Length > 0)
                 {
                     openCount = Regex.Matches(CurrentRule.ReplyText, StringTable.Get(1951207451)).Count;
 
@@ -1496,7 +1496,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (AutoActionStopOnMatchCheck.Checked)
+            if (RepeatCheck.Checked)
             {
                 IsBusy = true;
             }
@@ -1580,15 +1580,15 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (AutoActionTypeCombo.Text == StringTable.Get(1951208955))
+            if (DebugLevelCombo.Text == StringTable.Get(1951208955))
             {
                 MinimumIndex = 0;
             }
-            else if (AutoActionTypeCombo.Text == StringTable.Get(1951208933))
+            else if (DebugLevelCombo.Text == StringTable.Get(1951208933))
             {
                 MinimumIndex = 1;
             }
-            else if (AutoActionTypeCombo.Text == StringTable.Get(1951208894))
+            else if (DebugLevelCombo.Text == StringTable.Get(1951208894))
             {
                 MinimumIndex = 2;
             }
@@ -1604,7 +1604,7 @@ public sealed partial class MainForm : Form
     {
         try
         {
-            if (AutoActionCaseCheck.Checked)
+            if (AutoTrAdvCheck.Checked)
             {
                 Config.AutoTrAdv = true;
             }

@@ -13,29 +13,29 @@ namespace MegacoGui.Tests
             {
                 ArrayList rules = driver.Get<FullscriptObject>("ScriptDocument").arrAutoActions;
                 DataGridView grid = driver.Get<DataGridView>("AutoActionGrid");
-                driver.Get<RichTextBox>("ActionTitleBox").Text = "R1";
-                driver.Get<RichTextBox>("AutoActionLog").Text = "Notify";
-                driver.Get<RichTextBox>("AutoActionNotes").Text = "Reply";
-                driver.Click("AutoActionMoveDownButton");
-                driver.Click("AutoActionMoveDownButton");
+                driver.Get<RichTextBox>("AutoActionTitleBox").Text = "R1";
+                driver.Get<RichTextBox>("AutoActionPatternBox").Text = "Notify";
+                driver.Get<RichTextBox>("AutoActionReplyBox").Text = "Reply";
+                driver.Click("AutoActionAddButton");
+                driver.Click("AutoActionAddButton");
                 Assert.Single(rules);
                 Assert.Equal("R1", grid[1, 0].Value);
 
-                driver.Get<RichTextBox>("ActionTitleBox").Text = "other";
+                driver.Get<RichTextBox>("AutoActionTitleBox").Text = "other";
                 driver.ClickCell("AutoActionGrid", 0);
-                Assert.Equal("R1", driver.Get<RichTextBox>("ActionTitleBox").Text);
-                Assert.Equal("Notify", driver.Get<RichTextBox>("AutoActionLog").Text);
+                Assert.Equal("R1", driver.Get<RichTextBox>("AutoActionTitleBox").Text);
+                Assert.Equal("Notify", driver.Get<RichTextBox>("AutoActionPatternBox").Text);
 
-                driver.Get<RichTextBox>("ActionTitleBox").Text = "R2";
-                driver.Click("AutoActionTestButton");
+                driver.Get<RichTextBox>("AutoActionTitleBox").Text = "R2";
+                driver.Click("AutoActionReplaceButton");
                 Assert.Equal("R2", ((ActionRule)rules[0]).ActionTitle);
                 Assert.Equal("R2", grid[1, 0].Value);
 
-                driver.Click("AutoActionMoveUpButton");
+                driver.Click("AutoActionDeleteButton");
                 Assert.Empty(rules);
 
-                driver.Click("AutoActionMoveDownButton");
-                driver.Click("AutoActionEditButton");
+                driver.Click("AutoActionAddButton");
+                driver.Click("AutoActionClearButton");
                 Assert.Empty(rules);
             }
         }

@@ -19,7 +19,7 @@ namespace MegacoGui.Tests
                 ScriptEditorTests.AddAction(driver, "reply title");
                 ArrayList script = driver.Get<FullscriptObject>("ScriptDocument").arrScript;
 
-                driver.Click("TrayHideButton");
+                driver.Click("FindReplaceButton");
                 ScriptNotifier dialog = FormDriver.Open<ScriptNotifier>();
                 FormDriver.Field<TextBox>(dialog, "PatternBox").Text = "alpha";
                 FormDriver.Field<TextBox>(dialog, "ReplacementBox").Text = "beta";
@@ -72,7 +72,7 @@ namespace MegacoGui.Tests
 
                 editor.Close();
                 Assert.False(driver.Get<bool>("IsConnected"));
-                driver.Click("ChecksumApplyButton");
+                driver.Click("ApplyFlagsButton");
                 Assert.Equal(new[] { "line" }, driver.Form.CapturedValues);
             }
         }
@@ -82,7 +82,7 @@ namespace MegacoGui.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                driver.Click("ThrottleApplyButton");
+                driver.Click("SessionButton");
                 ActionNotifier dialog = FormDriver.Open<ActionNotifier>();
                 FormDriver.Field<TextBox>(dialog, "SswIpBox").Text = "127.0.0.7";
                 FormDriver.Field<TextBox>(dialog, "SswPortBox").Text = "3100";
@@ -96,7 +96,7 @@ namespace MegacoGui.Tests
                 Assert.Equal("127.0.0.8", config.GW_IP);
                 Assert.Equal(3101, config.GW_Port);
                 Assert.Equal("127.0.0.7", driver.Get<TextBox>("SswIpBox").Text);
-                Assert.Equal("3101", driver.Get<TextBox>("GwPortInput").Text);
+                Assert.Equal("3101", driver.Get<TextBox>("GwPortBox").Text);
             }
         }
     }

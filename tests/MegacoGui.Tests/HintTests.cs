@@ -11,13 +11,13 @@ namespace MegacoGui.Tests
         {
             using (FormDriver driver = new FormDriver())
             {
-                TextBox length = driver.Get<TextBox>("CacheFileBox");
+                TextBox length = driver.Get<TextBox>("RandomLengthBox");
                 length.Text = "8";
                 FormDriver.Raise(length, "OnMouseHover", EventArgs.Empty);
                 Assert.EndsWith(" 8", driver.Get<RichTextBox>("StatusBox").Text);
 
-                driver.Get<CheckBox>("ErrorCheck").Checked = true;
-                FormDriver.Raise(driver.Get<CheckBox>("WordWrapCheck"), "OnMouseHover", EventArgs.Empty);
+                driver.Get<CheckBox>("ActionParamCheck").Checked = true;
+                FormDriver.Raise(driver.Get<CheckBox>("RootCheck"), "OnMouseHover", EventArgs.Empty);
                 Assert.EndsWith("_actionParam|actionTitle", driver.Get<RichTextBox>("StatusBox").Text);
             }
         }

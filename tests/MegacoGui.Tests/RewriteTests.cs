@@ -17,21 +17,21 @@ namespace MegacoGui.Tests
                 ScriptEditorTests.AddAction(driver, "B");
                 System.Collections.ArrayList script = driver.Get<FullscriptObject>("ScriptDocument").arrScript;
 
-                driver.Get<TextBox>("GwIpInput").Text = "127.0.0.5";
-                driver.Get<TextBox>("GwPortInput").Text = "3005";
-                driver.Click("AutoActionSaveButton");
-                driver.Click("AutoActionCancelButton");
+                driver.Get<TextBox>("GwIpBox").Text = "127.0.0.5";
+                driver.Get<TextBox>("GwPortBox").Text = "3005";
+                driver.Click("GwIpToAllButton");
+                driver.Click("GwPortToAllButton");
                 foreach (Action action in script)
                 {
                     Assert.Equal("127.0.0.5", action.DestIPaddr);
                     Assert.Equal(3005, action.DestIPport);
                 }
 
-                driver.Click("ResolveButton");
-                Assert.True(driver.Get<TextBox>("HostNameBox").Visible);
-                driver.Get<TextBox>("HostNameBox").Text = "127.0.0.9";
-                driver.Get<TextBox>("PortNameBox").Text = "PING;;";
-                driver.Click("DefaultsButton");
+                driver.Click("RedirectButton");
+                Assert.True(driver.Get<TextBox>("RedirectAddressBox").Visible);
+                driver.Get<TextBox>("RedirectAddressBox").Text = "127.0.0.9";
+                driver.Get<TextBox>("RedirectPatternBox").Text = "PING;;";
+                driver.Click("RedirectApplyButton");
                 Assert.Equal("127.0.0.9", ((Action)script[0]).DestIPaddr);
                 Assert.Equal("127.0.0.5", ((Action)script[1]).DestIPaddr);
             }

@@ -23,13 +23,13 @@ namespace MegacoGui.Tests
             int sswPort = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
             probe.Close();
             driver.Get<TextBox>("SswPortBox").Text = sswPort.ToString();
-            driver.Get<TextBox>("GwPortInput").Text = ((IPEndPoint)gateway.Client.LocalEndPoint).Port.ToString();
-            driver.Get<TextBox>("LogPathBox").Text = "1500";
+            driver.Get<TextBox>("GwPortBox").Text = ((IPEndPoint)gateway.Client.LocalEndPoint).Port.ToString();
+            driver.Get<TextBox>("ReceiveTimeoutBox").Text = "1500";
         }
 
         private void AddAction(string text, bool receive)
         {
-            driver.Get<RadioButton>(receive ? "ReceiveRadio" : "BinaryModeRadio").Checked = true;
+            driver.Get<RadioButton>(receive ? "ReceiveRadio" : "SendRadio").Checked = true;
             driver.Get<RichTextBox>("ActionTextBox").Text = text;
             ScriptEditorTests.AddAction(driver, text);
         }
@@ -113,7 +113,7 @@ namespace MegacoGui.Tests
         [Fact]
         public void WaitForAKeyGoesOnAfterAKeyPress()
         {
-            driver.Get<CheckBox>("ChecksumAutoCheck").Checked = true;
+            driver.Get<CheckBox>("WaitForKeyCheck").Checked = true;
             AddAction("AFTERKEY", false);
             Start();
 
@@ -129,12 +129,12 @@ namespace MegacoGui.Tests
         [Fact]
         public void StopEndsARunThatWaitsForAReply()
         {
-            driver.Get<TextBox>("LogPathBox").Text = "60000";
+            driver.Get<TextBox>("ReceiveTimeoutBox").Text = "60000";
             AddAction(string.Empty, true);
             Start();
             Assert.True(FormDriver.WaitFor(() => driver.Get<RichTextBox>("LogBox").Text.Contains(StringTable.Get(1951210109))));
 
-            driver.Click("StopButton2");
+            driver.Click("StopButton");
 
             Assert.True(RunEnded());
             Assert.False(driver.Get<bool>("IsRunning"));
@@ -145,13 +145,13 @@ namespace MegacoGui.Tests
         {
             AddAction("AGAIN", false);
             AddAction(string.Empty, true);
-            driver.Get<CheckBox>("AutoActionStopOnMatchCheck").Checked = true;
+            driver.Get<CheckBox>("RepeatCheck").Checked = true;
             Start();
 
             Assert.StartsWith("AGAIN", Receive());
             Reply("OK");
             Assert.StartsWith("AGAIN", Receive());
-            driver.Get<CheckBox>("AutoActionStopOnMatchCheck").Checked = false;
+            driver.Get<CheckBox>("RepeatCheck").Checked = false;
             Reply("OK");
 
             Assert.True(RunEnded());
@@ -161,9 +161,9 @@ namespace MegacoGui.Tests
         [Fact]
         public void AnUnmatchedMessageIsAnsweredWithTheLastMessageSent()
         {
-            driver.Get<RichTextBox>("ActionTitleBox").Text = "rule";
-            driver.Get<RichTextBox>("AutoActionNotes").Text = "Transaction = 1";
-            driver.Click("AutoActionMoveDownButton");
+            driver.Get<RichTextBox>("AutoActionTitleBox").Text = "rule";
+            driver.Get<RichTextBox>("AutoActionReplyBox").Text = "Transaction = 1";
+            driver.Click("AutoActionAddButton");
             driver.Get<CheckBox>("AutoActionEnabledCheck").Checked = true;
             AddAction("FIRST", false);
             AddAction("SECOND", false);

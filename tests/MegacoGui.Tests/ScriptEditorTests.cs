@@ -26,8 +26,8 @@ namespace MegacoGui.Tests
         /// </summary>
         internal static void AddAction(FormDriver driver, string title)
         {
-            driver.Get<TextBox>("ResponseTimeoutBox").Text = title;
-            driver.Click("ApplyButton");
+            driver.Get<TextBox>("ActionTitleBox").Text = title;
+            driver.Click("AddButton");
         }
 
         [Fact]
@@ -41,25 +41,25 @@ namespace MegacoGui.Tests
                 Assert.Equal("A;B;C;", Titles(driver));
 
                 driver.ClickCell("ScriptGrid", 1);
-                Assert.Equal("B", driver.Get<TextBox>("ResponseTimeoutBox").Text);
-                driver.Get<TextBox>("ResponseTimeoutBox").Text = "B2";
-                driver.Click("FilterButton");
+                Assert.Equal("B", driver.Get<TextBox>("ActionTitleBox").Text);
+                driver.Get<TextBox>("ActionTitleBox").Text = "B2";
+                driver.Click("ReplaceButton");
                 Assert.Equal("A;B2;C;", Titles(driver));
 
-                driver.Get<TextBox>("ResponseTimeoutBox").Text = "X";
-                driver.Click("ExportButton");
+                driver.Get<TextBox>("ActionTitleBox").Text = "X";
+                driver.Click("InsertButton");
                 Assert.Equal("A;B2;X;C;", Titles(driver));
 
                 driver.ClickCell("ScriptGrid", 0);
-                driver.Click("ExecuteButton");
+                driver.Click("MoveDownButton");
                 Assert.Equal("B2;A;X;C;", Titles(driver));
 
                 driver.ClickCell("ScriptGrid", 3);
-                driver.Click("PauseButton");
+                driver.Click("MoveUpButton");
                 Assert.Equal("B2;A;C;X;", Titles(driver));
 
                 driver.ClickCell("ScriptGrid", 1);
-                driver.Click("ClearButton");
+                driver.Click("DeleteButton");
                 Assert.Equal("B2;C;X;", Titles(driver));
                 Assert.Equal(3, Script(driver).Count);
             }
@@ -71,13 +71,13 @@ namespace MegacoGui.Tests
             using (FormDriver driver = new FormDriver())
             {
                 driver.Get<RadioButton>("ReceiveRadio").Checked = true;
-                ComboBox templates = driver.Get<ComboBox>("AutoActionMatchCombo");
+                ComboBox templates = driver.Get<ComboBox>("TemplateCombo");
                 templates.SelectedIndex = 0;
                 Application.DoEvents();
 
                 Assert.Contains("127.0.0.1", driver.Get<RichTextBox>("ActionTextBox").Text);
-                Assert.Equal(templates.Text, driver.Get<TextBox>("ResponseTimeoutBox").Text);
-                Assert.True(driver.Get<RadioButton>("BinaryModeRadio").Checked);
+                Assert.Equal(templates.Text, driver.Get<TextBox>("ActionTitleBox").Text);
+                Assert.True(driver.Get<RadioButton>("SendRadio").Checked);
             }
         }
 
@@ -88,16 +88,16 @@ namespace MegacoGui.Tests
             {
                 RichTextBox editor = driver.Get<RichTextBox>("ActionTextBox");
                 editor.Text = "   MEGACO";
-                driver.Click("ResumeButton");
+                driver.Click("SpacingButton");
                 Assert.Equal("MEGACO", editor.Text);
 
-                driver.Click("SaveFileButton");
-                driver.Click("SaveFileButton");
-                driver.Click("OpenFileButton");
+                driver.Click("ZoomInButton");
+                driver.Click("ZoomInButton");
+                driver.Click("ZoomOutButton");
                 Assert.Equal(2f, editor.ZoomFactor);
 
                 editor.Text = "0t12:00:05 first\n0t12:00:06 second\nrest";
-                FormDriver.Raise(driver.Get<Button>("ChecksumButton"), "OnClick", System.EventArgs.Empty);
+                FormDriver.Raise(driver.Get<Button>("SplitButton"), "OnClick", System.EventArgs.Empty);
                 Assert.Equal("rest", editor.Text);
             }
         }

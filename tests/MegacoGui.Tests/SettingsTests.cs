@@ -15,18 +15,18 @@ namespace MegacoGui.Tests
                 driver.Get<TextBox>("SswIpBox").Text = "127.0.0.2";
                 driver.Get<TextBox>("SswIpBox").Text = "not an address";
                 driver.Get<TextBox>("SswPortBox").Text = "3000";
-                driver.Get<TextBox>("GwIpInput").Text = "127.0.0.3";
-                driver.Get<TextBox>("GwPortInput").Text = "3001";
-                driver.Get<TextBox>("LogPathBox").Text = "1234";
+                driver.Get<TextBox>("GwIpBox").Text = "127.0.0.3";
+                driver.Get<TextBox>("GwPortBox").Text = "3001";
+                driver.Get<TextBox>("ReceiveTimeoutBox").Text = "1234";
                 driver.Get<CheckBox>("RandomNumbersCheck").Checked = false;
                 driver.Get<CheckBox>("RandomCharsCheck").Checked = false;
-                driver.Get<TextBox>("CacheFileBox").Text = "7";
+                driver.Get<TextBox>("RandomLengthBox").Text = "7";
                 driver.Get<TextBox>("PlusIncBox").Text = "3";
-                driver.Get<CheckBox>("PersistSettingsCheck").Checked = true;
+                driver.Get<CheckBox>("PlusResetCheck").Checked = true;
                 driver.Get<CheckBox>("CombineScriptCheck").Checked = true;
                 driver.Get<CheckBox>("RunAutoInPauseCheck").Checked = false;
                 driver.Get<CheckBox>("ResetScriptCheck").Checked = false;
-                driver.Get<CheckBox>("AutoActionCaseCheck").Checked = false;
+                driver.Get<CheckBox>("AutoTrAdvCheck").Checked = false;
 
                 Assert.Equal("127.0.0.2", config.SSW_IP);
                 Assert.Equal(3000, config.SSW_Port);
@@ -57,12 +57,12 @@ namespace MegacoGui.Tests
                 ScriptEditorTests.AddAction(driver, "reply");
                 driver.Form.CapturedValues.Clear();
 
-                driver.Get<CheckBox>("ErrorCheck").Checked = true;
-                driver.Get<CheckBox>("DebugCheck").Checked = true;
+                driver.Get<CheckBox>("ActionParamCheck").Checked = true;
+                driver.Get<CheckBox>("TransactionCheck").Checked = true;
                 Assert.Equal("_actionParam|actionTitle|transaction", driver.Get<ConfigScript>("Config").parsingSTR);
                 Assert.Empty(driver.Form.CapturedValues);
 
-                driver.Click("ChecksumApplyButton");
+                driver.Click("ApplyFlagsButton");
                 Assert.Equal(new[] { "line" }, driver.Form.CapturedValues);
             }
         }
@@ -73,10 +73,10 @@ namespace MegacoGui.Tests
             using (FormDriver driver = new FormDriver())
             {
                 ConfigScript config = driver.Get<ConfigScript>("Config");
-                foreach (string name in new[] { "ErrorCheck", "LineNumberCheck", "SourceCheck", "ShowRawCheck", "TimestampCheck",
-                    "VerboseCheck", "InfoCheck", "WarningCheck", "DebugCheck", "AutoScrollCheck", "ShowReceivedCheck", "ShowHexCheck",
-                    "ShowTimingCheck", "ThreadIdCheck", "ShowStatusCheck", "ShowErrorsCheck", "ShowAsciiCheck", "ShowSentCheck",
-                    "WordWrapCheck", "TraceCheck" })
+                foreach (string name in new[] { "ActionParamCheck", "CommentCheck", "EventCheck", "ComponentCheck", "ContextCheck",
+                    "MidCheck", "AllWordCheck", "TerminationCheck", "TransactionCheck", "MediaDescriptorCheck", "ReplyCheck", "StreamCheck",
+                    "TidCheck", "MegacoTokenCheck", "ServiceChangeParmCheck", "TagCheck", "TransactionAckCheck", "TopologyDescriptorCheck",
+                    "RootCheck", "TransactionReplyCheck" })
                 {
                     driver.Get<CheckBox>(name).Checked = true;
                     string saved = config.parsingSTR;
@@ -96,9 +96,9 @@ namespace MegacoGui.Tests
             {
                 string file = StringTable.Get(1951203417);
                 File.Delete(file);
-                driver.Get<TextBox>("GwPortInput").Text = "3002";
+                driver.Get<TextBox>("GwPortBox").Text = "3002";
 
-                driver.Click("StartReceivingButton");
+                driver.Click("SaveSettingsButton");
 
                 Assert.Equal(3002, ConfigScript.Deserialize(file).GW_Port);
             }

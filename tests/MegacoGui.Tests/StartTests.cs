@@ -14,8 +14,8 @@ namespace MegacoGui.Tests
             {
                 Assert.Equal("127.0.0.1", driver.Get<TextBox>("SswIpBox").Text);
                 Assert.Equal("2944", driver.Get<TextBox>("SswPortBox").Text);
-                Assert.Equal("127.0.0.1", driver.Get<TextBox>("GwIpInput").Text);
-                Assert.Equal("2945", driver.Get<TextBox>("GwPortInput").Text);
+                Assert.Equal("127.0.0.1", driver.Get<TextBox>("GwIpBox").Text);
+                Assert.Equal("2945", driver.Get<TextBox>("GwPortBox").Text);
                 Assert.Equal("2945", driver.Get<TextBox>("DestPortBox").Text);
 
                 TrayForm tray = FormDriver.Open<TrayForm>();
@@ -37,7 +37,7 @@ namespace MegacoGui.Tests
                 FormDriver.Open<TrayForm>().Dispose();
                 driver.Form.WindowState = FormWindowState.Normal;
 
-                FormDriver.Raise(driver.Get<Button>("TrayExitButton"), "OnClick", EventArgs.Empty);
+                FormDriver.Raise(driver.Get<Button>("TrayButton"), "OnClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Minimized, driver.Form.WindowState);
                 Assert.True(FormDriver.Open<TrayForm>().Visible);
 
