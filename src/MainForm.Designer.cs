@@ -326,7 +326,7 @@ public sealed partial class MainForm : Form {
         this.FindReplaceButton.TabIndex = 15;
         this.FindReplaceButton.Text = StringTable.Get(1951204319);
         this.FindReplaceButton.UseVisualStyleBackColor = false;
-        this.FindReplaceButton.Click += new EventHandler(this.OnSettingsClick);
+        this.FindReplaceButton.Click += new EventHandler(this.OpenFindReplaceDialog);
         // 
         // FileNameLabel
         // 
@@ -349,8 +349,8 @@ public sealed partial class MainForm : Form {
         this.MoveDownButton.Size = new Size(30, 32);
         this.MoveDownButton.TabIndex = 13;
         this.MoveDownButton.UseVisualStyleBackColor = false;
-        this.MoveDownButton.Click += new EventHandler(this.InsertActionAfter);
-        this.MoveDownButton.MouseHover += new EventHandler(this.ShowImportHint);
+        this.MoveDownButton.Click += new EventHandler(this.MoveActionDown);
+        this.MoveDownButton.MouseHover += new EventHandler(this.ShowMoveDownHint);
         // 
         // MoveUpButton
         // 
@@ -364,8 +364,8 @@ public sealed partial class MainForm : Form {
         this.MoveUpButton.Size = new Size(30, 32);
         this.MoveUpButton.TabIndex = 12;
         this.MoveUpButton.UseVisualStyleBackColor = false;
-        this.MoveUpButton.Click += new EventHandler(this.InsertActionBefore);
-        this.MoveUpButton.MouseHover += new EventHandler(this.ShowPrintHint);
+        this.MoveUpButton.Click += new EventHandler(this.MoveActionUp);
+        this.MoveUpButton.MouseHover += new EventHandler(this.ShowMoveUpHint);
         // 
         // RepeatCheck
         // 
@@ -379,8 +379,8 @@ public sealed partial class MainForm : Form {
         this.RepeatCheck.Text = StringTable.Get(1951224985);
         this.RepeatCheck.TextAlign = ContentAlignment.MiddleRight;
         this.RepeatCheck.UseVisualStyleBackColor = true;
-        this.RepeatCheck.CheckedChanged += new EventHandler(this.ToggleRunFlag);
-        this.RepeatCheck.MouseHover += new EventHandler(this.ShowExportHint);
+        this.RepeatCheck.CheckedChanged += new EventHandler(this.ToggleRepeat);
+        this.RepeatCheck.MouseHover += new EventHandler(this.ShowRepeatHint);
         // 
         // StopButton
         // 
@@ -489,7 +489,7 @@ public sealed partial class MainForm : Form {
         this.OpenScriptButton.TextAlign = ContentAlignment.MiddleRight;
         this.OpenScriptButton.UseVisualStyleBackColor = false;
         this.OpenScriptButton.Click += new EventHandler(this.LoadScriptFile);
-        this.OpenScriptButton.Leave += new EventHandler(this.OnRefreshClick);
+        this.OpenScriptButton.Leave += new EventHandler(this.RefreshNames);
         // 
         // DescriptionGroup
         // 
@@ -606,8 +606,8 @@ public sealed partial class MainForm : Form {
         this.SccpTemplateCombo.TabIndex = 41;
         this.SccpTemplateCombo.Text = StringTable.Get(1951230662);
         this.SccpTemplateCombo.Visible = false;
-        this.SccpTemplateCombo.MouseHover += new EventHandler(this.ShowChecksumLengthHint);
-        this.SccpTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumLengthChanged);
+        this.SccpTemplateCombo.MouseHover += new EventHandler(this.ShowSccpTemplateHint);
+        this.SccpTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnSccpTemplateChanged);
         // 
         // KeyWaitLabel
         // 
@@ -631,7 +631,7 @@ public sealed partial class MainForm : Form {
         this.WaitForKeyCheck.Text = StringTable.Get(1951230285);
         this.WaitForKeyCheck.UseVisualStyleBackColor = true;
         this.WaitForKeyCheck.CheckedChanged += new EventHandler(this.ApplyWaitTimeout);
-        this.WaitForKeyCheck.MouseHover += new EventHandler(this.ShowChecksumAutoHint);
+        this.WaitForKeyCheck.MouseHover += new EventHandler(this.ShowWaitForKeyHint);
         // 
         // SplitButton
         // 
@@ -672,7 +672,7 @@ public sealed partial class MainForm : Form {
         this.ZoomOutButton.TabIndex = 36;
         this.ZoomOutButton.UseVisualStyleBackColor = true;
         this.ZoomOutButton.Click += new EventHandler(this.ZoomOut);
-        this.ZoomOutButton.MouseHover += new EventHandler(this.ShowDeleteHint);
+        this.ZoomOutButton.MouseHover += new EventHandler(this.ShowZoomOutHint);
         // 
         // ZoomInButton
         // 
@@ -684,7 +684,7 @@ public sealed partial class MainForm : Form {
         this.ZoomInButton.TabIndex = 35;
         this.ZoomInButton.UseVisualStyleBackColor = true;
         this.ZoomInButton.Click += new EventHandler(this.ZoomIn);
-        this.ZoomInButton.MouseHover += new EventHandler(this.ShowInsertHint);
+        this.ZoomInButton.MouseHover += new EventHandler(this.ShowZoomInHint);
         // 
         // SpacingButton
         // 
@@ -698,7 +698,7 @@ public sealed partial class MainForm : Form {
         this.SpacingButton.TextAlign = ContentAlignment.MiddleLeft;
         this.SpacingButton.UseVisualStyleBackColor = true;
         this.SpacingButton.Click += new EventHandler(this.NormalizeSpacing);
-        this.SpacingButton.MouseHover += new EventHandler(this.ShowRetryHint);
+        this.SpacingButton.MouseHover += new EventHandler(this.ShowSpacingHint);
         // 
         // TemplateCombo
         // 
@@ -731,8 +731,8 @@ public sealed partial class MainForm : Form {
         this.TemplateCombo.TabIndex = 33;
         this.TemplateCombo.Text = StringTable.Get(1951230662);
         this.TemplateCombo.Visible = false;
-        this.TemplateCombo.MouseHover += new EventHandler(this.ShowMatchTypeHint);
-        this.TemplateCombo.SelectedIndexChanged += new EventHandler(this.OnMessageTypeChanged);
+        this.TemplateCombo.MouseHover += new EventHandler(this.ShowTemplateHint);
+        this.TemplateCombo.SelectedIndexChanged += new EventHandler(this.OnTemplateChanged);
         // 
         // UsePrevTridCheck
         // 
@@ -746,7 +746,7 @@ public sealed partial class MainForm : Form {
         this.UsePrevTridCheck.Text = StringTable.Get(1951229960);
         this.UsePrevTridCheck.UseVisualStyleBackColor = true;
         this.UsePrevTridCheck.CheckedChanged += new EventHandler(this.ToggleUsePrevTrid);
-        this.UsePrevTridCheck.MouseHover += new EventHandler(this.ShowResetHint);
+        this.UsePrevTridCheck.MouseHover += new EventHandler(this.ShowUsePrevTridHint);
         // 
         // InsertButton
         // 
@@ -761,7 +761,7 @@ public sealed partial class MainForm : Form {
         this.InsertButton.Text = StringTable.Get(1951230130);
         this.InsertButton.TextAlign = ContentAlignment.MiddleLeft;
         this.InsertButton.UseVisualStyleBackColor = false;
-        this.InsertButton.Click += new EventHandler(this.AddScriptRow);
+        this.InsertButton.Click += new EventHandler(this.InsertAction);
         // 
         // ReplaceButton
         // 
@@ -787,7 +787,7 @@ public sealed partial class MainForm : Form {
         this.WaitBox.Size = new Size(80, 22);
         this.WaitBox.TabIndex = 27;
         this.WaitBox.TextChanged += new EventHandler(this.ApplyWaitTimeout);
-        this.WaitBox.MouseHover += new EventHandler(this.ShowMoveHint);
+        this.WaitBox.MouseHover += new EventHandler(this.ShowWaitHint);
         // 
         // WaitLabel
         // 
@@ -849,7 +849,7 @@ public sealed partial class MainForm : Form {
         this.ClearEditorButton.Text = StringTable.Get(1951231934);
         this.ClearEditorButton.TextAlign = ContentAlignment.MiddleLeft;
         this.ClearEditorButton.UseVisualStyleBackColor = false;
-        this.ClearEditorButton.Click += new EventHandler(this.ClearLogOutput);
+        this.ClearEditorButton.Click += new EventHandler(this.ClearEditor);
         // 
         // AddButton
         // 
@@ -901,7 +901,7 @@ public sealed partial class MainForm : Form {
         this.ActionTitleBox.Size = new Size(377, 20);
         this.ActionTitleBox.TabIndex = 12;
         this.ActionTitleBox.TextChanged += new EventHandler(this.OnTitleChanged);
-        this.ActionTitleBox.MouseHover += new EventHandler(this.ShowTimeoutHint);
+        this.ActionTitleBox.MouseHover += new EventHandler(this.ShowTitleHint);
         // 
         // TitleLabel
         // 
@@ -921,7 +921,7 @@ public sealed partial class MainForm : Form {
         this.DestIpBox.Size = new Size(146, 20);
         this.DestIpBox.TabIndex = 10;
         this.DestIpBox.TextChanged += new EventHandler(this.OnDestIpChanged);
-        this.DestIpBox.MouseHover += new EventHandler(this.ShowConnectHint);
+        this.DestIpBox.MouseHover += new EventHandler(this.ShowDestIpHint);
         // 
         // DestPortBox
         // 
@@ -931,7 +931,7 @@ public sealed partial class MainForm : Form {
         this.DestPortBox.Size = new Size(85, 20);
         this.DestPortBox.TabIndex = 9;
         this.DestPortBox.TextChanged += new EventHandler(this.OnDestPortChanged);
-        this.DestPortBox.MouseHover += new EventHandler(this.ShowDisconnectHint);
+        this.DestPortBox.MouseHover += new EventHandler(this.ShowDestPortHint);
         // 
         // IpLabel
         // 
@@ -990,7 +990,7 @@ public sealed partial class MainForm : Form {
         this.ActiveCheckBox.Text = StringTable.Get(1951231303);
         this.ActiveCheckBox.UseVisualStyleBackColor = true;
         this.ActiveCheckBox.CheckedChanged += new EventHandler(this.OnActiveChanged);
-        this.ActiveCheckBox.MouseHover += new EventHandler(this.ShowAbortHint);
+        this.ActiveCheckBox.MouseHover += new EventHandler(this.ShowActiveHint);
         // 
         // GatewayIpLabel
         // 
@@ -1202,8 +1202,8 @@ public sealed partial class MainForm : Form {
         this.PlusResetCheck.Text = StringTable.Get(1951228888);
         this.PlusResetCheck.UseVisualStyleBackColor = true;
         this.PlusResetCheck.Visible = false;
-        this.PlusResetCheck.CheckedChanged += new EventHandler(this.OnPersistSettingsChanged);
-        this.PlusResetCheck.MouseHover += new EventHandler(this.ShowPersistSettingsHint);
+        this.PlusResetCheck.CheckedChanged += new EventHandler(this.OnPlusResetChanged);
+        this.PlusResetCheck.MouseHover += new EventHandler(this.ShowPlusResetHint);
         // 
         // CounterLabel
         // 
@@ -1215,7 +1215,7 @@ public sealed partial class MainForm : Form {
         this.CounterLabel.TabIndex = 64;
         this.CounterLabel.Text = StringTable.Get(1951228838);
         this.CounterLabel.Visible = false;
-        this.CounterLabel.MouseHover += new EventHandler(this.ShowSettingsPathHint);
+        this.CounterLabel.MouseHover += new EventHandler(this.ShowCountersHint);
         // 
         // RandomGroup
         // 
@@ -1240,8 +1240,8 @@ public sealed partial class MainForm : Form {
         this.RandomLengthBox.Size = new Size(29, 20);
         this.RandomLengthBox.TabIndex = 63;
         this.RandomLengthBox.Text = StringTable.Get(1951228519);
-        this.RandomLengthBox.TextChanged += new EventHandler(this.OnCacheFileChanged);
-        this.RandomLengthBox.MouseHover += new EventHandler(this.ShowCacheHint);
+        this.RandomLengthBox.TextChanged += new EventHandler(this.OnRandomLengthChanged);
+        this.RandomLengthBox.MouseHover += new EventHandler(this.ShowRandomLengthHint);
         // 
         // RandomLengthLabel
         // 
@@ -1252,7 +1252,7 @@ public sealed partial class MainForm : Form {
         this.RandomLengthLabel.Size = new Size(62, 16);
         this.RandomLengthLabel.TabIndex = 62;
         this.RandomLengthLabel.Text = StringTable.Get(1951228485);
-        this.RandomLengthLabel.MouseHover += new EventHandler(this.ShowCacheHint);
+        this.RandomLengthLabel.MouseHover += new EventHandler(this.ShowRandomLengthHint);
         // 
         // RandomLabel
         // 
@@ -1330,7 +1330,7 @@ public sealed partial class MainForm : Form {
         this.GwPortToAllButton.TextAlign = ContentAlignment.MiddleLeft;
         this.GwPortToAllButton.UseVisualStyleBackColor = false;
         this.GwPortToAllButton.Click += new EventHandler(this.ApplyDestPortToAll);
-        this.GwPortToAllButton.MouseHover += new EventHandler(this.ShowMergeHint);
+        this.GwPortToAllButton.MouseHover += new EventHandler(this.ShowGwPortToAllHint);
         // 
         // GwIpToAllButton
         // 
@@ -1344,7 +1344,7 @@ public sealed partial class MainForm : Form {
         this.GwIpToAllButton.TextAlign = ContentAlignment.MiddleLeft;
         this.GwIpToAllButton.UseVisualStyleBackColor = false;
         this.GwIpToAllButton.Click += new EventHandler(this.ApplyDestIpToAll);
-        this.GwIpToAllButton.MouseHover += new EventHandler(this.ShowBranchHint);
+        this.GwIpToAllButton.MouseHover += new EventHandler(this.ShowGwIpToAllHint);
         // 
         // SswPortToScriptsButton
         // 
@@ -1358,7 +1358,7 @@ public sealed partial class MainForm : Form {
         this.SswPortToScriptsButton.TextAlign = ContentAlignment.MiddleLeft;
         this.SswPortToScriptsButton.UseVisualStyleBackColor = false;
         this.SswPortToScriptsButton.Click += new EventHandler(this.ReplaceSswPortInScripts);
-        this.SswPortToScriptsButton.MouseHover += new EventHandler(this.ShowLoopHint);
+        this.SswPortToScriptsButton.MouseHover += new EventHandler(this.ShowSswPortToScriptsHint);
         // 
         // SswIpToScriptsButton
         // 
@@ -1372,7 +1372,7 @@ public sealed partial class MainForm : Form {
         this.SswIpToScriptsButton.TextAlign = ContentAlignment.MiddleLeft;
         this.SswIpToScriptsButton.UseVisualStyleBackColor = false;
         this.SswIpToScriptsButton.Click += new EventHandler(this.ReplaceSswIpInScripts);
-        this.SswIpToScriptsButton.MouseHover += new EventHandler(this.ShowRepeatHint);
+        this.SswIpToScriptsButton.MouseHover += new EventHandler(this.ShowSswIpToScriptsHint);
         // 
         // SswPortBox
         // 
@@ -1383,7 +1383,7 @@ public sealed partial class MainForm : Form {
         this.SswPortBox.Size = new Size(68, 20);
         this.SswPortBox.TabIndex = 8;
         this.SswPortBox.TextChanged += new EventHandler(this.ApplySswPort);
-        this.SswPortBox.MouseHover += new EventHandler(this.ShowResumeHint);
+        this.SswPortBox.MouseHover += new EventHandler(this.ShowSswPortHint);
         // 
         // GwIpBox
         // 
@@ -1394,7 +1394,7 @@ public sealed partial class MainForm : Form {
         this.GwIpBox.Size = new Size(127, 20);
         this.GwIpBox.TabIndex = 7;
         this.GwIpBox.TextChanged += new EventHandler(this.ApplyGwIp);
-        this.GwIpBox.MouseHover += new EventHandler(this.ShowStepHint);
+        this.GwIpBox.MouseHover += new EventHandler(this.ShowGwIpHint);
         // 
         // SswIpBox
         // 
@@ -1405,7 +1405,7 @@ public sealed partial class MainForm : Form {
         this.SswIpBox.Size = new Size(127, 20);
         this.SswIpBox.TabIndex = 6;
         this.SswIpBox.TextChanged += new EventHandler(this.OnSswIpChanged);
-        this.SswIpBox.MouseHover += new EventHandler(this.ShowPauseHint);
+        this.SswIpBox.MouseHover += new EventHandler(this.ShowSswIpHint);
         // 
         // GwPortBox
         // 
@@ -1416,7 +1416,7 @@ public sealed partial class MainForm : Form {
         this.GwPortBox.Size = new Size(68, 20);
         this.GwPortBox.TabIndex = 5;
         this.GwPortBox.TextChanged += new EventHandler(this.ApplyGwPort);
-        this.GwPortBox.MouseHover += new EventHandler(this.ShowSkipHint);
+        this.GwPortBox.MouseHover += new EventHandler(this.ShowGwPortHint);
         // 
         // GwPortLabel
         // 
@@ -1508,7 +1508,7 @@ public sealed partial class MainForm : Form {
         this.RootCheck.TabIndex = 53;
         this.RootCheck.Text = StringTable.Get(1951208668);
         this.RootCheck.UseVisualStyleBackColor = true;
-        this.RootCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox19Changed);
+        this.RootCheck.CheckedChanged += new EventHandler(this.OnRootChanged);
         this.RootCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TopologyDescriptorCheck
@@ -1521,7 +1521,7 @@ public sealed partial class MainForm : Form {
         this.TopologyDescriptorCheck.TabIndex = 52;
         this.TopologyDescriptorCheck.Text = StringTable.Get(1951210516);
         this.TopologyDescriptorCheck.UseVisualStyleBackColor = true;
-        this.TopologyDescriptorCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox18Changed);
+        this.TopologyDescriptorCheck.CheckedChanged += new EventHandler(this.OnTopologyDescriptorChanged);
         this.TopologyDescriptorCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ReplyCheck
@@ -1534,7 +1534,7 @@ public sealed partial class MainForm : Form {
         this.ReplyCheck.TabIndex = 51;
         this.ReplyCheck.Text = StringTable.Get(1951227938);
         this.ReplyCheck.UseVisualStyleBackColor = true;
-        this.ReplyCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox11Changed);
+        this.ReplyCheck.CheckedChanged += new EventHandler(this.OnReplyChanged);
         this.ReplyCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TagCheck
@@ -1547,7 +1547,7 @@ public sealed partial class MainForm : Form {
         this.TagCheck.TabIndex = 50;
         this.TagCheck.Text = StringTable.Get(1951210637);
         this.TagCheck.UseVisualStyleBackColor = true;
-        this.TagCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox16Changed);
+        this.TagCheck.CheckedChanged += new EventHandler(this.OnTagChanged);
         this.TagCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ServiceChangeParmCheck
@@ -1560,7 +1560,7 @@ public sealed partial class MainForm : Form {
         this.ServiceChangeParmCheck.TabIndex = 47;
         this.ServiceChangeParmCheck.Text = StringTable.Get(1951208676);
         this.ServiceChangeParmCheck.UseVisualStyleBackColor = true;
-        this.ServiceChangeParmCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox15Changed);
+        this.ServiceChangeParmCheck.CheckedChanged += new EventHandler(this.OnServiceChangeParmChanged);
         this.ServiceChangeParmCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TidCheck
@@ -1573,7 +1573,7 @@ public sealed partial class MainForm : Form {
         this.TidCheck.TabIndex = 46;
         this.TidCheck.Text = StringTable.Get(1951204663);
         this.TidCheck.UseVisualStyleBackColor = true;
-        this.TidCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox13Changed);
+        this.TidCheck.CheckedChanged += new EventHandler(this.OnTidChanged);
         this.TidCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ComponentCheck
@@ -1586,7 +1586,7 @@ public sealed partial class MainForm : Form {
         this.ComponentCheck.TabIndex = 45;
         this.ComponentCheck.Text = StringTable.Get(1951228118);
         this.ComponentCheck.UseVisualStyleBackColor = true;
-        this.ComponentCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox04Changed);
+        this.ComponentCheck.CheckedChanged += new EventHandler(this.OnComponentChanged);
         this.ComponentCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // StreamCheck
@@ -1599,7 +1599,7 @@ public sealed partial class MainForm : Form {
         this.StreamCheck.TabIndex = 44;
         this.StreamCheck.Text = StringTable.Get(1951228081);
         this.StreamCheck.UseVisualStyleBackColor = true;
-        this.StreamCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox12Changed);
+        this.StreamCheck.CheckedChanged += new EventHandler(this.OnStreamChanged);
         this.StreamCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TransactionAckCheck
@@ -1613,7 +1613,7 @@ public sealed partial class MainForm : Form {
         this.TransactionAckCheck.Tag = string.Empty;
         this.TransactionAckCheck.Text = StringTable.Get(1951228060);
         this.TransactionAckCheck.UseVisualStyleBackColor = true;
-        this.TransactionAckCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox17Changed);
+        this.TransactionAckCheck.CheckedChanged += new EventHandler(this.OnTransactionAckChanged);
         this.TransactionAckCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // MediaDescriptorCheck
@@ -1626,7 +1626,7 @@ public sealed partial class MainForm : Form {
         this.MediaDescriptorCheck.TabIndex = 42;
         this.MediaDescriptorCheck.Text = StringTable.Get(1951228039);
         this.MediaDescriptorCheck.UseVisualStyleBackColor = true;
-        this.MediaDescriptorCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox10Changed);
+        this.MediaDescriptorCheck.CheckedChanged += new EventHandler(this.OnMediaDescriptorChanged);
         this.MediaDescriptorCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TransactionCheck
@@ -1639,7 +1639,7 @@ public sealed partial class MainForm : Form {
         this.TransactionCheck.TabIndex = 41;
         this.TransactionCheck.Text = StringTable.Get(1951229794);
         this.TransactionCheck.UseVisualStyleBackColor = true;
-        this.TransactionCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox09Changed);
+        this.TransactionCheck.CheckedChanged += new EventHandler(this.OnTransactionChanged);
         this.TransactionCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TerminationCheck
@@ -1652,7 +1652,7 @@ public sealed partial class MainForm : Form {
         this.TerminationCheck.TabIndex = 40;
         this.TerminationCheck.Text = StringTable.Get(1951229773);
         this.TerminationCheck.UseVisualStyleBackColor = true;
-        this.TerminationCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox08Changed);
+        this.TerminationCheck.CheckedChanged += new EventHandler(this.OnTerminationChanged);
         this.TerminationCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ActionParamCheck
@@ -1665,7 +1665,7 @@ public sealed partial class MainForm : Form {
         this.ActionParamCheck.TabIndex = 39;
         this.ActionParamCheck.Text = StringTable.Get(1951205001);
         this.ActionParamCheck.UseVisualStyleBackColor = true;
-        this.ActionParamCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox01Changed);
+        this.ActionParamCheck.CheckedChanged += new EventHandler(this.OnActionParamChanged);
         this.ActionParamCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // AllWordCheck
@@ -1678,7 +1678,7 @@ public sealed partial class MainForm : Form {
         this.AllWordCheck.TabIndex = 38;
         this.AllWordCheck.Text = StringTable.Get(1951207459);
         this.AllWordCheck.UseVisualStyleBackColor = true;
-        this.AllWordCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox07Changed);
+        this.AllWordCheck.CheckedChanged += new EventHandler(this.OnAllWordChanged);
         this.AllWordCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // MidCheck
@@ -1692,7 +1692,7 @@ public sealed partial class MainForm : Form {
         this.MidCheck.Tag = string.Empty;
         this.MidCheck.Text = StringTable.Get(1951203341);
         this.MidCheck.UseVisualStyleBackColor = true;
-        this.MidCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox06Changed);
+        this.MidCheck.CheckedChanged += new EventHandler(this.OnMidChanged);
         this.MidCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ContextCheck
@@ -1705,7 +1705,7 @@ public sealed partial class MainForm : Form {
         this.ContextCheck.TabIndex = 35;
         this.ContextCheck.Text = StringTable.Get(1951229937);
         this.ContextCheck.UseVisualStyleBackColor = true;
-        this.ContextCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox05Changed);
+        this.ContextCheck.CheckedChanged += new EventHandler(this.OnContextChanged);
         this.ContextCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // MegacoTokenCheck
@@ -1718,7 +1718,7 @@ public sealed partial class MainForm : Form {
         this.MegacoTokenCheck.TabIndex = 34;
         this.MegacoTokenCheck.Text = StringTable.Get(1951203486);
         this.MegacoTokenCheck.UseVisualStyleBackColor = true;
-        this.MegacoTokenCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox14Changed);
+        this.MegacoTokenCheck.CheckedChanged += new EventHandler(this.OnMegacoTokenChanged);
         this.MegacoTokenCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // EventCheck
@@ -1731,7 +1731,7 @@ public sealed partial class MainForm : Form {
         this.EventCheck.TabIndex = 33;
         this.EventCheck.Text = StringTable.Get(1951229903);
         this.EventCheck.UseVisualStyleBackColor = true;
-        this.EventCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox03Changed);
+        this.EventCheck.CheckedChanged += new EventHandler(this.OnEventChanged);
         this.EventCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // CommentCheck
@@ -1744,7 +1744,7 @@ public sealed partial class MainForm : Form {
         this.CommentCheck.TabIndex = 32;
         this.CommentCheck.Text = StringTable.Get(1951229866);
         this.CommentCheck.UseVisualStyleBackColor = true;
-        this.CommentCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox02Changed);
+        this.CommentCheck.CheckedChanged += new EventHandler(this.OnCommentChanged);
         this.CommentCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // TransactionReplyCheck
@@ -1757,7 +1757,7 @@ public sealed partial class MainForm : Form {
         this.TransactionReplyCheck.TabIndex = 31;
         this.TransactionReplyCheck.Text = StringTable.Get(1951229845);
         this.TransactionReplyCheck.UseVisualStyleBackColor = true;
-        this.TransactionReplyCheck.CheckedChanged += new EventHandler(this.OnFlagCheckBox20Changed);
+        this.TransactionReplyCheck.CheckedChanged += new EventHandler(this.OnTransactionReplyChanged);
         this.TransactionReplyCheck.MouseHover += new EventHandler(this.ShowFlagCheckBoxHint);
         // 
         // ApplyFlagsButton
@@ -1875,7 +1875,7 @@ public sealed partial class MainForm : Form {
         this.AutoStartCheck.TabIndex = 14;
         this.AutoStartCheck.Text = StringTable.Get(1951229217);
         this.AutoStartCheck.UseVisualStyleBackColor = true;
-        this.AutoStartCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromSecond);
+        this.AutoStartCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromSettings);
         this.AutoStartCheck.MouseHover += new EventHandler(this.ShowAutoStartHint);
         // 
         // ReceiveTimeoutBox
@@ -1887,7 +1887,7 @@ public sealed partial class MainForm : Form {
         this.ReceiveTimeoutBox.Size = new Size(78, 20);
         this.ReceiveTimeoutBox.TabIndex = 11;
         this.ReceiveTimeoutBox.TextChanged += new EventHandler(this.ApplyReceiveTimeout);
-        this.ReceiveTimeoutBox.MouseHover += new EventHandler(this.ShowFileHint);
+        this.ReceiveTimeoutBox.MouseHover += new EventHandler(this.ShowTimeoutHint);
         // 
         // ReceiveTimeoutLabel
         // 
@@ -1948,8 +1948,8 @@ public sealed partial class MainForm : Form {
         this.SccpRuleTemplateCombo.TabIndex = 23;
         this.SccpRuleTemplateCombo.Text = StringTable.Get(1951230662);
         this.SccpRuleTemplateCombo.Visible = false;
-        this.SccpRuleTemplateCombo.MouseHover += new EventHandler(this.ShowAlternateModeHint);
-        this.SccpRuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnAlternateModeChanged);
+        this.SccpRuleTemplateCombo.MouseHover += new EventHandler(this.ShowSccpRuleTemplateHint);
+        this.SccpRuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnSccpRuleTemplateChanged);
         // 
         // RuleTemplateCombo
         // 
@@ -1966,8 +1966,8 @@ public sealed partial class MainForm : Form {
         this.RuleTemplateCombo.TabIndex = 22;
         this.RuleTemplateCombo.Text = StringTable.Get(1951230662);
         this.RuleTemplateCombo.Visible = false;
-        this.RuleTemplateCombo.MouseHover += new EventHandler(this.ShowChecksumTypeHint);
-        this.RuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnChecksumTypeChanged);
+        this.RuleTemplateCombo.MouseHover += new EventHandler(this.ShowRuleTemplateHint);
+        this.RuleTemplateCombo.SelectedIndexChanged += new EventHandler(this.OnRuleTemplateChanged);
         // 
         // AutoActionReplaceButton
         // 
@@ -2004,7 +2004,7 @@ public sealed partial class MainForm : Form {
         this.AutoActionTitleBox.Size = new Size(500, 29);
         this.AutoActionTitleBox.TabIndex = 19;
         this.AutoActionTitleBox.Text = string.Empty;
-        this.AutoActionTitleBox.TextChanged += new EventHandler(this.ApplyActionTitle);
+        this.AutoActionTitleBox.TextChanged += new EventHandler(this.ApplyRuleTitle);
         // 
         // AutoActionClearButton
         // 
@@ -2079,7 +2079,7 @@ public sealed partial class MainForm : Form {
         this.AutoActionPatternBox.Text = string.Empty;
         this.AutoActionPatternBox.WordWrap = false;
         this.AutoActionPatternBox.MouseEnter += new EventHandler(this.OnPatternMouseEnter);
-        this.AutoActionPatternBox.TextChanged += new EventHandler(this.ApplyRegularExpression);
+        this.AutoActionPatternBox.TextChanged += new EventHandler(this.ApplyRulePattern);
         this.AutoActionPatternBox.MouseLeave += new EventHandler(this.OnPatternMouseLeave);
         // 
         // AutoActionReplyBox
@@ -2093,11 +2093,11 @@ public sealed partial class MainForm : Form {
         this.AutoActionReplyBox.TabIndex = 12;
         this.AutoActionReplyBox.Text = string.Empty;
         this.AutoActionReplyBox.WordWrap = false;
-        this.AutoActionReplyBox.FontChanged += new EventHandler(this.SetPreviewBold);
+        this.AutoActionReplyBox.FontChanged += new EventHandler(this.UseBoldReplyFont);
         this.AutoActionReplyBox.MouseEnter += new EventHandler(this.OnReplyMouseEnter);
-        this.AutoActionReplyBox.TextChanged += new EventHandler(this.ApplyReplyText);
+        this.AutoActionReplyBox.TextChanged += new EventHandler(this.ApplyRuleReply);
         this.AutoActionReplyBox.MouseLeave += new EventHandler(this.OnReplyMouseLeave);
-        this.AutoActionReplyBox.ForeColorChanged += new EventHandler(this.SetPreviewBlack);
+        this.AutoActionReplyBox.ForeColorChanged += new EventHandler(this.UseBlackReplyText);
         // 
         // AutoActionEnabledCheck
         // 
@@ -2110,7 +2110,7 @@ public sealed partial class MainForm : Form {
         this.AutoActionEnabledCheck.TabIndex = 9;
         this.AutoActionEnabledCheck.Text = StringTable.Get(1951235059);
         this.AutoActionEnabledCheck.UseVisualStyleBackColor = true;
-        this.AutoActionEnabledCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromMain);
+        this.AutoActionEnabledCheck.CheckedChanged += new EventHandler(this.SyncAutoStartFromRules);
         this.AutoActionEnabledCheck.MouseHover += new EventHandler(this.ShowAutoActionEnabledHint);
         // 
         // AutoActionsLabel
@@ -2153,7 +2153,7 @@ public sealed partial class MainForm : Form {
         this.SessionButton.TabIndex = 37;
         this.SessionButton.Text = StringTable.Get(1951234662);
         this.SessionButton.UseVisualStyleBackColor = false;
-        this.SessionButton.Click += new EventHandler(this.OnThrottleApplyClicked);
+        this.SessionButton.Click += new EventHandler(this.OpenSessionDialog);
         // 
         // MessageEditorButton
         // 
@@ -2168,8 +2168,8 @@ public sealed partial class MainForm : Form {
         this.MessageEditorButton.TabIndex = 36;
         this.MessageEditorButton.Text = StringTable.Get(1951234561);
         this.MessageEditorButton.UseVisualStyleBackColor = false;
-        this.MessageEditorButton.Click += new EventHandler(this.OnClearClick);
-        this.MessageEditorButton.MouseHover += new EventHandler(this.ShowClearButtonHint);
+        this.MessageEditorButton.Click += new EventHandler(this.OpenMessageEditor);
+        this.MessageEditorButton.MouseHover += new EventHandler(this.ShowMessageEditorHint);
         // 
         // RedirectApplyButton
         // 
@@ -2220,7 +2220,7 @@ public sealed partial class MainForm : Form {
         this.RedirectAddressBox.Size = new Size(174, 20);
         this.RedirectAddressBox.TabIndex = 32;
         this.RedirectAddressBox.Visible = false;
-        this.RedirectAddressBox.MouseHover += new EventHandler(this.ShowHostNameHint);
+        this.RedirectAddressBox.MouseHover += new EventHandler(this.ShowRedirectAddressHint);
         // 
         // RedirectPatternBox
         // 
@@ -2231,7 +2231,7 @@ public sealed partial class MainForm : Form {
         this.RedirectPatternBox.Size = new Size(174, 20);
         this.RedirectPatternBox.TabIndex = 31;
         this.RedirectPatternBox.Visible = false;
-        this.RedirectPatternBox.MouseHover += new EventHandler(this.ShowPortNameHint);
+        this.RedirectPatternBox.MouseHover += new EventHandler(this.ShowRedirectPatternHint);
         // 
         // RedirectButton
         // 
@@ -2246,7 +2246,7 @@ public sealed partial class MainForm : Form {
         this.RedirectButton.Text = StringTable.Get(1951234515);
         this.RedirectButton.UseVisualStyleBackColor = false;
         this.RedirectButton.Click += new EventHandler(this.ShowDestinationFields);
-        this.RedirectButton.MouseHover += new EventHandler(this.ShowResolveHint);
+        this.RedirectButton.MouseHover += new EventHandler(this.ShowRedirectHint);
         // 
         // InfoButton
         // 
@@ -2262,7 +2262,7 @@ public sealed partial class MainForm : Form {
         this.InfoButton.Text = StringTable.Get(1951234172);
         this.InfoButton.TextAlign = ContentAlignment.MiddleRight;
         this.InfoButton.UseVisualStyleBackColor = false;
-        this.InfoButton.Click += new EventHandler(this.OpenSettingsDialog);
+        this.InfoButton.Click += new EventHandler(this.OpenInfoDialog);
         // 
         // ScriptContextMenu
         // 

@@ -14,18 +14,18 @@ using Action = MegacoGui.Action;
 
 public sealed partial class MainForm : Form {
     // Methods
-    private void SetPreviewBold(object sender, EventArgs e) {
+    private void UseBoldReplyFont(object sender, EventArgs e) {
         // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
         Font boldFont = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
         if (!boldFont.Equals(this.AutoActionReplyBox.Font))
             this.AutoActionReplyBox.Font = boldFont;
     }
 
-    private void SetPreviewBlack(object sender, EventArgs e) {
+    private void UseBlackReplyText(object sender, EventArgs e) {
         this.AutoActionReplyBox.ForeColor = Color.Black;
     }
 
-    private void ShowHelpText2(object sender, EventArgs e) {
+    private void ShowCommandDialogActive(object sender, EventArgs e) {
         this.StatusBox.Text = "\n\t\t---Command dialogue is active---\n";
         this.IsListening = true;
     }
@@ -478,7 +478,7 @@ public sealed partial class MainForm : Form {
             titleSuffix += "\t\t- in messages\n";
         }
         // This lookup needs a control named "CountsLabel" directly in ScriptEvents' Controls.
-        // ScriptEvents is the notifier created in OnSettingsClick.
+        // ScriptEvents is the notifier created in OpenFindReplaceDialog.
         this.ScriptEvents.Controls["CountsLabel"].Text = "replaced in\n" + requestCount + requestSuffix + "\nreplaced in\n" + replyCount + replySuffix + "\nreplaced in\n" + titleCount + titleSuffix + "\nThe change(s) is finished.";
         this.IsDirty = true;
         this.LastSelectedIndex = -1;
@@ -551,7 +551,7 @@ public sealed partial class MainForm : Form {
         }
     }
 
-    private void OnClearClick(object sender, EventArgs e) {
+    private void OpenMessageEditor(object sender, EventArgs e) {
         try {
             if (this.IsRunning) {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
@@ -580,7 +580,7 @@ public sealed partial class MainForm : Form {
         }
     }
 
-    private void OnSettingsClick(object sender, EventArgs e) {
+    private void OpenFindReplaceDialog(object sender, EventArgs e) {
         try {
             if (this.IsRunning) {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
@@ -595,7 +595,7 @@ public sealed partial class MainForm : Form {
         }
     }
 
-    private void OnThrottleApplyClicked(object sender, EventArgs e) {
+    private void OpenSessionDialog(object sender, EventArgs e) {
         try {
             if (this.IsRunning) {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
@@ -730,7 +730,7 @@ public sealed partial class MainForm : Form {
         }
     }
 
-    private void OnRefreshClick(object sender, EventArgs e) {
+    private void RefreshNames(object sender, EventArgs e) {
         try {
             this.RebuildKnownNames();
             this.RefreshAutoActions();
@@ -938,83 +938,83 @@ public sealed partial class MainForm : Form {
 
     }
 
-    private void OnFlagCheckBox01Changed(object sender, EventArgs e) {
+    private void OnActionParamChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox02Changed(object sender, EventArgs e) {
+    private void OnCommentChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox03Changed(object sender, EventArgs e) {
+    private void OnEventChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox04Changed(object sender, EventArgs e) {
+    private void OnComponentChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox05Changed(object sender, EventArgs e) {
+    private void OnContextChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox06Changed(object sender, EventArgs e) {
+    private void OnMidChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox07Changed(object sender, EventArgs e) {
+    private void OnAllWordChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox08Changed(object sender, EventArgs e) {
+    private void OnTerminationChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox09Changed(object sender, EventArgs e) {
+    private void OnTransactionChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox10Changed(object sender, EventArgs e) {
+    private void OnMediaDescriptorChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox11Changed(object sender, EventArgs e) {
+    private void OnReplyChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox12Changed(object sender, EventArgs e) {
+    private void OnStreamChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox13Changed(object sender, EventArgs e) {
+    private void OnTidChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox14Changed(object sender, EventArgs e) {
+    private void OnMegacoTokenChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox15Changed(object sender, EventArgs e) {
+    private void OnServiceChangeParmChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox16Changed(object sender, EventArgs e) {
+    private void OnTagChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox17Changed(object sender, EventArgs e) {
+    private void OnTransactionAckChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox18Changed(object sender, EventArgs e) {
+    private void OnTopologyDescriptorChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox19Changed(object sender, EventArgs e) {
+    private void OnRootChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 
-    private void OnFlagCheckBox20Changed(object sender, EventArgs e) {
+    private void OnTransactionReplyChanged(object sender, EventArgs e) {
         this.SaveParsingFlags();
     }
 

@@ -1,5 +1,5 @@
 public sealed partial class MainForm : System.Windows.Forms.Form {
-    private void OnMessageTypeChanged(object sender, System.EventArgs e) {
+    private void OnTemplateChanged(object sender, System.EventArgs e) {
         try {
             if (TemplateCombo.Text == StringTable.Get(1951214125))
             {
@@ -217,28 +217,28 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
     }
 
-    private void OnChecksumTypeChanged(object sender, System.EventArgs e) {
+    private void OnRuleTemplateChanged(object sender, System.EventArgs e) {
         try {
             AutoActionTitleBox.Text = RuleTemplateCombo.Text;
         } catch {
         }
     }
 
-    private void OnAlternateModeChanged(object sender, System.EventArgs e) {
+    private void OnSccpRuleTemplateChanged(object sender, System.EventArgs e) {
         try {
             AutoActionTitleBox.Text = SccpRuleTemplateCombo.Text;
         } catch {
         }
     }
 
-    private void OnChecksumLengthChanged(object sender, System.EventArgs e) {
+    private void OnSccpTemplateChanged(object sender, System.EventArgs e) {
         try {
             ActionTitleBox.Text = SccpTemplateCombo.Text;
         } catch {
         }
     }
 
-    private void InsertActionBefore(object sender, System.EventArgs e) {
+    private void MoveActionUp(object sender, System.EventArgs e) {
         int index = 0;
         if (ScriptDocument.arrScript == null || ScriptDocument.arrScript.Count <= 1)
         {
@@ -285,7 +285,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
     }
 
-    private void InsertActionAfter(object sender, System.EventArgs e) {
+    private void MoveActionDown(object sender, System.EventArgs e) {
         int index = 0;
         if (IsRunning)
         {
@@ -425,22 +425,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
     }
 
-    private void ShowFileHint(object sender, System.EventArgs e) {
+    private void ShowTimeoutHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951213068);
         }
     }
 
-    private void ShowInsertHint(object sender, System.EventArgs e) {
+    private void ShowZoomInHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951213236);
     }
 
-    private void ShowDeleteHint(object sender, System.EventArgs e) {
+    private void ShowZoomOutHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951213200);
     }
 
-    private void ShowMoveHint(object sender, System.EventArgs e) {
+    private void ShowWaitHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951212912);
     }
 
@@ -659,19 +659,19 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         }
     }
 
-    private void ShowTimeoutHint(object sender, System.EventArgs e) {
+    private void ShowTitleHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951212991);
     }
 
-    private void ShowRetryHint(object sender, System.EventArgs e) {
+    private void ShowSpacingHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951212958);
     }
 
-    private void ShowConnectHint(object sender, System.EventArgs e) {
+    private void ShowDestIpHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951212671);
     }
 
-    private void ShowDisconnectHint(object sender, System.EventArgs e) {
+    private void ShowDestPortHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951212617);
     }
 
@@ -687,7 +687,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = StringTable.Get(1951212761) + Config.ReceiveTimeoutTimer + StringTable.Get(1951212692);
     }
 
-    private void ShowAlternateModeHint(object sender, System.EventArgs e) {
+    private void ShowSccpRuleTemplateHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Message type of the second protocol; its name becomes the rule title";
     }
 
@@ -703,23 +703,23 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = "Advance the transaction ID of each message sent: " + Config.AutoTrAdv;
     }
 
-    private void ShowCacheHint(object sender, System.EventArgs e) {
+    private void ShowRandomLengthHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Length of each random value: " + Config.RandomLength;
     }
 
-    private void ShowChecksumAutoHint(object sender, System.EventArgs e) {
+    private void ShowWaitForKeyHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Wait for a key press before this action";
     }
 
-    private void ShowChecksumLengthHint(object sender, System.EventArgs e) {
+    private void ShowSccpTemplateHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Message template of the second protocol; its name becomes the action title";
     }
 
-    private void ShowChecksumTypeHint(object sender, System.EventArgs e) {
+    private void ShowRuleTemplateHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Message type; its name becomes the rule title";
     }
 
-    private void ShowClearButtonHint(object sender, System.EventArgs e) {
+    private void ShowMessageEditorHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Replace the whole script from the message editor";
     }
 
@@ -739,15 +739,15 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = "Tick the names to collect from the messages, then apply";
     }
 
-    private void ShowHostNameHint(object sender, System.EventArgs e) {
+    private void ShowRedirectAddressHint(object sender, System.EventArgs e) {
         StatusBox.Text = "New destination address for the matching requests";
     }
 
-    private void ShowMatchTypeHint(object sender, System.EventArgs e) {
+    private void ShowTemplateHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Message template; it fills the editor and the action title";
     }
 
-    private void ShowPersistSettingsHint(object sender, System.EventArgs e) {
+    private void ShowPlusResetHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Reset counters before each run: " + Config.PlusResetB4NewRun;
     }
 
@@ -755,7 +755,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = "Added to a counter at each use: " + Config.PlusIncValue;
     }
 
-    private void ShowPortNameHint(object sender, System.EventArgs e) {
+    private void ShowRedirectPatternHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Texts, separated by ';', that pick the requests to redirect";
     }
 
@@ -779,7 +779,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = "Clear the variables before each run: " + Config.ResetScriptAndAutoParams;
     }
 
-    private void ShowResolveHint(object sender, System.EventArgs e) {
+    private void ShowRedirectHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Send the requests that hold a text to another address";
     }
 
@@ -795,7 +795,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = "The script: click a row to load it into the editor";
     }
 
-    private void ShowSettingsPathHint(object sender, System.EventArgs e) {
+    private void ShowCountersHint(object sender, System.EventArgs e) {
         StatusBox.Text = "Counters: add " + Config.PlusIncValue + ", reset before each run: " + Config.PlusResetB4NewRun;
     }
 
@@ -803,79 +803,79 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         StatusBox.Text = StringTable.Get(1951212673) + Config.ReceiveTimeoutTimer + StringTable.Get(1951218493);
     }
 
-    private void ShowAbortHint(object sender, System.EventArgs e) {
+    private void ShowActiveHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951218454);
     }
 
-    private void ShowResetHint(object sender, System.EventArgs e) {
+    private void ShowUsePrevTridHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951218674);
     }
 
-    private void ShowPauseHint(object sender, System.EventArgs e) {
+    private void ShowSswIpHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218625);
         }
     }
 
-    private void ShowResumeHint(object sender, System.EventArgs e) {
+    private void ShowSswPortHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218591);
         }
     }
 
-    private void ShowStepHint(object sender, System.EventArgs e) {
+    private void ShowGwIpHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218273);
         }
     }
 
-    private void ShowSkipHint(object sender, System.EventArgs e) {
+    private void ShowGwPortHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218194);
         }
     }
 
-    private void ShowRepeatHint(object sender, System.EventArgs e) {
+    private void ShowSswIpToScriptsHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218381);
         }
     }
 
-    private void ShowLoopHint(object sender, System.EventArgs e) {
+    private void ShowSswPortToScriptsHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218323);
         }
     }
 
-    private void ShowBranchHint(object sender, System.EventArgs e) {
+    private void ShowGwIpToAllHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951218019);
         }
     }
 
-    private void ShowMergeHint(object sender, System.EventArgs e) {
+    private void ShowGwPortToAllHint(object sender, System.EventArgs e) {
         if (!IsListening)
         {
             StatusBox.Text = StringTable.Get(1951217962);
         }
     }
 
-    private void ShowExportHint(object sender, System.EventArgs e) {
+    private void ShowRepeatHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951218171);
     }
 
-    private void ShowImportHint(object sender, System.EventArgs e) {
+    private void ShowMoveDownHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951218117);
     }
 
-    private void ShowPrintHint(object sender, System.EventArgs e) {
+    private void ShowMoveUpHint(object sender, System.EventArgs e) {
         StatusBox.Text = StringTable.Get(1951218076);
     }
 

@@ -527,7 +527,7 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void OnCacheFileChanged(object sender, EventArgs e)
+    private void OnRandomLengthChanged(object sender, EventArgs e)
     {
         try
         {
@@ -571,7 +571,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void OnPersistSettingsChanged(object sender, EventArgs e)
+    private void OnPlusResetChanged(object sender, EventArgs e)
     {
         try
         {
@@ -805,7 +805,7 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void OpenSettingsDialog(object sender, EventArgs e)
+    private void OpenInfoDialog(object sender, EventArgs e)
     {
         try
         {
@@ -817,7 +817,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ClearLogOutput(object sender, EventArgs e)
+    private void ClearEditor(object sender, EventArgs e)
     {
         try
         {
@@ -901,7 +901,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void AddScriptRow(object sender, EventArgs e)
+    private void InsertAction(object sender, EventArgs e)
     {
         int index = 0;
 
@@ -1292,7 +1292,7 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void SyncAutoStartFromSecond(object sender, EventArgs e)
+    private void SyncAutoStartFromSettings(object sender, EventArgs e)
     {
         try
         {
@@ -1314,11 +1314,11 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void SyncAutoStartFromMain(object sender, EventArgs e)
+    private void SyncAutoStartFromRules(object sender, EventArgs e)
     {
         try
         {
-            // Mirror of SyncAutoStartFromSecond with the two checkboxes swapped.
+            // Mirror of SyncAutoStartFromSettings with the two checkboxes swapped.
             if (AutoActionEnabledCheck.Checked)
             {
                 Config.AutoStartWithDefaultVar = true;
@@ -1335,7 +1335,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ApplyRegularExpression(object sender, EventArgs e)
+    private void ApplyRulePattern(object sender, EventArgs e)
     {
         try
         {
@@ -1446,7 +1446,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ApplyActionTitle(object sender, EventArgs e)
+    private void ApplyRuleTitle(object sender, EventArgs e)
     {
         try
         {
@@ -1459,7 +1459,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ApplyReplyText(object sender, EventArgs e)
+    private void ApplyRuleReply(object sender, EventArgs e)
     {
         int openCount = 0;
         int closeCount = 0;
@@ -1492,7 +1492,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ToggleRunFlag(object sender, EventArgs e)
+    private void ToggleRepeat(object sender, EventArgs e)
     {
         try
         {
