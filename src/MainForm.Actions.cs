@@ -107,12 +107,12 @@ public sealed partial class MainForm : Form
 									parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207766), StringTable.Get(1951207748));
 									this.HasProtocolRewrites = true;
 								}
-								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733) + parts[2];
+								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951207733) + parts[2];
 							}
 							else
 							{
 								regVariables.oldSTR_Length = parts[0].Length;
-								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733);
+								regVariables.strRegularToMatch = parts[0] + StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951207733);
 							}
 							// Clearing the value lets MatchVariables capture again, because it
 							// only fills variables whose value is empty.
@@ -127,7 +127,7 @@ public sealed partial class MainForm : Form
 						if (stripped.IndexOf(StringTable.Get(1951210645), tildeIndex + 1) == -1)
 						{
 							oldLength = tildeIndex + 1;
-							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733), oldLength, tildeIndex));
+							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951207733), oldLength, tildeIndex));
 						}
 						else
 						{
@@ -145,7 +145,7 @@ public sealed partial class MainForm : Form
 								parts[0] = Regex.Replace(parts[0], StringTable.Get(1951207766), StringTable.Get(1951207748));
 								this.HasProtocolRewrites = true;
 							}
-							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951207733) + parts[2], oldLength, tildeIndex));
+							this.VariableDocument.arrVariables.Add(new RegVariables(parts[1], parts[0] + StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951207733) + parts[2], oldLength, tildeIndex));
 						}
 					}
 				}
@@ -411,9 +411,9 @@ public sealed partial class MainForm : Form
 			{
 				this.VariableDocument.arrVariables.Clear();
 			}
-			if (this.conflictingNames != null)
+			if (this.ConflictingNames != null)
 			{
-				this.conflictingNames.Clear();
+				this.ConflictingNames.Clear();
 			}
 			if (this.CapturedValues != null)
 			{
@@ -814,7 +814,7 @@ public sealed partial class MainForm : Form
 		{
 			// An index out of range is swallowed, and the current action stays unchanged.
 			this.CurrentAction = new Action((Action)this.ScriptDocument.arrScript[index]);
-			this.ClipboardAction = new Action(this.CurrentAction);
+			this.LoadedAction = new Action(this.CurrentAction);
 			// A wait time of -1 marks the auto-check mode, in which the wait box is greyed and the
 			// status label is shown.
 			if (this.CurrentAction.TimetoWait == -1)

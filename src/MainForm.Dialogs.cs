@@ -27,19 +27,19 @@ public sealed partial class MainForm : Form {
 
     private void ShowCommandDialogActive(object sender, EventArgs e) {
         this.StatusBox.Text = "\n\t\t---Command dialogue is active---\n";
-        this.IsListening = true;
+        this.IsCommandDialogActive = true;
     }
 
     private void OnMainTabsSelecting(object sender, TabControlEventArgs e) {
-        this.IsListening = false;
+        this.IsCommandDialogActive = false;
     }
 
     public void ApplyEdit(object item) {
         try {
             if (item == null) {
                 // A null item is the signal that the runner dialog is finished. It clears
-                // IsConnected so that name collection resumes.
-                this.IsConnected = false;
+                // IsMessageEditorOpen so that name collection resumes.
+                this.IsMessageEditorOpen = false;
                 return;
             }
             Action action;
@@ -477,9 +477,9 @@ public sealed partial class MainForm : Form {
         if (titleCount > 1) {
             titleSuffix += "\t\t- in messages\n";
         }
-        // This lookup needs a control named "CountsLabel" directly in ScriptEvents' Controls.
-        // ScriptEvents is the notifier created in OpenFindReplaceDialog.
-        this.ScriptEvents.Controls["CountsLabel"].Text = "replaced in\n" + requestCount + requestSuffix + "\nreplaced in\n" + replyCount + replySuffix + "\nreplaced in\n" + titleCount + titleSuffix + "\nThe change(s) is finished.";
+        // This lookup needs a control named "CountsLabel" directly in FindReplaceDialog's Controls.
+        // FindReplaceDialog is the dialog created in OpenFindReplaceDialog.
+        this.FindReplaceDialog.Controls["CountsLabel"].Text = "replaced in\n" + requestCount + requestSuffix + "\nreplaced in\n" + replyCount + replySuffix + "\nreplaced in\n" + titleCount + titleSuffix + "\nThe change(s) is finished.";
         this.IsDirty = true;
         this.LastSelectedIndex = -1;
         this.HasUnsavedChanges = true;
@@ -568,9 +568,9 @@ public sealed partial class MainForm : Form {
             this.DescriptionBox.Text = string.Empty;
             this.FileNameLabel.Text = string.Empty;
             this.RefreshScriptGrid();
-            // While IsConnected is true, RebuildKnownNames and CollectName return at once. This
+            // While IsMessageEditorOpen is true, RebuildKnownNames and CollectName return at once. This
             // lasts until ApplyEdit receives null from the runner.
-            this.IsConnected = true;
+            this.IsMessageEditorOpen = true;
             ScriptRunnerForm runner = new ScriptRunnerForm();
             // The runner submits to ApplyEdit. An Action is added as a step, an ArrayList goes to
             // ApplyRules, and null ends the session.
@@ -586,10 +586,10 @@ public sealed partial class MainForm : Form {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
                 return;
             } else {
-                this.ScriptEvents = new ScriptNotifier();
+                this.FindReplaceDialog = new ScriptNotifier();
                 // Each click creates a new notifier whose replace requests run ApplyReplaceRule.
-                this.ScriptEvents.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
-                this.ScriptEvents.Show();
+                this.FindReplaceDialog.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
+                this.FindReplaceDialog.Show();
             }
         } catch {
         }
@@ -601,10 +601,10 @@ public sealed partial class MainForm : Form {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
                 return;
             } else {
-                this.ActionEvents = new ActionNotifier();
+                this.SessionDialog = new ActionNotifier();
                 // The session dialog's values reach Config through LoadSession.
-                this.ActionEvents.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
-                this.ActionEvents.Show();
+                this.SessionDialog.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+                this.SessionDialog.Show();
             }
         } catch {
         }
@@ -616,11 +616,11 @@ public sealed partial class MainForm : Form {
     /// </summary>
     public void RebuildKnownNames() {
         // Skipped while the runner dialog is open or parsing is paused.
-        if (this.IsConnected || this.IsSending) {
+        if (this.IsMessageEditorOpen || this.IsParsingPaused) {
             return;
         }
         try {
-            this.conflictingNames.Clear();
+            this.ConflictingNames.Clear();
             this.CapturedValues.Clear();
             foreach (Action scriptAction in this.ScriptDocument.arrScript) {
                 if (scriptAction.MessageType == 0) {
@@ -630,7 +630,7 @@ public sealed partial class MainForm : Form {
                 }
             }
         } catch {
-            this.conflictingNames.Clear();
+            this.ConflictingNames.Clear();
             this.CapturedValues.Clear();
             this.AppendLog("ParsingErrors", 3);
         }
@@ -638,7 +638,7 @@ public sealed partial class MainForm : Form {
 
     public void RefreshAutoActions() {
         // Skipped while paused or stopping.
-        if (this.IsPaused || this.IsStopping) {
+        if (this.IsInPatternBox || this.IsInReplyBox) {
             return;
         }
         try {
@@ -659,7 +659,7 @@ public sealed partial class MainForm : Form {
     /// remaining lines.
     /// </summary>
     public void CollectName(string text) {
-        if (this.IsConnected || this.IsSending) {
+        if (this.IsMessageEditorOpen || this.IsParsingPaused) {
             return;
         }
         string[] lines;
@@ -686,8 +686,8 @@ public sealed partial class MainForm : Form {
                         // and "line2". Both are then recorded. Identical names never conflict,
                         // since each contains the other.
                         if (((knownInNew != -1) && (newInKnown == -1)) || ((knownInNew == -1) && (newInKnown != -1))) {
-                            this.conflictingNames.Add(parts[1]);
-                            this.conflictingNames.Add(known);
+                            this.ConflictingNames.Add(parts[1]);
+                            this.ConflictingNames.Add(known);
                         }
                     }
                     // A name is stored once, however many lines repeat it.
@@ -722,7 +722,7 @@ public sealed partial class MainForm : Form {
             int rowIndex = this.AutoActionGrid.CurrentCell.RowIndex;
             // A row index is used only while it lies within arrAutoActions.
             if (this.ScriptDocument.arrAutoActions.Count > rowIndex) {
-                this.RetryCount = rowIndex;
+                this.SelectedRuleIndex = rowIndex;
                 this.LoadAutoRule(rowIndex);
                 this.StatusBox.Text = "Auto Action Rule selected " + rowIndex;
             }
@@ -742,7 +742,7 @@ public sealed partial class MainForm : Form {
     /// Rebuilds Config.parsingSTR from the check boxes. Each checked box adds "|name" in a fixed
     /// order, so the string starts with "|" unless ActionParamCheck is checked. For example, ActionParamCheck
     /// and TransactionCheck give "_actionParam|actionTitle|transaction", and CommentCheck alone gives
-    /// "|comment". Delimiter is cleared first, so the result depends only on the current box
+    /// "|comment". ParsingString is cleared first, so the result depends only on the current box
     /// states.
     /// </summary>
     private void SaveParsingFlags() {
@@ -750,187 +750,187 @@ public sealed partial class MainForm : Form {
             // While LoadParsingFlags is setting the boxes, each CheckedChanged handler calls back
             // into this method. This guard stops those calls from rebuilding the string from a
             // half-loaded set of boxes.
-            if (this.IsTraceEnabled) {
+            if (this.IsLoadingParsingFlags) {
                 return;
             }
-            this.Delimiter = string.Empty;
+            this.ParsingString = string.Empty;
             if (this.ActionParamCheck.Checked) {
-                this.Delimiter = (this.Delimiter + "_actionParam") + "|" + "actionTitle";
+                this.ParsingString = (this.ParsingString + "_actionParam") + "|" + "actionTitle";
             }
             if (this.CommentCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|comment";
+                this.ParsingString = this.ParsingString + "|comment";
             }
             if (this.EventCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|event";
+                this.ParsingString = this.ParsingString + "|event";
             }
             if (this.ComponentCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|component";
+                this.ParsingString = this.ParsingString + "|component";
             }
             if (this.ContextCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|context";
+                this.ParsingString = this.ParsingString + "|context";
             }
             if (this.MidCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|mid";
+                this.ParsingString = this.ParsingString + "|mid";
             }
             if (this.AllWordCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|_all-word";
+                this.ParsingString = this.ParsingString + "|_all-word";
             }
             if (this.TerminationCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|termination";
+                this.ParsingString = this.ParsingString + "|termination";
             }
             if (this.TransactionCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|transaction";
+                this.ParsingString = this.ParsingString + "|transaction";
             }
             if (this.MediaDescriptorCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|mediaDescriptor";
+                this.ParsingString = this.ParsingString + "|mediaDescriptor";
             }
             if (this.ReplyCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|reply";
+                this.ParsingString = this.ParsingString + "|reply";
             }
             if (this.StreamCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|stream";
+                this.ParsingString = this.ParsingString + "|stream";
             }
             if (this.TidCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|TID";
+                this.ParsingString = this.ParsingString + "|TID";
             }
             if (this.MegacoTokenCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|megacoToken";
+                this.ParsingString = this.ParsingString + "|megacoToken";
             }
             if (this.ServiceChangeParmCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|serviceChangeParm";
+                this.ParsingString = this.ParsingString + "|serviceChangeParm";
             }
             if (this.TagCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|tag";
+                this.ParsingString = this.ParsingString + "|tag";
             }
             if (this.TransactionAckCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|transactionAck";
+                this.ParsingString = this.ParsingString + "|transactionAck";
             }
             if (this.TopologyDescriptorCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|topologyDescriptor";
+                this.ParsingString = this.ParsingString + "|topologyDescriptor";
             }
             if (this.RootCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|root";
+                this.ParsingString = this.ParsingString + "|root";
             }
             if (this.TransactionReplyCheck.Checked) {
-                this.Delimiter = this.Delimiter + "|transactionReply";
+                this.ParsingString = this.ParsingString + "|transactionReply";
             }
-            this.Config.parsingSTR = this.Delimiter;
+            this.Config.parsingSTR = this.ParsingString;
         } catch {
         }
     }
 
     /// <summary>
-    /// Sets every check box from Delimiter, then saves once. IsTraceEnabled stays true for the
+    /// Sets every check box from ParsingString, then saves once. IsLoadingParsingFlags stays true for the
     /// whole run so the handlers triggered by the changes do nothing until the final save.
     /// </summary>
     public void LoadParsingFlags() {
         try {
-            this.IsTraceEnabled = true;
+            this.IsLoadingParsingFlags = true;
             // Each box looks for the name that SaveParsingFlags writes for it. Contains is a
             // case-sensitive substring test; "transaction" also sits inside "transactionAck" and
             // "transactionReply", so it is looked up as a whole '|'-separated name.
-            if (this.Delimiter.Contains("actionParam")) {
+            if (this.ParsingString.Contains("actionParam")) {
                 this.ActionParamCheck.Checked = true;
             } else {
                 this.ActionParamCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("context")) {
+            if (this.ParsingString.Contains("context")) {
                 this.ContextCheck.Checked = true;
             } else {
                 this.ContextCheck.Checked = false;
             }
-            if (Array.IndexOf(this.Delimiter.Split('|'), "transaction") != -1) {
+            if (Array.IndexOf(this.ParsingString.Split('|'), "transaction") != -1) {
                 this.TransactionCheck.Checked = true;
             } else {
                 this.TransactionCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("component")) {
+            if (this.ParsingString.Contains("component")) {
                 this.ComponentCheck.Checked = true;
             } else {
                 this.ComponentCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("reply")) {
+            if (this.ParsingString.Contains("reply")) {
                 this.ReplyCheck.Checked = true;
             } else {
                 this.ReplyCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("comment")) {
+            if (this.ParsingString.Contains("comment")) {
                 this.CommentCheck.Checked = true;
             } else {
                 this.CommentCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("mid")) {
+            if (this.ParsingString.Contains("mid")) {
                 this.MidCheck.Checked = true;
             } else {
                 this.MidCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("mediaDescriptor")) {
+            if (this.ParsingString.Contains("mediaDescriptor")) {
                 this.MediaDescriptorCheck.Checked = true;
             } else {
                 this.MediaDescriptorCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("TID")) {
+            if (this.ParsingString.Contains("TID")) {
                 this.TidCheck.Checked = true;
             } else {
                 this.TidCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("topologyDescriptor")) {
+            if (this.ParsingString.Contains("topologyDescriptor")) {
                 this.TopologyDescriptorCheck.Checked = true;
             } else {
                 this.TopologyDescriptorCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("event")) {
+            if (this.ParsingString.Contains("event")) {
                 this.EventCheck.Checked = true;
             } else {
                 this.EventCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("_all-word")) {
+            if (this.ParsingString.Contains("_all-word")) {
                 this.AllWordCheck.Checked = true;
             } else {
                 this.AllWordCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("transactionAck")) {
+            if (this.ParsingString.Contains("transactionAck")) {
                 this.TransactionAckCheck.Checked = true;
             } else {
                 this.TransactionAckCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("serviceChangeParm")) {
+            if (this.ParsingString.Contains("serviceChangeParm")) {
                 this.ServiceChangeParmCheck.Checked = true;
             } else {
                 this.ServiceChangeParmCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("megacoToken")) {
+            if (this.ParsingString.Contains("megacoToken")) {
                 this.MegacoTokenCheck.Checked = true;
             } else {
                 this.MegacoTokenCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("root")) {
+            if (this.ParsingString.Contains("root")) {
                 this.RootCheck.Checked = true;
             } else {
                 this.RootCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("termination")) {
+            if (this.ParsingString.Contains("termination")) {
                 this.TerminationCheck.Checked = true;
             } else {
                 this.TerminationCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("stream")) {
+            if (this.ParsingString.Contains("stream")) {
                 this.StreamCheck.Checked = true;
             } else {
                 this.StreamCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("tag")) {
+            if (this.ParsingString.Contains("tag")) {
                 this.TagCheck.Checked = true;
             } else {
                 this.TagCheck.Checked = false;
             }
-            if (this.Delimiter.Contains("transactionReply")) {
+            if (this.ParsingString.Contains("transactionReply")) {
                 this.TransactionReplyCheck.Checked = true;
             } else {
                 this.TransactionReplyCheck.Checked = false;
             }
-            this.IsTraceEnabled = false;
-            // This single save runs after IsTraceEnabled is cleared, so Config.parsingSTR is
+            this.IsLoadingParsingFlags = false;
+            // This single save runs after IsLoadingParsingFlags is cleared, so Config.parsingSTR is
             // rebuilt from the fully loaded box states.
             this.SaveParsingFlags();
         } catch {
@@ -1024,41 +1024,41 @@ public sealed partial class MainForm : Form {
     }
 
     /// <summary>
-    /// IsSending pauses name collection in RebuildKnownNames and CollectName. Resuming clears it.
+    /// IsParsingPaused pauses name collection in RebuildKnownNames and CollectName. Resuming clears it.
     /// </summary>
     private void OnParsingResumed(object sender, EventArgs e) {
-        this.IsSending = false;
+        this.IsParsingPaused = false;
     }
 
     private void OnParsingPaused(object sender, EventArgs e) {
-        this.IsSending = true;
+        this.IsParsingPaused = true;
     }
 
     /// <summary>
-    /// IsPaused and IsStopping keep HighlightKeywordsInAllPanes and RefreshAutoActions from moving
+    /// IsInPatternBox and IsInReplyBox keep HighlightKeywordsInAllPanes and RefreshAutoActions from moving
     /// the caret while the user works in the rule pattern or reply box.
     /// </summary>
     private void OnPatternMouseEnter(object sender, EventArgs e) {
-        this.IsPaused = true;
+        this.IsInPatternBox = true;
     }
 
     private void OnPatternMouseLeave(object sender, EventArgs e) {
-        this.IsPaused = false;
+        this.IsInPatternBox = false;
     }
 
     private void OnReplyMouseEnter(object sender, EventArgs e) {
-        this.IsStopping = true;
+        this.IsInReplyBox = true;
     }
 
     private void OnReplyMouseLeave(object sender, EventArgs e) {
-        this.IsStopping = false;
+        this.IsInReplyBox = false;
     }
 
     /// <summary>
-    /// A key press releases an action that waits for one (TimetoWait -1): RunScript polls IsEnabled.
+    /// A key press releases an action that waits for one (TimetoWait -1): RunScript polls IsWaitingForKey.
     /// </summary>
     private void OnFormKeyPress(object sender, KeyPressEventArgs e) {
-        this.IsEnabled = false;
+        this.IsWaitingForKey = false;
     }
 
     private void OnSplitRemainderClick(object sender, EventArgs e) {

@@ -249,7 +249,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             System.Windows.Forms.MessageBox.Show(StringTable.Get(1951213526));
             return;
         }
-        IsRecording = true;
+        IsMovingAction = true;
         try {
             while (ScriptDocument.arrScript.Count > 0)
             {
@@ -296,7 +296,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         {
             return;
         }
-        IsRecording = true;
+        IsMovingAction = true;
         try {
             while (ScriptDocument.arrScript.Count > 0)
             {
@@ -347,7 +347,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void OnProtocolChanged(object sender, System.EventArgs e) {
         try {
-            if (!IsEditing)
+            if (!IsInProtocolCombo)
             {
                 return;
             }
@@ -357,7 +357,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             {
                 this.AppendLog(StringTable.Get(1951203460), 0);
                 Config.Protocol_Type = 0;
-                Delimiter = StringTable.Get(1951203450);
+                ParsingString = StringTable.Get(1951203450);
                 LoadParsingFlags();
                 Config.GW_Port = 2944;
                 Config.SSW_Port = 2944;
@@ -380,7 +380,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 {
                     this.AppendLog(StringTable.Get(1951207811), 0);
                     Config.Protocol_Type = 1;
-                    Delimiter = StringTable.Get(1951213105);
+                    ParsingString = StringTable.Get(1951213105);
                     LoadParsingFlags();
                     MessageEditorButton.Hide();
                     Config.GW_Port = 5060;
@@ -407,11 +407,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// OnProtocolChanged acts only while the user is in the protocol combo.
     /// </summary>
     private void OnProtocolComboEnter(object sender, System.EventArgs e) {
-        IsEditing = true;
+        IsInProtocolCombo = true;
     }
 
     private void OnProtocolComboLeave(object sender, System.EventArgs e) {
-        IsEditing = false;
+        IsInProtocolCombo = false;
     }
 
     private void ZoomIn(object sender, System.EventArgs e) {
@@ -426,7 +426,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ShowTimeoutHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951213068);
         }
@@ -445,7 +445,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void RestoreProtocolSelection(object sender, System.EventArgs e) {
-        if (!IsVerbose)
+        if (!IsProtocolPending)
         {
             return;
         }
@@ -471,12 +471,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 }
             }
         }
-        IsVerbose = false;
+        IsProtocolPending = false;
     }
 
     private void RestoreProtocolSelectionAndMark(object sender, System.EventArgs e) {
         try {
-            if (!IsVerbose)
+            if (!IsProtocolPending)
             {
                 return;
             }
@@ -502,15 +502,15 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     }
                 }
             }
-            IsVerbose = false;
-            IsSending = true;
+            IsProtocolPending = false;
+            IsParsingPaused = true;
         } catch {
         }
     }
 
     private void RestoreProtocolThenRefresh(object sender, System.EventArgs e) {
         try {
-            if (!IsVerbose)
+            if (!IsProtocolPending)
             {
                 return;
             }
@@ -535,7 +535,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     }
                 }
             }
-            IsVerbose = false;
+            IsProtocolPending = false;
             RebuildKnownNames();
         } catch {
         }
@@ -812,56 +812,56 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ShowSswIpHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218625);
         }
     }
 
     private void ShowSswPortHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218591);
         }
     }
 
     private void ShowGwIpHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218273);
         }
     }
 
     private void ShowGwPortHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218194);
         }
     }
 
     private void ShowSswIpToScriptsHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218381);
         }
     }
 
     private void ShowSswPortToScriptsHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218323);
         }
     }
 
     private void ShowGwIpToAllHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951218019);
         }
     }
 
     private void ShowGwPortToAllHint(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = StringTable.Get(1951217962);
         }
@@ -888,7 +888,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     private void ClearStatusIfIdle(object sender, System.EventArgs e) {
-        if (!IsListening)
+        if (!IsCommandDialogActive)
         {
             StatusBox.Text = string.Empty;
         }
@@ -896,7 +896,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void ReplaceWithSeparator(object sender, System.EventArgs e) {
         try {
-            char separator = (char)MaxRetries;
+            char separator = (char)SeparatorCode;
             if (ActionTextBox.Text.Length > 1)
             {
                 ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, StringTable.Get(1951208199), separator.ToString());
@@ -908,7 +908,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void ReplaceSeparatorWithPattern(object sender, System.EventArgs e) {
         try {
-            char separator = (char)MaxRetries;
+            char separator = (char)SeparatorCode;
             if (ActionTextBox.Text.Length > 1)
             {
                 ActionTextBox.Text = System.Text.RegularExpressions.Regex.Replace(ActionTextBox.Text, separator.ToString(), StringTable.Get(1951208199));
@@ -920,7 +920,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void ShowSeparatorStatus(object sender, System.EventArgs e) {
         try {
-            char separator = (char)MaxRetries;
+            char separator = (char)SeparatorCode;
             StatusBox.Text = StringTable.Get(1951217777) + separator;
         } catch {
         }
@@ -928,11 +928,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void SelectActionRow(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) {
         try {
-            if (IsRecording)
+            if (IsMovingAction)
             {
                 int rowIndex = ScriptGrid.CurrentCell.RowIndex;
                 ScriptGrid.Rows[rowIndex].Selected = true;
-                IsRecording = false;
+                IsMovingAction = false;
                 if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > rowIndex)
                 {
                     SelectedScriptIndex = rowIndex;
@@ -947,7 +947,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void KeepRowSelected(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
         try {
-            if (LastSelectedIndex != -1 && !IsRecording)
+            if (LastSelectedIndex != -1 && !IsMovingAction)
             {
                 try {
                     int rowIndex = ScriptGrid.CurrentCell.RowIndex;
@@ -962,10 +962,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     private void OnScriptCellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
         try {
-            if (IsRecording) {
+            if (IsMovingAction) {
                 return;
             }
-            if (ClipboardAction != null && CurrentAction != null && !IsLoadingFile && !ClipboardAction.SameAs(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951217715), StringTable.Get(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (LoadedAction != null && CurrentAction != null && !IsLoadingFile && !LoadedAction.SameAs(CurrentAction) && !IsDirty && !IsRunning && System.Windows.Forms.MessageBox.Show(StringTable.Get(1951217715), StringTable.Get(1951217677), System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count == 0)
                 {
@@ -991,7 +991,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     public void HighlightKeywords() {
         int position = 0;
-        if (IsConnected || IsSending)
+        if (IsMessageEditorOpen || IsParsingPaused)
         {
             return;
         }
@@ -1011,9 +1011,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 }
             }
             position = 0;
-            if (conflictingNames != null && conflictingNames.Count > 0)
+            if (ConflictingNames != null && ConflictingNames.Count > 0)
             {
-                foreach (string name in conflictingNames)
+                foreach (string name in ConflictingNames)
                 {
                     position = ActionTextBox.Text.IndexOf(name);
                     while (position != -1)
@@ -1041,7 +1041,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     public void HighlightKeywordsInAllPanes() {
         int logPosition = 0;
         int notesPosition = 0;
-        if (IsPaused || IsStopping)
+        if (IsInPatternBox || IsInReplyBox)
         {
             return;
         }
@@ -1070,9 +1070,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             }
             logPosition = 0;
             notesPosition = 0;
-            if (conflictingNames != null && conflictingNames.Count > 0)
+            if (ConflictingNames != null && ConflictingNames.Count > 0)
             {
-                foreach (string name in conflictingNames)
+                foreach (string name in ConflictingNames)
                 {
                     logPosition = AutoActionPatternBox.Text.IndexOf(name);
                     while (logPosition != -1)

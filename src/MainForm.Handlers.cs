@@ -1434,10 +1434,10 @@ public sealed partial class MainForm : Form
                 return;
             }
 
-            // Replaces in place at RetryCount, with the same insert-then-remove as
-            // ReplaceSelectedScript. RetryCount has to point at an existing rule.
-            ScriptDocument.arrAutoActions.Insert(RetryCount, new ActionRule(CurrentRule));
-            ScriptDocument.arrAutoActions.RemoveAt(RetryCount + 1);
+            // Replaces in place at SelectedRuleIndex, with the same insert-then-remove as
+            // ReplaceSelectedScript. SelectedRuleIndex has to point at an existing rule.
+            ScriptDocument.arrAutoActions.Insert(SelectedRuleIndex, new ActionRule(CurrentRule));
+            ScriptDocument.arrAutoActions.RemoveAt(SelectedRuleIndex + 1);
             RefreshAutoActionGrid();
             HasUnsavedChanges = true;
             RefreshAutoActions();
@@ -1498,11 +1498,11 @@ public sealed partial class MainForm : Form
         {
             if (RepeatCheck.Checked)
             {
-                IsBusy = true;
+                IsRepeating = true;
             }
             else
             {
-                IsBusy = false;
+                IsRepeating = false;
             }
         }
         catch
@@ -1582,19 +1582,19 @@ public sealed partial class MainForm : Form
         {
             if (DebugLevelCombo.Text == StringTable.Get(1951208955))
             {
-                MinimumIndex = 0;
+                SelectedDebugLevel = 0;
             }
             else if (DebugLevelCombo.Text == StringTable.Get(1951208933))
             {
-                MinimumIndex = 1;
+                SelectedDebugLevel = 1;
             }
             else if (DebugLevelCombo.Text == StringTable.Get(1951208894))
             {
-                MinimumIndex = 2;
+                SelectedDebugLevel = 2;
             }
 
-            // Unrecognised text keeps the previous MinimumIndex and writes that to the config.
-            Config.DebugLevel = MinimumIndex;
+            // Unrecognised text keeps the previous SelectedDebugLevel and writes that to the config.
+            Config.DebugLevel = SelectedDebugLevel;
         }
         catch
         {}

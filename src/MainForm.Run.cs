@@ -30,23 +30,23 @@ public sealed partial class MainForm : Form
     }
     if (this.Config.PlusResetB4NewRun)
     {
-      this.VariableList.Clear();
-      this.ResponseLines.Clear();
+      this.CounterEntries.Clear();
+      this.CounterNames.Clear();
     }
     else
     {
       // Without the reset, counters kept from the previous run are added back as variables, so
       // increments continue from their last values.
-      foreach (CounterEntry current in this.VariableList)
+      foreach (CounterEntry current in this.CounterEntries)
       {
         this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(current.Name, current.Value.ToString()));
       }
     }
     try
     {
-      // The whole script is replayed while IsBusy stays set. IsBusy is read only after each
+      // The whole script is replayed while IsRepeating stays set. IsRepeating is read only after each
       // complete pass.
-      for (; repeat; repeat = this.IsBusy)
+      for (; repeat; repeat = this.IsRepeating)
       {
         this.AppendLog(StringTable.Get(1951204482), 9);
         index = -1;
@@ -66,11 +66,11 @@ public sealed partial class MainForm : Form
             }
             else if (action.TimetoWait == -1)
             {
-              // TimetoWait -1 pauses until IsEnabled is cleared elsewhere, polling every 250 ms.
+              // TimetoWait -1 pauses until IsWaitingForKey is cleared elsewhere, polling every 250 ms.
               // Zero or any other negative value means no wait.
-              this.IsEnabled = true;
+              this.IsWaitingForKey = true;
               this.AppendLog(StringTable.Get(1951210476), 7);
-              while (this.IsEnabled)
+              while (this.IsWaitingForKey)
               {
                 Thread.Sleep(250);
               }
@@ -366,117 +366,117 @@ public sealed partial class MainForm : Form
     // even when no marker is then found.
     if (!this.Config.AutoTrAdv || !this.CurrentAction.UsePrevTRID)
       return message;
-    if (this.RandomPort > 1500000)
+    if (this.TransactionCounter > 1500000)
     {
-      this.RandomPort = 100;
+      this.TransactionCounter = 100;
     }
     Match match1 = Regex.Match(message, StringTable.Get(1951209965));
     if (match1.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209936)) == -1) ? message.IndexOf(StringTable.Get(1951209936)) : message.IndexOf(StringTable.Get(1951209932));
       if (index == -1)
       {
         return message;
       }
       // The result is a new string built around the counter, not the message with its ID replaced.
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match2 = Regex.Match(message, StringTable.Get(1951209902));
     if (match2.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209873)) == -1) ? message.IndexOf(StringTable.Get(1951209873)) : message.IndexOf(StringTable.Get(1951209869));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match3 = Regex.Match(message, StringTable.Get(1951209594));
     if (match3.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209581)) == -1) ? message.IndexOf(StringTable.Get(1951209581)) : message.IndexOf(StringTable.Get(1951209561));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match4 = Regex.Match(message, StringTable.Get(1951209558));
     if (match4.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209529)) == -1) ? message.IndexOf(StringTable.Get(1951209529)) : message.IndexOf(StringTable.Get(1951209525));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match5 = Regex.Match(message, StringTable.Get(1951209506));
     if (match5.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209493)) == -1) ? message.IndexOf(StringTable.Get(1951209493)) : message.IndexOf(StringTable.Get(1951209473));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match6 = Regex.Match(message, StringTable.Get(1951209726));
     if (match6.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209697)) == -1) ? message.IndexOf(StringTable.Get(1951209697)) : message.IndexOf(StringTable.Get(1951209693));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match7 = Regex.Match(message, StringTable.Get(1951209674));
     if (match7.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209661)) == -1) ? message.IndexOf(StringTable.Get(1951209661)) : message.IndexOf(StringTable.Get(1951209641));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match8 = Regex.Match(message, StringTable.Get(1951209638));
     if (match8.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951209609)) == -1) ? message.IndexOf(StringTable.Get(1951209609)) : message.IndexOf(StringTable.Get(1951209605));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     Match match9 = Regex.Match(message, StringTable.Get(1951211378));
     if (match9.Success)
     {
-      this.RandomPort++;
+      this.TransactionCounter++;
       index = !(message.IndexOf(StringTable.Get(1951211365)) == -1) ? message.IndexOf(StringTable.Get(1951211365)) : message.IndexOf(StringTable.Get(1951211345));
       if (index == -1)
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.RandomPort + StringTable.Get(1951209908);
+      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
       return text1;
     }
     return message;
@@ -492,16 +492,16 @@ public sealed partial class MainForm : Form
       }
       // The counter wraps once it passes 1,500,000. For example 1,500,001 becomes 100, and the
       // next ID written is 101.
-      if (this.RandomPort > 1500000)
+      if (this.TransactionCounter > 1500000)
       {
-        this.RandomPort = 100;
+        this.TransactionCounter = 100;
       }
       Match match10 = Regex.Match(message, StringTable.Get(1951211342));
       if (match10.Success)
       {
         // The counter advances only when a transaction ID is found. Only the first occurrence is
         // rewritten, and a second one is logged as a warning.
-        this.RandomPort++;
+        this.TransactionCounter++;
         int index = !(message.IndexOf(StringTable.Get(1951211308)) == -1) ? message.IndexOf(StringTable.Get(1951211308)) : message.IndexOf(StringTable.Get(1951211295));
         if (index == -1)
         {
@@ -510,7 +510,7 @@ public sealed partial class MainForm : Form
         // The cut length is the match length, while the position comes from the literal marker.
         // The marker is therefore expected to start the match.
         int length = match10.ToString().Length;
-        message = message.Substring(0, index) + StringTable.Get(1951211308) + this.RandomPort + message.Substring(index + length);
+        message = message.Substring(0, index) + StringTable.Get(1951211308) + this.TransactionCounter + message.Substring(index + length);
         match10 = match10.NextMatch();
         if (match10.Success)
         {
@@ -524,7 +524,7 @@ public sealed partial class MainForm : Form
       Match match11 = Regex.Match(text1, StringTable.Get(1951211428));
       if (match11.Success)
       {
-        this.RandomPort++;
+        this.TransactionCounter++;
         int num4 = text1.IndexOf(match11.ToString());
         if (num4 == -1)
         {
@@ -533,7 +533,7 @@ public sealed partial class MainForm : Form
         int num6 = match11.ToString().Length;
         // The offsets come from text1 but are applied to message, so this relies on the three
         // replacements above leaving the length unchanged.
-        message = message.Substring(0, num4) + StringTable.Get(1951211400) + this.RandomPort + message.Substring(num4 + num6);
+        message = message.Substring(0, num4) + StringTable.Get(1951211400) + this.TransactionCounter + message.Substring(num4 + num6);
         match11 = match11.NextMatch();
         if (match11.Success)
         {
@@ -562,7 +562,7 @@ public sealed partial class MainForm : Form
         if (this.ContainsAllTokens(str, message, StringTable.Get(1951211393)))
         {
           this.CaptureTransactionId(message);
-          if (this.MinimumIndex >= 1)
+          if (this.SelectedDebugLevel >= 1)
           {
             this.AppendLog(StringTable.Get(1951211122), 1);
           }
@@ -593,7 +593,7 @@ public sealed partial class MainForm : Form
         this.PendingReplacement = Regex.Replace(match.ToString(), StringTable.Get(1951204993), StringTable.Get(1951204723));
         if (this.PendingReplacement != string.Empty)
         {
-          if (this.MinimumIndex >= 1)
+          if (this.SelectedDebugLevel >= 1)
           {
             this.AppendLog(StringTable.Get(1951211057) + this.PendingReplacement + StringTable.Get(1951211010), 0);
           }
@@ -601,7 +601,7 @@ public sealed partial class MainForm : Form
         }
         else
         {
-          if (this.MinimumIndex >= 1)
+          if (this.SelectedDebugLevel >= 1)
           {
             this.AppendLog(StringTable.Get(1951211258), 3);
           }
@@ -619,7 +619,7 @@ public sealed partial class MainForm : Form
           this.PendingReplacement = Regex.Replace(match2.ToString(), StringTable.Get(1951211199), StringTable.Get(1951204723));
           if (this.PendingReplacement != string.Empty)
           {
-            if (this.MinimumIndex >= 1)
+            if (this.SelectedDebugLevel >= 1)
             {
               this.AppendLog(StringTable.Get(1951211191) + this.PendingReplacement + StringTable.Get(1951211010), 0);
             }
@@ -627,7 +627,7 @@ public sealed partial class MainForm : Form
           }
           else
           {
-            if (this.MinimumIndex >= 1)
+            if (this.SelectedDebugLevel >= 1)
             {
               this.AppendLog(StringTable.Get(1951211150), 3);
             }
@@ -656,13 +656,13 @@ public sealed partial class MainForm : Form
           {
             if (text.IndexOf(str) == -1 && str.Length > 0)
             {
-              if (this.MinimumIndex >= 1)
+              if (this.SelectedDebugLevel >= 1)
               {
                 this.AppendLog(tag + StringTable.Get(1951210852) + str, 3);
               }
               return false;
             }
-            if ((str.Length > 0) && (this.MinimumIndex >= 1))
+            if ((str.Length > 0) && (this.SelectedDebugLevel >= 1))
             {
               this.AppendLog(tag + StringTable.Get(1951210825) + str, 1);
             }
@@ -700,13 +700,13 @@ public sealed partial class MainForm : Form
         {
           if (variables.strValue != string.Empty)
           {
-            if (this.MinimumIndex >= 1)
+            if (this.SelectedDebugLevel >= 1)
             {
               this.AppendLog(StringTable.Get(1951210808) + variables.strName + StringTable.Get(1951210793) + variables.strValue, 0);
             }
             message = Regex.Replace(message, variables.strName, variables.strValue);
           }
-          else if (this.MinimumIndex >= 1)
+          else if (this.SelectedDebugLevel >= 1)
           {
             this.AppendLog(StringTable.Get(1951210787) + variables.strName + StringTable.Get(1951210769), 3);
           }
@@ -757,7 +757,7 @@ public sealed partial class MainForm : Form
     int num = -1;
     try
     {
-      Regex regex = new Regex(StringTable.Get(1951210582) + this.Delimiter + StringTable.Get(1951210567) + this.Delimiter + StringTable.Get(1951210538));
+      Regex regex = new Regex(StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951210538));
       Match match = regex.Match(message);
       int num2 = -1;
       string strName = string.Empty;
@@ -782,15 +782,15 @@ public sealed partial class MainForm : Form
             }
             num = num2 + this.Config.PlusIncValue;
             variables.strValue = num.ToString();
-            // ResponseLines records which names already have a CounterEntry, which keeps one entry
+            // CounterNames records which names already have a CounterEntry, which keeps one entry
             // per name.
-            if (!this.ResponseLines.Contains(variables.strName))
+            if (!this.CounterNames.Contains(variables.strName))
             {
-              this.VariableList.Add(new CounterEntry(variables.strName, num));
-              this.ResponseLines.Add(variables.strName);
+              this.CounterEntries.Add(new CounterEntry(variables.strName, num));
+              this.CounterNames.Add(variables.strName);
               break;
             }
-            foreach (CounterEntry current in this.VariableList)
+            foreach (CounterEntry current in this.CounterEntries)
             {
               if (current.Name == variables.strName)
               {
@@ -804,7 +804,7 @@ public sealed partial class MainForm : Form
         match = match.NextMatch();
       }
       while (match.Success);
-      foreach (CounterEntry item in this.VariableList)
+      foreach (CounterEntry item in this.CounterEntries)
       {
         string newValue = item.Value.ToString();
         string str6 = (item.Value - this.Config.PlusIncValue).ToString();
@@ -814,7 +814,7 @@ public sealed partial class MainForm : Form
         // becomes 6 and the bare name becomes 5.
         message = message.Replace(expression, newValue);
         message = message.Replace(str2 = item.Name, str6);
-        if (this.MinimumIndex >= 1)
+        if (this.SelectedDebugLevel >= 1)
         {
           this.AppendLog(StringTable.Get(1951210808) + str2 + StringTable.Get(1951210793) + str6 + StringTable.Get(1951210516) + newValue, 0);
         }
@@ -824,16 +824,16 @@ public sealed partial class MainForm : Form
       // itself stays in the variable list.
       if (this.Config.PlusResetB4NewRun)
       {
-        this.VariableList.Clear();
-        this.ResponseLines.Clear();
+        this.CounterEntries.Clear();
+        this.CounterNames.Clear();
       }
       return true;
     }
     catch
     {
       // On any failure both counter lists are dropped, so the next call starts without counters.
-      this.VariableList.Clear();
-      this.ResponseLines.Clear();
+      this.CounterEntries.Clear();
+      this.CounterNames.Clear();
       this.AppendLog(StringTable.Get(1951210508), 3);
       return false;
     }
@@ -900,7 +900,7 @@ public sealed partial class MainForm : Form
     }
     try
     {
-      string pattern = StringTable.Get(1951210683) + this.Delimiter + StringTable.Get(1951210663);
+      string pattern = StringTable.Get(1951210683) + this.ParsingString + StringTable.Get(1951210663);
       // Random tokens are expanded before the pattern runs, so match positions refer to the
       // expanded text.
       message = this.ReplaceRandomTokens(message);
@@ -979,11 +979,11 @@ public sealed partial class MainForm : Form
     string str = string.Empty;
     string str2 = string.Empty;
     // This runs only while neither connected nor sending.
-    if ((!this.IsConnected && !this.IsSending) && (message.Length >= 1))
+    if ((!this.IsMessageEditorOpen && !this.IsParsingPaused) && (message.Length >= 1))
     {
       try
       {
-        string pattern = StringTable.Get(1951208257) + this.Delimiter + StringTable.Get(1951210663);
+        string pattern = StringTable.Get(1951208257) + this.ParsingString + StringTable.Get(1951210663);
         Regex regex = new Regex(pattern);
         for (Match match = regex.Match(message); match.Success; match = match.NextMatch())
         {
@@ -1021,8 +1021,8 @@ public sealed partial class MainForm : Form
             // are not flagged.
             if (((num4 != -1) && (num5 == -1)) || ((num4 == -1) && (num5 != -1)))
             {
-              this.conflictingNames.Add(str);
-              this.conflictingNames.Add(str3);
+              this.ConflictingNames.Add(str);
+              this.ConflictingNames.Add(str3);
             }
           }
           if (!this.CapturedValues.Contains(str))

@@ -29,8 +29,8 @@ public sealed partial class MainForm : Form
                 this.MainTabs.SelectTab(2);
 
             ConfigValidator validator = new ConfigValidator();
-            // Config.parsingSTR overrides the field default of Delimiter.
-            this.Delimiter = this.Config.parsingSTR;
+            // Config.parsingSTR overrides the field default of ParsingString.
+            this.ParsingString = this.Config.parsingSTR;
             this.LoadParsingFlags();
 
             // The tray form and the edit, rule and session callbacks are wired only when acb
@@ -44,11 +44,11 @@ public sealed partial class MainForm : Form
                 ScriptRunnerForm runner = new ScriptRunnerForm();
                 runner.Submitter = new ScriptRunnerForm.SubmitHandler(this.ApplyEdit);
 
-                ScriptEvents = new ScriptNotifier();
-                ScriptEvents.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
+                FindReplaceDialog = new ScriptNotifier();
+                FindReplaceDialog.ReplaceRequested = new ScriptNotifier.ScriptNotifyHandler(this.ApplyReplaceRule);
 
-                ActionEvents = new ActionNotifier();
-                ActionEvents.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
+                SessionDialog = new ActionNotifier();
+                SessionDialog.SessionApplied = new ActionNotifier.ActionNotifyHandler(this.LoadSession);
 
                 trayForm.Show();
                 this.Resize += new System.EventHandler(this.OnFormResized);
@@ -73,8 +73,8 @@ public sealed partial class MainForm : Form
             this.FillVariablesGrid();
 
             Random rnd = new Random();
-            // Next's upper bound is exclusive, so RandomPort is in 100..9999.
-            this.RandomPort = rnd.Next(100, 10000);
+            // Next's upper bound is exclusive, so TransactionCounter is in 100..9999.
+            this.TransactionCounter = rnd.Next(100, 10000);
 
             this.WasStartupComplete = this.IsStartupComplete;
         }
@@ -773,15 +773,15 @@ public sealed partial class MainForm : Form
     private FullscriptObject ScriptDocument = new FullscriptObject();
     private FullVariableObject VariableDocument;
     private ConfigScript Config;
-    private ScriptNotifier ScriptEvents;
-    private ActionNotifier ActionEvents;
-    private bool IsBusy, IsDirty, IsPendingMatch, IsRunning, IsEndpointResolved, HasUnsavedChanges,
-        IsStartupComplete, WasStartupComplete, IsListening, IsConnected, IsSending, IsPaused, IsStopping;
-    private int SelectedScriptIndex, RetryCount, CurrentStep, ScriptLength;
+    private ScriptNotifier FindReplaceDialog;
+    private ActionNotifier SessionDialog;
+    private bool IsRepeating, IsDirty, IsPendingMatch, IsRunning, IsEndpointResolved, HasUnsavedChanges,
+        IsStartupComplete, WasStartupComplete, IsCommandDialogActive, IsMessageEditorOpen, IsParsingPaused, IsInPatternBox, IsInReplyBox;
+    private int SelectedScriptIndex, SelectedRuleIndex, CurrentStep, ScriptLength;
     private SessionState SessionData;
-    private bool IsRecording, IsLoadingFile;
-    private MegacoGui.Action ClipboardAction;
-    private bool IsEditing, HasProtocolRewrites, IsTraceEnabled;
+    private bool IsMovingAction, IsLoadingFile;
+    private MegacoGui.Action LoadedAction;
+    private bool IsInProtocolCombo, HasProtocolRewrites, IsLoadingParsingFlags;
     private Socket ListenSocket;
     private IPEndPoint GatewayEndPoint;
     private IPEndPoint LocalEndPoint;
@@ -944,23 +944,23 @@ public sealed partial class MainForm : Form
     private CheckBox ResetScriptCheck;
     private Button SessionButton;
 
-    private bool IsEnabled = true;
-    private int MaxRetries = 182;
+    private bool IsWaitingForKey = true;
+    private int SeparatorCode = 182;
     private string AppTitle = "ASBG v1.5.1.0";
     private double ProtocolVersion = 2.9251;
-    private bool IsVerbose = true;
+    private bool IsProtocolPending = true;
     /// <summary>
-    /// LastSelectedIndex -1 means no row selected. RandomPort is replaced in the constructor.
+    /// LastSelectedIndex -1 means no row selected. TransactionCounter is replaced in the constructor.
     /// </summary>
-    private int MinimumIndex = 1, LastSelectedIndex = -1, RandomPort = 100;
+    private int SelectedDebugLevel = 1, LastSelectedIndex = -1, TransactionCounter = 100;
     private Random RandomSource = new Random();
     private string PendingReplacement = String.Empty, CurrentFileName = String.Empty, CurrentDirectory = string.Empty;
     private string DefaultFileName = "VELLANIA - Ixdelix",
-        Delimiter = "narexcbot";
+        ParsingString = "narexcbot";
     public List<string> CapturedValues = new List<string>();
-    public List<string> conflictingNames = new List<string>();
+    public List<string> ConflictingNames = new List<string>();
     public List<string> ActionTitles = new List<string>();
-    public List<CounterEntry> VariableList = new List<CounterEntry>();
-    public List<string> ResponseLines = new List<string>();
+    public List<CounterEntry> CounterEntries = new List<CounterEntry>();
+    public List<string> CounterNames = new List<string>();
     public List<string> ErrorLines = new List<string>();
 }

@@ -48,7 +48,7 @@ namespace MegacoGui.Tests
             {
                 ScriptRunnerForm editor = new ScriptRunnerForm();
                 editor.Submitter = new ScriptRunnerForm.SubmitHandler(driver.Form.ApplyEdit);
-                driver.Set("IsConnected", true);
+                driver.Set("IsMessageEditorOpen", true);
                 editor.Show();
 
                 FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "Event OLD Domain name<127.0.0.9>";
@@ -71,7 +71,7 @@ namespace MegacoGui.Tests
                 Assert.Equal("Event NEW Domain name<127.0.0.1>", ((Action)script[0]).Text);
 
                 editor.Close();
-                Assert.False(driver.Get<bool>("IsConnected"));
+                Assert.False(driver.Get<bool>("IsMessageEditorOpen"));
                 driver.Click("ApplyFlagsButton");
                 Assert.Equal(new[] { "line" }, driver.Form.CapturedValues);
             }

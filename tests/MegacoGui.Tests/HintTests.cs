@@ -36,7 +36,7 @@ namespace MegacoGui.Tests
                 ScriptEditorTests.AddAction(driver, "third");
 
                 Assert.Equal(new[] { "line", "line2" }, driver.Form.CapturedValues);
-                Assert.Equal(new[] { "line2", "line" }, driver.Form.conflictingNames);
+                Assert.Equal(new[] { "line2", "line" }, driver.Form.ConflictingNames);
             }
         }
     }

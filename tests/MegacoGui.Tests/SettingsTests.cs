@@ -80,7 +80,7 @@ namespace MegacoGui.Tests
                 {
                     driver.Get<CheckBox>(name).Checked = true;
                     string saved = config.parsingSTR;
-                    driver.Set("Delimiter", saved);
+                    driver.Set("ParsingString", saved);
                     driver.Call("LoadParsingFlags");
 
                     Assert.Equal(saved, config.parsingSTR);
