@@ -17,8 +17,8 @@ public sealed partial class MainForm : Form
     bool receiving = true;
     int index;
     byte[] buffer;
-    string text1 = string.Empty;
-    string text2 = string.Empty;
+    string received = string.Empty;
+    string lastSent = string.Empty;
     int size;
     IPEndPoint point;
     bool repeat = true;
@@ -50,7 +50,7 @@ public sealed partial class MainForm : Form
       {
         this.AppendLog(StringTable.Get(1951204482), 9);
         index = -1;
-        MegacoGui.Action action = new MegacoGui.Action();
+        MegacoGui.Action action;
         foreach (MegacoGui.Action item in this.ScriptDocument.arrScript)
         {
           action = item;
@@ -86,11 +86,9 @@ public sealed partial class MainForm : Form
                 {
                   this.GatewayEndPoint = new IPEndPoint(IPAddress.Parse(action.DestIPaddr), action.DestIPport);
                   this.ListenSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                  int num4 = (int) this.ListenSocket.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout);
                   // A receive that outlasts ReceiveTimeoutTimer throws SocketException. The
                   // receive loops below treat that as fatal and end the run.
                   this.ListenSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, this.Config.ReceiveTimeoutTimer);
-                  num4 = (int) this.ListenSocket.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout);
                 }
                 else
                 {
@@ -139,8 +137,8 @@ public sealed partial class MainForm : Form
               {
                 this.LocalEndPoint = new IPEndPoint(IPAddress.Parse(this.Config.SSW_IP), this.Config.SSW_Port);
                 this.ListenSocket.Bind(this.LocalEndPoint);
-                string strIn = this.AdvanceTransactionId(action.Text);
-                this.SendMessageTo(strIn, ref this.GatewayEndPoint);
+                string firstMessage = this.AdvanceTransactionId(action.Text);
+                this.SendMessageTo(firstMessage, ref this.GatewayEndPoint);
                 state = 4;
                 // continue moves to the next action already in state 4. The first action's text is
                 // sent here only, not again by the state 4 branch.
@@ -165,22 +163,22 @@ public sealed partial class MainForm : Form
                   // value only has to be of the right address family.
                   this.RemoteEndPoint = this.LocalEndPoint;
                   buffer = new byte[2048];
-                  string str3 = this.ParseScript(action.Text);
+                  string expected = this.ParseScript(action.Text);
                   size = this.ListenSocket.ReceiveFrom(buffer, ref this.RemoteEndPoint);
-                  text1 = Encoding.ASCII.GetString(buffer, 0, size);
-                  this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + text1, 2);
-                  this.MatchVariables(text1);
+                  received = Encoding.ASCII.GetString(buffer, 0, size);
+                  this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + received, 2);
+                  this.MatchVariables(received);
                   // A message counts as the expected reply only if every ';'-separated piece of
                   // the parsed action text occurs in it. Anything else goes to
                   // ProcessReceivedData. When that sets IsEndpointResolved, the loop keeps waiting
                   // and skips capturing the transaction ID.
-                  if (this.ContainsAllTokens(str3, text1, StringTable.Get(1951210178)))
+                  if (this.ContainsAllTokens(expected, received, StringTable.Get(1951210178)))
                   {
                     receiving = false;
                   }
                   else
                   {
-                    if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
+                    if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref received, ref lastSent, action.MessageState, ref this.IsEndpointResolved))
                     {
                       this.AppendLog(StringTable.Get(1951204601), 9);
                       return;
@@ -191,7 +189,7 @@ public sealed partial class MainForm : Form
                       continue;
                     }
                   }
-                  this.CaptureTransactionId(text1);
+                  this.CaptureTransactionId(received);
                 }
                 catch (SocketException)
                 {
@@ -226,15 +224,15 @@ public sealed partial class MainForm : Form
                 }
                 // The captured transaction ID is reused only when all of these hold: protocol type
                 // 0, IsPendingMatch set by CaptureTransactionId, the action asks for the previous
-                // ID, and TryExtractMatch fills text2. That text is then sent unchanged and no new
+                // ID, and TryExtractMatch fills lastSent. That text is then sent unchanged and no new
                 // ID is drawn.
-                if (((this.Config.Protocol_Type == 0) && this.IsPendingMatch) && (action.UsePrevTRID && this.TryExtractMatch(ref action.Text, ref text2)))
+                if (((this.Config.Protocol_Type == 0) && this.IsPendingMatch) && (action.UsePrevTRID && this.TryExtractMatch(ref action.Text, ref lastSent)))
                 {
                   try
                   {
                     sendNew = false;
                     this.GatewayEndPoint = new IPEndPoint(IPAddress.Parse(action.DestIPaddr), action.DestIPport);
-                    this.SendMessageTo(text2, ref this.GatewayEndPoint);
+                    this.SendMessageTo(lastSent, ref this.GatewayEndPoint);
                   }
                   catch (SocketException)
                   {
@@ -250,10 +248,10 @@ public sealed partial class MainForm : Form
                   try
                   {
                     this.GatewayEndPoint = new IPEndPoint(IPAddress.Parse(action.DestIPaddr), action.DestIPport);
-                    // text2 keeps the last message sent. It is passed to ProcessReceivedData while
+                    // lastSent keeps the last message sent. It is passed to ProcessReceivedData while
                     // later actions wait for replies.
-                    text2 = this.AdvanceTransactionId(action.Text);
-                    this.SendMessageTo(text2, ref this.GatewayEndPoint);
+                    lastSent = this.AdvanceTransactionId(action.Text);
+                    this.SendMessageTo(lastSent, ref this.GatewayEndPoint);
                   }
                   catch (SocketException)
                   {
@@ -273,18 +271,18 @@ public sealed partial class MainForm : Form
                     point = new IPEndPoint(IPAddress.Parse(this.Config.SSW_IP), this.Config.SSW_Port);
                     this.RemoteEndPoint = point;
                     buffer = new byte[2048];
-                    string str4 = this.ParseScript(action.Text);
+                    string expected = this.ParseScript(action.Text);
                     size = this.ListenSocket.ReceiveFrom(buffer, ref this.RemoteEndPoint);
-                    text1 = Encoding.ASCII.GetString(buffer, 0, size);
-                    this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + text1, 2);
-                    this.MatchVariables(text1);
-                    if (this.ContainsAllTokens(str4, text1, StringTable.Get(1951210178)))
+                    received = Encoding.ASCII.GetString(buffer, 0, size);
+                    this.AppendLog(StringTable.Get(1951209994) + this.RemoteEndPoint.ToString() + StringTable.Get(1951210234) + received, 2);
+                    this.MatchVariables(received);
+                    if (this.ContainsAllTokens(expected, received, StringTable.Get(1951210178)))
                     {
                       receiving = false;
                     }
                     else
                     {
-                      if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref text1, ref text2, action.MessageState, ref this.IsEndpointResolved))
+                      if (!this.ProcessReceivedData(ref this.RemoteEndPoint, ref received, ref lastSent, action.MessageState, ref this.IsEndpointResolved))
                       {
                         this.AppendLog(StringTable.Get(1951204601), 9);
                         return;
@@ -295,7 +293,7 @@ public sealed partial class MainForm : Form
                         continue;
                       }
                     }
-                    this.CaptureTransactionId(text1);
+                    this.CaptureTransactionId(received);
                   }
                   catch (SocketException)
                   {
@@ -360,7 +358,7 @@ public sealed partial class MainForm : Form
   public string NextTransactionId(string message)
   {
     int index;
-    string text1 = string.Empty;
+    string result = string.Empty;
     // The message comes back unchanged unless auto-advance is on and the current action reuses the
     // previous ID. The first of the nine patterns that matches decides, and the counter is bumped
     // even when no marker is then found.
@@ -380,8 +378,8 @@ public sealed partial class MainForm : Form
         return message;
       }
       // The result is a new string built around the counter, not the message with its ID replaced.
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match2 = Regex.Match(message, StringTable.Get(1951209902));
     if (match2.Success)
@@ -392,8 +390,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match3 = Regex.Match(message, StringTable.Get(1951209594));
     if (match3.Success)
@@ -404,8 +402,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match4 = Regex.Match(message, StringTable.Get(1951209558));
     if (match4.Success)
@@ -416,8 +414,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match5 = Regex.Match(message, StringTable.Get(1951209506));
     if (match5.Success)
@@ -428,8 +426,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match6 = Regex.Match(message, StringTable.Get(1951209726));
     if (match6.Success)
@@ -440,8 +438,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match7 = Regex.Match(message, StringTable.Get(1951209674));
     if (match7.Success)
@@ -452,8 +450,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match8 = Regex.Match(message, StringTable.Get(1951209638));
     if (match8.Success)
@@ -464,8 +462,8 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     Match match9 = Regex.Match(message, StringTable.Get(1951211378));
     if (match9.Success)
@@ -476,14 +474,14 @@ public sealed partial class MainForm : Form
       {
         return message;
       }
-      text1 = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
-      return text1;
+      result = StringTable.Get(1951209913) + this.TransactionCounter + StringTable.Get(1951209908);
+      return result;
     }
     return message;
   }
   public string AdvanceTransactionId(string message)
   {
-    string text1 = string.Empty;
+    string normalized = string.Empty;
     try
     {
       if (!this.Config.AutoTrAdv)
@@ -496,8 +494,8 @@ public sealed partial class MainForm : Form
       {
         this.TransactionCounter = 100;
       }
-      Match match10 = Regex.Match(message, StringTable.Get(1951211342));
-      if (match10.Success)
+      Match idMatch = Regex.Match(message, StringTable.Get(1951211342));
+      if (idMatch.Success)
       {
         // The counter advances only when a transaction ID is found. Only the first occurrence is
         // rewritten, and a second one is logged as a warning.
@@ -509,33 +507,33 @@ public sealed partial class MainForm : Form
         }
         // The cut length is the match length, while the position comes from the literal marker.
         // The marker is therefore expected to start the match.
-        int length = match10.ToString().Length;
+        int length = idMatch.ToString().Length;
         message = message.Substring(0, index) + StringTable.Get(1951211308) + this.TransactionCounter + message.Substring(index + length);
-        match10 = match10.NextMatch();
-        if (match10.Success)
+        idMatch = idMatch.NextMatch();
+        if (idMatch.Success)
         {
           this.AppendLog(StringTable.Get(1951211267), 3);
         }
         return message;
       }
-      text1 = message.Replace(StringTable.Get(1951211471), StringTable.Get(1951211448));
-      text1 = text1.Replace(StringTable.Get(1951211441), StringTable.Get(1951211448));
-      text1 = text1.Replace(StringTable.Get(1951211434), StringTable.Get(1951211448));
-      Match match11 = Regex.Match(text1, StringTable.Get(1951211428));
-      if (match11.Success)
+      normalized = message.Replace(StringTable.Get(1951211471), StringTable.Get(1951211448));
+      normalized = normalized.Replace(StringTable.Get(1951211441), StringTable.Get(1951211448));
+      normalized = normalized.Replace(StringTable.Get(1951211434), StringTable.Get(1951211448));
+      Match normalizedMatch = Regex.Match(normalized, StringTable.Get(1951211428));
+      if (normalizedMatch.Success)
       {
         this.TransactionCounter++;
-        int num4 = text1.IndexOf(match11.ToString());
-        if (num4 == -1)
+        int position = normalized.IndexOf(normalizedMatch.ToString());
+        if (position == -1)
         {
           return message;
         }
-        int num6 = match11.ToString().Length;
-        // The offsets come from text1 but are applied to message, so this relies on the three
+        int matchLength = normalizedMatch.ToString().Length;
+        // The offsets come from normalized but are applied to message, so this relies on the three
         // replacements above leaving the length unchanged.
-        message = message.Substring(0, num4) + StringTable.Get(1951211400) + this.TransactionCounter + message.Substring(num4 + num6);
-        match11 = match11.NextMatch();
-        if (match11.Success)
+        message = message.Substring(0, position) + StringTable.Get(1951211400) + this.TransactionCounter + message.Substring(position + matchLength);
+        normalizedMatch = normalizedMatch.NextMatch();
+        if (normalizedMatch.Success)
         {
           this.AppendLog(StringTable.Get(1951211267), 3);
         }
@@ -557,9 +555,9 @@ public sealed partial class MainForm : Form
       // false with reply set accordingly. An exception returns false and leaves reply untouched.
       foreach (MegacoGui.ActionRule rule in this.ScriptDocument.arrAutoActions)
       {
-        string str = this.ParseScript(rule.RgularEXPText);
+        string tokens = this.ParseScript(rule.RgularEXPText);
         this.MatchVariables(message);
-        if (this.ContainsAllTokens(str, message, StringTable.Get(1951211393)))
+        if (this.ContainsAllTokens(tokens, message, StringTable.Get(1951211393)))
         {
           this.CaptureTransactionId(message);
           if (this.SelectedDebugLevel >= 1)
@@ -613,10 +611,10 @@ public sealed partial class MainForm : Form
         message = message.Replace(StringTable.Get(1951211471), StringTable.Get(1951211448));
         message = message.Replace(StringTable.Get(1951211441), StringTable.Get(1951211448));
         message = message.Replace(StringTable.Get(1951211434), StringTable.Get(1951211448));
-        Match match2 = Regex.Match(message, StringTable.Get(1951211210));
-        if (match2.Success)
+        Match normalizedMatch = Regex.Match(message, StringTable.Get(1951211210));
+        if (normalizedMatch.Success)
         {
-          this.PendingReplacement = Regex.Replace(match2.ToString(), StringTable.Get(1951211199), StringTable.Get(1951204723));
+          this.PendingReplacement = Regex.Replace(normalizedMatch.ToString(), StringTable.Get(1951211199), StringTable.Get(1951204723));
           if (this.PendingReplacement != string.Empty)
           {
             if (this.SelectedDebugLevel >= 1)
@@ -647,24 +645,24 @@ public sealed partial class MainForm : Form
       // An empty tokens string splits into one empty piece, so it matches any text. Empty pieces,
       // as in "a;;b", are skipped. IndexOf(string) compares culture-sensitively. A null argument
       // ends in the catch and returns false.
-      string[] strArray = tokens.Split(new char[] { ';' });
-      if (strArray.Length > 0)
+      string[] pieces = tokens.Split(new char[] { ';' });
+      if (pieces.Length > 0)
       {
-        foreach (string str in strArray)
+        foreach (string piece in pieces)
         {
-          if (str != string.Empty)
+          if (piece != string.Empty)
           {
-            if (text.IndexOf(str) == -1 && str.Length > 0)
+            if (text.IndexOf(piece) == -1 && piece.Length > 0)
             {
               if (this.SelectedDebugLevel >= 1)
               {
-                this.AppendLog(tag + StringTable.Get(1951210852) + str, 3);
+                this.AppendLog(tag + StringTable.Get(1951210852) + piece, 3);
               }
               return false;
             }
-            if ((str.Length > 0) && (this.SelectedDebugLevel >= 1))
+            if ((piece.Length > 0) && (this.SelectedDebugLevel >= 1))
             {
-              this.AppendLog(tag + StringTable.Get(1951210825) + str, 1);
+              this.AppendLog(tag + StringTable.Get(1951210825) + piece, 1);
             }
           }
         }
@@ -721,10 +719,10 @@ public sealed partial class MainForm : Form
   }
   public string GenerateRandomString(bool useNumbers, bool useChars, int length)
   {
-    string fs = StringTable.Get(1951211007);
-    string fg = StringTable.Get(1951210915);
-    string fr = StringTable.Get(1951210606);
-    string str5 = string.Empty;
+    string alphanumerics = StringTable.Get(1951211007);
+    string letters = StringTable.Get(1951210915);
+    string digits = StringTable.Get(1951210606);
+    string result = string.Empty;
     try
     {
       // With neither flag set, or a length of zero or below, the result is an empty string.
@@ -732,34 +730,34 @@ public sealed partial class MainForm : Form
       {
         if (useNumbers && (useChars == false))
         {
-          str5 = str5 + fr.Substring(this.RandomSource.Next(fr.Length), 1);
+          result = result + digits.Substring(this.RandomSource.Next(digits.Length), 1);
         }
         else if (useNumbers && (useChars != false))
         {
-          str5 = str5 + fs.Substring(this.RandomSource.Next(fs.Length), 1);
+          result = result + alphanumerics.Substring(this.RandomSource.Next(alphanumerics.Length), 1);
         }
         else if (!useNumbers && (useChars != false))
         {
-          str5 = str5 + fg.Substring(this.RandomSource.Next(fg.Length), 1);
+          result = result + letters.Substring(this.RandomSource.Next(letters.Length), 1);
         }
       }
-      return str5;
+      return result;
     }
     catch
     {
-      return str5;
+      return result;
     }
   }
   public bool ApplyIncrements(ref string message)
   {
     string expression = string.Empty;
-    string str2 = string.Empty;
-    int num = -1;
+    string name = string.Empty;
+    int incremented = -1;
     try
     {
       Regex regex = new Regex(StringTable.Get(1951210582) + this.ParsingString + StringTable.Get(1951210567) + this.ParsingString + StringTable.Get(1951210538));
       Match match = regex.Match(message);
-      int num2 = -1;
+      int storedValue = -1;
       string strName = string.Empty;
       // An increment of zero turns the feature off, and names in message are left as they are.
       if (!match.Success || (this.Config.PlusIncValue == 0))
@@ -776,17 +774,17 @@ public sealed partial class MainForm : Form
           if (variables.strName == strName)
           {
             // A value that is not an integer leaves that variable unchanged.
-            if (!int.TryParse(variables.strValue, out num2))
+            if (!int.TryParse(variables.strValue, out storedValue))
             {
               break;
             }
-            num = num2 + this.Config.PlusIncValue;
-            variables.strValue = num.ToString();
+            incremented = storedValue + this.Config.PlusIncValue;
+            variables.strValue = incremented.ToString();
             // CounterNames records which names already have a CounterEntry, which keeps one entry
             // per name.
             if (!this.CounterNames.Contains(variables.strName))
             {
-              this.CounterEntries.Add(new CounterEntry(variables.strName, num));
+              this.CounterEntries.Add(new CounterEntry(variables.strName, incremented));
               this.CounterNames.Add(variables.strName);
               break;
             }
@@ -794,7 +792,7 @@ public sealed partial class MainForm : Form
             {
               if (current.Name == variables.strName)
               {
-                current.Value = num;
+                current.Value = incremented;
                 break;
               }
             }
@@ -807,16 +805,16 @@ public sealed partial class MainForm : Form
       foreach (CounterEntry item in this.CounterEntries)
       {
         string newValue = item.Value.ToString();
-        string str6 = (item.Value - this.Config.PlusIncValue).ToString();
+        string previousValue = (item.Value - this.Config.PlusIncValue).ToString();
         expression = item.Name + StringTable.Get(1951210523);
         // The suffixed form is replaced first, because the bare-name replace below would also hit
         // the name inside it. With a stored value of 5 and PlusIncValue 1, the suffixed form
         // becomes 6 and the bare name becomes 5.
         message = message.Replace(expression, newValue);
-        message = message.Replace(str2 = item.Name, str6);
+        message = message.Replace(name = item.Name, previousValue);
         if (this.SelectedDebugLevel >= 1)
         {
-          this.AppendLog(StringTable.Get(1951210808) + str2 + StringTable.Get(1951210793) + str6 + StringTable.Get(1951210516) + newValue, 0);
+          this.AppendLog(StringTable.Get(1951210808) + name + StringTable.Get(1951210793) + previousValue + StringTable.Get(1951210516) + newValue, 0);
         }
       }
       message = message.Replace(StringTable.Get(1951210523), string.Empty);
@@ -840,7 +838,7 @@ public sealed partial class MainForm : Form
   }
   public string ReplaceRandomTokens(string message)
   {
-    string str3 = string.Empty;
+    string result = string.Empty;
     try
     {
       Regex regex = new Regex(StringTable.Get(1951210729));
@@ -856,24 +854,24 @@ public sealed partial class MainForm : Form
         {
           // Each token is taken to be six characters long, and copying resumes at match.Index + 6.
           index = match.Index + 6;
-          str3 = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
+          result = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
           match = match.NextMatch();
           if (!match.Success)
           {
-            str3 = str3 + message.Substring(index);
-            return str3;
+            result = result + message.Substring(index);
+            return result;
           }
         }
-        str3 = ((str3 + message.Substring(index, match.Index - index)) + this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength));
+        result = ((result + message.Substring(index, match.Index - index)) + this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength));
         index = match.Index + 6;
         match = match.NextMatch();
       }
       while (match.Success);
       if (message.Length != index)
       {
-        str3 = str3 + message.Substring(index, message.Length - index);
+        result = result + message.Substring(index, message.Length - index);
       }
-      return str3;
+      return result;
     }
     catch
     {
@@ -883,17 +881,17 @@ public sealed partial class MainForm : Form
   }
   public string ExtractInlineVariables(string message)
   {
-    int num = 0;
-    int num2 = 0;
-    int num3 = -1;
+    int markerIndex = 0;
+    int tailLength = 0;
+    int valueOffset = -1;
     int index = 0;
-    bool flag = false;
-    string str = string.Empty;
-    string str2 = string.Empty;
-    string str3 = string.Empty;
-    string[] strArray;
-    bool flag2 = false;
-    int num6 = 0;
+    bool hasPrefix = false;
+    string definition = string.Empty;
+    string value = string.Empty;
+    string name = string.Empty;
+    string[] parts;
+    bool exists = false;
+    int removed = 0;
     if (message.Length < 1)
     {
       return message;
@@ -907,59 +905,59 @@ public sealed partial class MainForm : Form
       Regex regex = new Regex(pattern);
       for (Match match = regex.Match(message); match.Success; match = match.NextMatch())
       {
-        num = 0;
-        num2 = 0;
-        num3 = -1;
-        flag2 = false;
+        markerIndex = 0;
+        tailLength = 0;
+        valueOffset = -1;
+        exists = false;
         index = match.Index;
-        num = match.ToString().IndexOf(StringTable.Get(1951210645));
-        num2 = (match.ToString().Length - num) - 1;
+        markerIndex = match.ToString().IndexOf(StringTable.Get(1951210645));
+        tailLength = (match.ToString().Length - markerIndex) - 1;
         // When the marker is not at the start of the match, the position moves to the marker and
         // the value later gets a fixed prefix.
-        if (num > 1)
+        if (markerIndex > 1)
         {
-          flag = true;
-          index += num;
+          hasPrefix = true;
+          index += markerIndex;
         }
-        str = match.ToString().Substring(num + 1, num2 - 1);
-        num3 = str.IndexOf(StringTable.Get(1951210637)) + 1;
-        // num6 counts the characters already removed from message. Match positions come from the
+        definition = match.ToString().Substring(markerIndex + 1, tailLength - 1);
+        valueOffset = definition.IndexOf(StringTable.Get(1951210637)) + 1;
+        // removed counts the characters already taken out of message. Match positions come from the
         // text before any removal, so each Remove shifts them left by that amount.
-        message = message.Remove(index - num6, 1);
-        num6++;
-        if (num3 > 0)
+        message = message.Remove(index - removed, 1);
+        removed++;
+        if (valueOffset > 0)
         {
           // Only the first two '='-separated parts are used, as name and value.
-          strArray = str.Split(new char[] { '=' });
-          str3 = strArray[0];
-          str2 = strArray[1];
-          message = message.Remove(index - num6 + num3, str2.Length + 2);
-          num6 += str2.Length + 2;
+          parts = definition.Split(new char[] { '=' });
+          name = parts[0];
+          value = parts[1];
+          message = message.Remove(index - removed + valueOffset, value.Length + 2);
+          removed += value.Length + 2;
         }
         else
         {
-          str3 = str;
-          str2 = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
-          message = message.Remove(index - num6 + num2, 1);
-          num6++;
+          name = definition;
+          value = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
+          message = message.Remove(index - removed + tailLength, 1);
+          removed++;
         }
-        if (flag)
+        if (hasPrefix)
         {
-          str2 = StringTable.Get(1951210629) + str2;
-          flag = false;
+          value = StringTable.Get(1951210629) + value;
+          hasPrefix = false;
         }
         // An existing name has its value overwritten, and a new name is appended.
         foreach (MegacoGui.RegVariables variables in this.VariableDocument.arrVariables)
         {
-          if (variables.strName == str3)
+          if (variables.strName == name)
           {
-            flag2 = true;
-            variables.strValue = str2;
+            exists = true;
+            variables.strValue = value;
           }
         }
-        if (!flag2)
+        if (!exists)
         {
-          this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(str3, str2));
+          this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(name, value));
         }
       }
       return message;
@@ -972,12 +970,12 @@ public sealed partial class MainForm : Form
   }
   public void CollectVariableNames(string message)
   {
-    int num = 0;
-    int num2 = 0;
-    int num3 = 0;
-    bool flag = false;
-    string str = string.Empty;
-    string str2 = string.Empty;
+    int markerIndex = 0;
+    int matchLength = 0;
+    int equalsIndex = 0;
+    bool hasPrefix = false;
+    string name = string.Empty;
+    string value = string.Empty;
     // This runs only while neither connected nor sending.
     if ((!this.IsMessageEditorOpen && !this.IsParsingPaused) && (message.Length >= 1))
     {
@@ -987,50 +985,50 @@ public sealed partial class MainForm : Form
         Regex regex = new Regex(pattern);
         for (Match match = regex.Match(message); match.Success; match = match.NextMatch())
         {
-          num = 0;
-          num2 = 0;
-          num3 = 0;
-          num = match.ToString().IndexOf(StringTable.Get(1951210645));
-          num2 = match.ToString().Length;
-          if (num > 1)
+          markerIndex = 0;
+          matchLength = 0;
+          equalsIndex = 0;
+          markerIndex = match.ToString().IndexOf(StringTable.Get(1951210645));
+          matchLength = match.ToString().Length;
+          if (markerIndex > 1)
           {
-            flag = true;
+            hasPrefix = true;
           }
-          str = match.ToString().Substring(num + 1, ((num2 - num) - 2));
-          num3 = str.IndexOf(StringTable.Get(1951210637));
-          if (num3 != -1)
+          name = match.ToString().Substring(markerIndex + 1, ((matchLength - markerIndex) - 2));
+          equalsIndex = name.IndexOf(StringTable.Get(1951210637));
+          if (equalsIndex != -1)
           {
-            str2 = str.Substring(num3 + 1, (str.Length - num3) - 1);
-            str = str.Substring(0, num3);
+            value = name.Substring(equalsIndex + 1, (name.Length - equalsIndex) - 1);
+            name = name.Substring(0, equalsIndex);
           }
           else
           {
-            str2 = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
+            value = this.GenerateRandomString(this.Config.RandomUseNumbers, this.Config.RandomUseChar, this.Config.RandomLength);
           }
-          if (flag)
+          if (hasPrefix)
           {
-            str2 = StringTable.Get(1951210629) + str2;
-            flag = false;
+            value = StringTable.Get(1951210629) + value;
+            hasPrefix = false;
           }
-          foreach (string str3 in this.CapturedValues)
+          foreach (string known in this.CapturedValues)
           {
-            int num4 = str3.IndexOf(str);
-            int num5 = str.IndexOf(str3);
+            int knownInNew = known.IndexOf(name);
+            int newInKnown = name.IndexOf(known);
             // Two names where exactly one contains the other are both recorded as conflicting,
             // since substituting the shorter name would also hit the longer one. Identical names
             // are not flagged.
-            if (((num4 != -1) && (num5 == -1)) || ((num4 == -1) && (num5 != -1)))
+            if (((knownInNew != -1) && (newInKnown == -1)) || ((knownInNew == -1) && (newInKnown != -1)))
             {
-              this.ConflictingNames.Add(str);
-              this.ConflictingNames.Add(str3);
+              this.ConflictingNames.Add(name);
+              this.ConflictingNames.Add(known);
             }
           }
-          if (!this.CapturedValues.Contains(str))
+          if (!this.CapturedValues.Contains(name))
           {
-            this.CapturedValues.Add(str);
+            this.CapturedValues.Add(name);
           }
           // A variable entry is added for every match, even when the name is already listed.
-          this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(str, str2));
+          this.VariableDocument.arrVariables.Add(new MegacoGui.RegVariables(name, value));
         }
       }
       catch
