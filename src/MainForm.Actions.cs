@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -23,7 +24,6 @@ public sealed partial class MainForm : Form
 		int tildeIndex = 0;
 		string firstPattern = StringTable.Get(1951204301);
 		string secondPattern = StringTable.Get(1951204294);
-		string result;
 		// Only an empty string returns early; any non-empty text goes on to be parsed.
 		if (scriptText.IndexOf('\n') == -1 && scriptText.Length < 1)
 		{
@@ -35,26 +35,25 @@ public sealed partial class MainForm : Form
 		});
 		try
 		{
-			string[] allLines = lines;
-			for (int i = 0; i < allLines.Length; i++)
+			for (int i = 0; i < lines.Length; i++)
 			{
-				string line = allLines[i];
+				string line = lines[i];
 				string trimmed = line.TrimEnd(new char[]
 				{
 					' '
 				});
 				string stripped = line.Replace(StringTable.Get(1951208199), string.Empty);
 				tildeIndex = stripped.IndexOf(StringTable.Get(1951210645));
-				string strippedCopy = stripped;
-				char[] strippedSeparator = new char[1];
-				strippedSeparator[0] = '~';
 				// Splitting on '~' gives prefix, name and suffix, so "ab~Id~cd" yields ["ab",
 				// "Id", "cd"]; parts[1] is the variable name.
-				string[] strippedParts = strippedCopy.Split(strippedSeparator);
-				string trimmedCopy = trimmed;
-				char[] trimmedSeparator = new char[1];
-				trimmedSeparator[0] = '~';
-				string[] parts = trimmedCopy.Split(trimmedSeparator);
+				string[] strippedParts = stripped.Split(new char[]
+				{
+					'~'
+				});
+				string[] parts = trimmed.Split(new char[]
+				{
+					'~'
+				});
 				if (tildeIndex != -1)
 				{
 					// Reset for each marked line, so each line adds a new variable only when its
@@ -160,15 +159,13 @@ public sealed partial class MainForm : Form
 				// that separator is a single character.
 				plainText = plainText.Substring(0, plainText.Length - 1);
 			}
-			result = plainText;
-			return result;
+			return plainText;
 		}
 		catch
 		{
 			this.AppendLog(StringTable.Get(1951207726) + plainText, 3);
 		}
-		result = string.Empty;
-		return result;
+		return string.Empty;
 	}
 
 	/// <summary>
@@ -190,12 +187,12 @@ public sealed partial class MainForm : Form
 			char[] buffer = new char[sourceLength];
 			for (index = 0; index < removeLength; index++)
 			{
-				removeMap[(int)charsToRemove[index]] = 1;
+				removeMap[charsToRemove[index]] = 1;
 			}
 			count = 0;
 			for (index = 0; index < sourceLength; index++)
 			{
-				if (removeMap[(int)source[index]] != 1)
+				if (removeMap[source[index]] != 1)
 				{
 					buffer[count++] = source[index];
 				}
@@ -612,7 +609,7 @@ public sealed partial class MainForm : Form
 			// Non-numeric or empty text throws and falls back to port 2944. Values outside 1 to 65535
 			// get the same fallback.
 			port = Convert.ToInt32(this.DestPortBox.Text);
-			if (port > 0 && port <= 65535)
+			if (port > 0 && port <= IPEndPoint.MaxPort)
 			{
 				this.CurrentAction.DestIPport = port;
 			}

@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using Action = MegacoGui.Action;
 
 public sealed partial class MainForm : Form {
-    // Methods
     private void UseBoldReplyFont(object sender, EventArgs e) {
         // Mono raises FontChanged for an equal font too, so the font is set only when it differs.
         Font boldFont = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold);
@@ -46,7 +45,6 @@ public sealed partial class MainForm : Form {
             if (item.GetType() != typeof(Action)) {
                 this.ApplyRules((ArrayList)item);
             } else {
-                action = new Action();
                 action = (Action)item;
                 if (this.IsRunning) {
                     MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
@@ -136,8 +134,7 @@ public sealed partial class MainForm : Form {
             // Slots are indexed by the 1-based position of each action in arrScript, so the array
             // has Count + 1 entries and slot 0 is never used.
             string[] removedLines = new string[this.ScriptDocument.arrScript == null ? 1 : this.ScriptDocument.arrScript.Count + 1];
-            ArrayList list = new ArrayList();
-            list = entries;
+            ArrayList list = entries;
             if (this.IsRunning) {
                 MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
                 return;
@@ -446,8 +443,7 @@ public sealed partial class MainForm : Form {
             MessageBox.Show("There is no active connection.\n Double click start button on taskbar to open connection.");
             return;
         }
-        ReplaceRequest rule = new ReplaceRequest();
-        rule = (ReplaceRequest)request;
+        ReplaceRequest rule = (ReplaceRequest)request;
         if ((this.ScriptDocument.arrScript == null) || (this.ScriptDocument.arrScript.Count == 0)) {
             return;
         }
@@ -489,7 +485,7 @@ public sealed partial class MainForm : Form {
             this.SelectedScriptIndex = rowIndex;
             this.LastSelectedIndex = this.SelectedScriptIndex;
             this.LoadAction(rowIndex);
-            this.MainTabs.SelectTab(0);
+            this.MainTabs.SelectTab(this.EditorTab);
         }
         try {
             this.RebuildKnownNames();
@@ -643,8 +639,7 @@ public sealed partial class MainForm : Form {
         }
         try {
             if ((this.ScriptDocument.arrAutoActions != null) && (this.ScriptDocument.arrAutoActions.Count > 0)) {
-                foreach (object item in this.ScriptDocument.arrAutoActions) {
-                    ActionRule rule = (ActionRule)item;
+                foreach (ActionRule rule in this.ScriptDocument.arrAutoActions) {
                     this.CollectName(rule.RgularEXPText);
                 }
             }
@@ -669,14 +664,10 @@ public sealed partial class MainForm : Form {
         if ((text.IndexOf('\n') == -1) && (text.Length < 1)) {
             return;
         }
-        string source = text;
-        string[] splitLines = source.Split(new char[] { '\n' });
-        lines = (string[])splitLines.Clone();
+        lines = text.Split(new char[] { '\n' });
         try {
             foreach (string line in lines) {
-                string current = line;
-                string[] splitParts = current.Split(new char[] { '~' });
-                parts = (string[])splitParts.Clone();
+                parts = line.Split(new char[] { '~' });
                 keyIndex = line.IndexOf("k=");
                 if (keyIndex != -1) {
                     foreach (string known in this.CapturedValues) {

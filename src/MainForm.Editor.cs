@@ -938,7 +938,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     SelectedScriptIndex = rowIndex;
                     LastSelectedIndex = SelectedScriptIndex;
                     LoadAction(rowIndex);
-                    MainTabs.SelectTab(0);
+                    MainTabs.SelectTab(EditorTab);
                 }
             }
         } catch {
@@ -983,7 +983,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 SelectedScriptIndex = rowIndex;
                 LastSelectedIndex = SelectedScriptIndex;
                 LoadAction(rowIndex);
-                MainTabs.SelectTab(0);
+                MainTabs.SelectTab(EditorTab);
             }
         } catch {
         }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -421,7 +422,7 @@ public sealed partial class MainForm : Form
                 LastSelectedIndex = SelectedScriptIndex;
 
                 LoadAction(index);
-                MainTabs.SelectTab(0);
+                MainTabs.SelectTab(EditorTab);
             }
 
             RebuildKnownNames();
@@ -478,9 +479,9 @@ public sealed partial class MainForm : Form
         try
         {
             port = Convert.ToInt32(SswPortBox.Text);
-            // 0xffff is 65535. Anything outside 1 to 65535 is refused and the port falls back to
+            // Anything outside 1 to IPEndPoint.MaxPort (65535) is refused and the port falls back to
             // 2944, as does text that does not parse.
-            if (port > 0 && port <= 0xffff)
+            if (port > 0 && port <= IPEndPoint.MaxPort)
             {
                 Config.SSW_Port = port;
             }
@@ -507,7 +508,7 @@ public sealed partial class MainForm : Form
         try
         {
             port = Convert.ToInt32(GwPortBox.Text);
-            if (port > 0 && port <= 0xffff)
+            if (port > 0 && port <= IPEndPoint.MaxPort)
             {
                 Config.GW_Port = port;
             }
@@ -1012,7 +1013,7 @@ public sealed partial class MainForm : Form
 
                 LoadAction(index);
 
-                MainTabs.SelectTab(0);
+                MainTabs.SelectTab(EditorTab);
             }
 
             RebuildKnownNames();

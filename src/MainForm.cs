@@ -24,9 +24,9 @@ public sealed partial class MainForm : Form
             // Replaces the default built on the line above. If reading "VoipEmulator.bin" throws,
             // the catch below offers to save the current script instead.
             Config = ConfigScript.Deserialize("VoipEmulator.bin");
-            // An empty gateway address opens tab 2 so the address can be entered first.
+            // An empty gateway address opens the settings tab so the address can be entered first.
             if (this.Config.GW_IP == "")
-                this.MainTabs.SelectTab(2);
+                this.MainTabs.SelectTab(this.SettingsTab);
 
             ConfigValidator validator = new ConfigValidator();
             // Config.parsingSTR overrides the field default of ParsingString.
@@ -317,7 +317,7 @@ public sealed partial class MainForm : Form
 
                 LoadAction(counter);
 
-                MainTabs.SelectTab(0);
+                MainTabs.SelectTab(EditorTab);
             }
 
             this.RebuildKnownNames();
@@ -470,7 +470,7 @@ public sealed partial class MainForm : Form
             this.StartButton.Hide();
             this.StopButton.Show();
 
-            this.MainTabs.SelectTab(1);
+            this.MainTabs.SelectTab(this.LogTab);
         }
         catch
         {
@@ -511,16 +511,16 @@ public sealed partial class MainForm : Form
     /// or Modify. ServiceChange or Modify alone rejects it, and any other text is accepted. Types 1
     /// and 2, and unknown types, always reject.
     /// </summary>
-    private bool IsValidResponse(ref string ABCDEFG)
+    private bool IsValidResponse(ref string message)
     {
         try
         {
             if (this.Config.Protocol_Type == 0)  //Megaco
             {
-                if (ABCDEFG.IndexOf(@"Emulator.Notify") != -1)
+                if (message.IndexOf(@"Emulator.Notify") != -1)
                     return true;
 
-                if (ABCDEFG.IndexOf(@"Emulator.ServiceChange") != -1 || ABCDEFG.IndexOf(@"Emulator.Modify") != -1)
+                if (message.IndexOf(@"Emulator.ServiceChange") != -1 || message.IndexOf(@"Emulator.Modify") != -1)
                     return false;
 
                 return true;
@@ -547,25 +547,25 @@ public sealed partial class MainForm : Form
     /// Returns false only when an exception is thrown. An empty frame sends nothing and still
     /// returns true.
     /// </summary>
-    private bool SendMessageTo(string msg, ref IPEndPoint anEndPoint)
+    private bool SendMessageTo(string message, ref IPEndPoint endPoint)
     {
-        byte[] arrByteSend;
+        byte[] bytes;
         string frame;
         bool flag;
 
         try
         {
-            // SubstituteVariables may rewrite msg in place before EnsureTerminator builds the frame
+            // SubstituteVariables may rewrite message in place before EnsureTerminator builds the frame
             // that is sent.
-            SubstituteVariables(ref msg);
-            frame = EnsureTerminator(msg);
+            SubstituteVariables(ref message);
+            frame = EnsureTerminator(message);
             // ASCII encoding turns any non-ASCII character into '?' on the wire.
-            arrByteSend = Encoding.ASCII.GetBytes(frame);
+            bytes = Encoding.ASCII.GetBytes(frame);
 
-            if (arrByteSend.Length > 0)
+            if (bytes.Length > 0)
             {
-                ListenSocket.SendTo(arrByteSend, arrByteSend.Length, SocketFlags.None, anEndPoint);
-                AppendLog("Emulator envió StartUp: [" + anEndPoint.Address + "], " + anEndPoint.Port +
+                ListenSocket.SendTo(bytes, bytes.Length, SocketFlags.None, endPoint);
+                AppendLog("Emulator envió StartUp: [" + endPoint.Address + "], " + endPoint.Port +
                     "] con el mensaje: {" + frame, 1);
             }
 
@@ -581,30 +581,30 @@ public sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// Finds the transaction header (Megaco) or the service header (other types) in msg. If one is
-    /// found and a replacement is pending, the result is written to CurrMessage. Returns true on
-    /// any header match, even when no replacement was pending; CurrMessage is then left unchanged.
+    /// Finds the transaction header (Megaco) or the service header (other types) in message. If one is
+    /// found and a replacement is pending, the rewritten message goes to rewritten. Returns true on
+    /// any header match, even when no replacement was pending; rewritten is then left unchanged.
     /// </summary>
-    private bool TryExtractMatch(ref string msg, ref string CurrMessage)
+    private bool TryExtractMatch(ref string message, ref string rewritten)
     {
         System.Text.RegularExpressions.Match match;
-        bool IsMegaco = false;
+        bool isMegaco = false;
 
         try
         {
-            IsMegaco = IsValidResponse(ref msg);
-            if (IsMegaco)
+            isMegaco = IsValidResponse(ref message);
+            if (isMegaco)
             {
-                match = System.Text.RegularExpressions.Regex.Match(msg, @"Transaction =");
+                match = System.Text.RegularExpressions.Regex.Match(message, @"Transaction =");
                 PendingReplacement = System.Text.RegularExpressions.Regex.Replace(PendingReplacement, @"Emulator.Modify", StringTable.Get(1951204781));
             }
             else
-                match = System.Text.RegularExpressions.Regex.Match(msg, @"Service = <WHITESPACE>");
+                match = System.Text.RegularExpressions.Regex.Match(message, @"Service = <WHITESPACE>");
 
             if (match.Success)
             {
                 if (PendingReplacement != string.Empty)
-                    CurrMessage = System.Text.RegularExpressions.Regex.Replace(msg, match.ToString(), PendingReplacement);
+                    rewritten = System.Text.RegularExpressions.Regex.Replace(message, match.ToString(), PendingReplacement);
 
                 // Clearing here means a pending replacement is applied to at most one message.
                 this.IsPendingMatch = false;
@@ -636,19 +636,19 @@ public sealed partial class MainForm : Form
     /// then been closed.
     /// </summary>
     private bool ProcessReceivedData
-      (ref EndPoint RemoteEP, ref string ScriptMessage, ref string temp, int it, ref bool boolDefaultVars)
+      (ref EndPoint remoteEndPoint, ref string received, ref string lastSent, int messageState, ref bool canceled)
     {
-        string LocalMessage = string.Empty;
+        string reply = string.Empty;
 
         try
         {
-            this.FindAutoReply(ScriptMessage, ref LocalMessage);
+            this.FindAutoReply(received, ref reply);
 
-            // With auto start off, or with nothing received, only iteration 0 ends the run. Later
-            // iterations continue without forwarding.
-            if (this.Config.AutoStartWithDefaultVar == false || LocalMessage == string.Empty)
+            // With auto start off, or with nothing received, only MessageState 0 ends the run. Other
+            // states continue without forwarding.
+            if (this.Config.AutoStartWithDefaultVar == false || reply == string.Empty)
             {
-                if (it == 0)
+                if (messageState == 0)
                 {
                     AppendLog("No hay mensaje de inicialización en el Script Especifico.", 3);
                     ListenSocket.Close();
@@ -660,29 +660,29 @@ public sealed partial class MainForm : Form
                 return true;
             }
 
-            // This exact text makes the step count as successful and sets boolDefaultVars for the
+            // This exact text makes the step count as successful and sets canceled for the
             // caller, with no forwarding.
-            if (LocalMessage == "Operation was canceled.")
+            if (reply == "Operation was canceled.")
             {
-                boolDefaultVars = true;
+                canceled = true;
                 return true;
             }
 
-            LocalMessage = this.NextTransactionId(LocalMessage);
+            reply = this.NextTransactionId(reply);
 
             // For Megaco, forwarding happens only when a transaction header was found and
-            // rewritten into temp. For the other protocol types the received text is forwarded as
+            // rewritten into lastSent. For the other protocol types the received text is forwarded as
             // is.
             if (this.Config.Protocol_Type == 0) //MEGACO
             {
-                if (this.TryExtractMatch(ref LocalMessage, ref temp) == true)
+                if (this.TryExtractMatch(ref reply, ref lastSent) == true)
                 {
-                    if (!this.ResolveEndPoint(ref RemoteEP, ref ScriptMessage, ref temp)) return false;
+                    if (!this.ResolveEndPoint(ref remoteEndPoint, ref received, ref lastSent)) return false;
                 }
             }
             else
             {
-                if (!this.ResolveEndPoint(ref RemoteEP, ref ScriptMessage, ref LocalMessage)) return false;
+                if (!this.ResolveEndPoint(ref remoteEndPoint, ref received, ref reply)) return false;
             }
             return true;
         }
@@ -696,35 +696,34 @@ public sealed partial class MainForm : Form
     }
 
     /// <summary>
-    /// Forwards a received message to the endpoint it came from. An empty ScriptMessage skips
+    /// Forwards a received message to the endpoint it came from. An empty received message skips
     /// forwarding and counts as success. Only SocketException is caught here; a port that is not a
     /// number throws FormatException, which goes to the caller.
     /// </summary>
-    private bool ResolveEndPoint(ref EndPoint RemoteEP, ref string ScriptMessage, ref string temp)
+    private bool ResolveEndPoint(ref EndPoint remoteEndPoint, ref string received, ref string message)
     {
-        string[] AbstractArr;
+        string[] address;
         bool flag;
 
         try
         {
-            if (ScriptMessage.Length < 1)
+            if (received.Length < 1)
             {
                 return true;
             }
 
-            string btemp = RemoteEP.ToString();
-            AbstractArr = btemp.Split(':');
+            address = remoteEndPoint.ToString().Split(':');
 
-            if (this.IsValidIpAddress(AbstractArr[0]))
-                GatewayEndPoint = new IPEndPoint(IPAddress.Parse(AbstractArr[0])
-                    , Convert.ToInt32(AbstractArr[1]));
+            if (this.IsValidIpAddress(address[0]))
+                GatewayEndPoint = new IPEndPoint(IPAddress.Parse(address[0])
+                    , Convert.ToInt32(address[1]));
             else
             {
                 return false;
             }
 
             AppendLog("Hubo Redirección de mensajes.", 1);
-            if (!SendMessageTo(temp, ref GatewayEndPoint))
+            if (!SendMessageTo(message, ref GatewayEndPoint))
                 throw new SocketException();
 
             this.IsEndpointResolved = true;
@@ -744,19 +743,19 @@ public sealed partial class MainForm : Form
     }
 
 
-    public bool IsValidIpAddress(string textStr)
+    public bool IsValidIpAddress(string text)
     {
         bool flag = false;
 
         try
         {
-            string StringPattern = @"([0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3})";
-            Regex myRegex = new Regex(StringPattern);
+            string pattern = @"([0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3})";
+            Regex regex = new Regex(pattern);
 
-            if (textStr == string.Empty)
+            if (text == string.Empty)
                 return false;
 
-            flag = myRegex.IsMatch(textStr, 0);
+            flag = regex.IsMatch(text, 0);
 
             return flag;
         }
