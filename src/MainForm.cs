@@ -551,7 +551,7 @@ public sealed partial class MainForm : Form
     {
         byte[] bytes;
         string frame;
-        bool flag;
+        bool sent;
 
         try
         {
@@ -569,15 +569,15 @@ public sealed partial class MainForm : Form
                     "] con el mensaje: {" + frame, 1);
             }
 
-            flag = true;
+            sent = true;
         }
         catch
         {
             AppendLog("Error al Intentar sendMessage", 3);
-            flag = false;
+            sent = false;
         }
 
-        return flag;
+        return sent;
     }
 
     /// <summary>
@@ -703,7 +703,7 @@ public sealed partial class MainForm : Form
     private bool ResolveEndPoint(ref EndPoint remoteEndPoint, ref string received, ref string message)
     {
         string[] address;
-        bool flag;
+        bool forwarded;
 
         try
         {
@@ -728,7 +728,7 @@ public sealed partial class MainForm : Form
 
             this.IsEndpointResolved = true;
 
-            flag = true;
+            forwarded = true;
         }
         catch (SocketException)
         {
@@ -736,16 +736,16 @@ public sealed partial class MainForm : Form
             AppendLog("No es posible hacer la redireccion del mensaje.", 3);
             AppendLog("Terminado.", 9);
 
-            flag = false;
+            forwarded = false;
         }
 
-        return flag;
+        return forwarded;
     }
 
 
     public bool IsValidIpAddress(string text)
     {
-        bool flag = false;
+        bool isValid = false;
 
         try
         {
@@ -755,9 +755,9 @@ public sealed partial class MainForm : Form
             if (text == string.Empty)
                 return false;
 
-            flag = regex.IsMatch(text, 0);
+            isValid = regex.IsMatch(text, 0);
 
-            return flag;
+            return isValid;
         }
         catch
         {
