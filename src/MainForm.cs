@@ -253,7 +253,7 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void OnModeMessageChanged(object sendaer, System.EventArgs e)
+    private void OnModeMessageChanged(object sender, System.EventArgs e)
     {
         try
         {
@@ -341,7 +341,7 @@ public sealed partial class MainForm : Form
         {
             if (ScriptDocument.arrScript != null && ScriptDocument.arrScript.Count > 0)
             {
-                foreach (MegacoGui.Action _Action in ScriptDocument.arrScript)
+                foreach (MegacoGui.Action action in ScriptDocument.arrScript)
                 {
                     if (counter > ScriptDocument.arrScript.Count)
                         break;
@@ -350,23 +350,23 @@ public sealed partial class MainForm : Form
                     ScriptGrid[0, counter].Style.ForeColor = Color.Black;
                     ScriptGrid[0, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
 
-                    if (_Action.Active)
+                    if (action.Active)
                     {
                         ScriptGrid[1, counter].Value = "On";
                         ScriptGrid[1, counter].Style.ForeColor = Color.Black;
                         ScriptGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
                     }
-                    if (!_Action.Active)
+                    if (!action.Active)
                     {
                         ScriptGrid[1, counter].Value = "Off";
                         ScriptGrid[1, counter].Style.ForeColor = Color.Gray;
                         ScriptGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
                     }
 
-                    if (_Action.MessageType == 0)
+                    if (action.MessageType == 0)
                     {
                         ScriptGrid[2, counter].Value = "Recv";
-                        if (_Action.Active)
+                        if (action.Active)
                         {
                             ScriptGrid[2, counter].Style.ForeColor = Color.Blue;
                             ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
@@ -377,10 +377,10 @@ public sealed partial class MainForm : Form
                             ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Regular);
                         }
                     }
-                    if (_Action.MessageType == 1)
+                    if (action.MessageType == 1)
                     {
                         ScriptGrid[2, counter].Value = "Send";
-                        if (_Action.Active)
+                        if (action.Active)
                         {
                             ScriptGrid[2, counter].Style.ForeColor = Color.Green;
                             ScriptGrid[2, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
@@ -392,12 +392,12 @@ public sealed partial class MainForm : Form
                         }
                     }
 
-                    if (_Action.ActionTitle.Length < 40)
-                        ScriptGrid[3, counter].Value = _Action.ActionTitle;
+                    if (action.ActionTitle.Length < 40)
+                        ScriptGrid[3, counter].Value = action.ActionTitle;
                     else
-                        ScriptGrid[3, counter].Value = _Action.ActionTitle;
+                        ScriptGrid[3, counter].Value = action.ActionTitle;
 
-                    if (_Action.Active)
+                    if (action.Active)
                     {
                         ScriptGrid[3, counter].Style.ForeColor = Color.Black;
                         ScriptGrid[3, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
@@ -428,14 +428,14 @@ public sealed partial class MainForm : Form
         {
             if (ScriptDocument.arrAutoActions != null && ScriptDocument.arrAutoActions.Count > 0)
             {
-                foreach (ActionRule _ActionRule in ScriptDocument.arrAutoActions)
+                foreach (ActionRule rule in ScriptDocument.arrAutoActions)
                 {
                     AutoActionGrid[0, counter].Value = counter;
 
-                    if (_ActionRule.ActionTitle.Length < 40)
-                        AutoActionGrid[1, counter].Value = _ActionRule.ActionTitle;
+                    if (rule.ActionTitle.Length < 40)
+                        AutoActionGrid[1, counter].Value = rule.ActionTitle;
                     else
-                        AutoActionGrid[1, counter].Value = _ActionRule.ActionTitle;
+                        AutoActionGrid[1, counter].Value = rule.ActionTitle;
 
                     AutoActionGrid[1, counter].Style.ForeColor = Color.Black;
                     AutoActionGrid[1, counter].Style.Font = new Font("Tahoma", 8.0f, FontStyle.Bold);
