@@ -14,7 +14,7 @@ namespace MegacoGui
 
         public SubmitHandler Submitter;
 
-        private RichTextBox MessageBox = new RichTextBox();
+        private RichTextBox MessageTextBox = new RichTextBox();
         private TextBox TitleBox = new TextBox();
         private RadioButton SendRadio = new RadioButton();
         private RadioButton ReceiveRadio = new RadioButton();
@@ -29,7 +29,7 @@ namespace MegacoGui
             DialogLook.Place(this, TitleBox, string.Empty, 70, 10, 220);
             DialogLook.Place(this, SendRadio, "Send", 300, 10, 70).Checked = true;
             DialogLook.Place(this, ReceiveRadio, "Receive", 370, 10, 80);
-            DialogLook.Place(this, MessageBox, string.Empty, 10, 40, 500).Height = 190;
+            DialogLook.Place(this, MessageTextBox, string.Empty, 10, 40, 500).Height = 190;
             DialogLook.Place(this, AddButton, "Add message", 390, 240, 120).Click += new EventHandler(this.OnAddClicked);
             DataGridViewComboBoxColumn identifier = new DataGridViewComboBoxColumn();
             identifier.HeaderText = "Identifier";
@@ -49,7 +49,7 @@ namespace MegacoGui
             try
             {
                 Action action = new Action();
-                action.Text = MessageBox.Text;
+                action.Text = MessageTextBox.Text;
                 action.ActionTitle = TitleBox.Text;
                 action.MessageType = ReceiveRadio.Checked ? 1 : 0;
                 Submitter(action);

@@ -51,13 +51,13 @@ namespace MegacoGui.Tests
                 driver.Set("IsMessageEditorOpen", true);
                 editor.Show();
 
-                FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "Event OLD Domain name<127.0.0.9>";
+                FormDriver.Field<RichTextBox>(editor, "MessageTextBox").Text = "Event OLD Domain name<127.0.0.9>";
                 FormDriver.Field<TextBox>(editor, "TitleBox").Text = "request";
                 FormDriver.Field<Button>(editor, "AddButton").PerformClick();
                 ArrayList script = driver.Get<FullscriptObject>("ScriptDocument").arrScript;
                 Assert.Equal("Event OLD Domain name<127.0.0.1>", ((Action)script[0]).Text);
                 FormDriver.Field<RadioButton>(editor, "ReceiveRadio").Checked = true;
-                FormDriver.Field<RichTextBox>(editor, "MessageBox").Text = "a~line~k=1";
+                FormDriver.Field<RichTextBox>(editor, "MessageTextBox").Text = "a~line~k=1";
                 FormDriver.Field<TextBox>(editor, "TitleBox").Text = "reply";
                 FormDriver.Field<Button>(editor, "AddButton").PerformClick();
 
