@@ -630,7 +630,7 @@ public sealed partial class MainForm : Form {
         this.WaitForKeyCheck.TabIndex = 39;
         this.WaitForKeyCheck.Text = StringTable.Get(1951230285);
         this.WaitForKeyCheck.UseVisualStyleBackColor = true;
-        this.WaitForKeyCheck.CheckedChanged += new EventHandler(this.ApplyWaitTimeout);
+        this.WaitForKeyCheck.CheckedChanged += new EventHandler(this.ApplyWaitTime);
         this.WaitForKeyCheck.MouseHover += new EventHandler(this.ShowWaitForKeyHint);
         // 
         // SplitButton
@@ -786,7 +786,7 @@ public sealed partial class MainForm : Form {
         this.WaitBox.Name = StringTable.Get(1951231845);
         this.WaitBox.Size = new Size(80, 22);
         this.WaitBox.TabIndex = 27;
-        this.WaitBox.TextChanged += new EventHandler(this.ApplyWaitTimeout);
+        this.WaitBox.TextChanged += new EventHandler(this.ApplyWaitTime);
         this.WaitBox.MouseHover += new EventHandler(this.ShowWaitHint);
         // 
         // WaitLabel

@@ -431,7 +431,7 @@ public sealed partial class MainForm : Form
         {}
     }
 
-    private void ApplyWaitTimeout(object sender, EventArgs e)
+    private void ApplyWaitTime(object sender, EventArgs e)
     {
         int waitTime = 0;
         try
